@@ -1,0 +1,9 @@
+using Android.Runtime;
+
+namespace Com.Yandex.Mapkit.Map
+{
+	[global::Android.Runtime.Register ("mono/com/yandex/mapkit/map/ClusterListenerImplementor")]
+	sealed partial class IClusterListenerImplementor
+	{
+	}
+}

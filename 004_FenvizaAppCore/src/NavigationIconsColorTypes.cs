@@ -1,0 +1,11 @@
+namespace Fenviza.AppCore
+{
+    /// <summary>
+    /// Colour of the system navigation bar icons.
+    /// </summary>
+    public enum NavigationIconsColorTypes
+    {
+        White,
+        Gray
+    }
+}

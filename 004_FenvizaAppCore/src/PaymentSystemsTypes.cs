@@ -1,0 +1,14 @@
+namespace Fenviza.AppCore
+{
+    /// <summary>
+    /// None means the card number matches no known system.
+    /// </summary>
+    public enum PaymentSystemsTypes
+    {
+        None,
+        Visa,
+        MasterCard,
+        Maestro,
+        MIR
+    }
+}
