@@ -85,7 +85,7 @@ namespace Fenviza.AppAndroid
 
             // The tapped address becomes the main one before the nearest stock and basket are
             // reloaded for it.
-            await AndroidState.Instance.DataModule.SetDataValueAsync(DataTypes.MainAddressId, addressItem.Id.ToString());
+            await AndroidState.Instance.DataModule.SetDataValueAsync(DataTypes.BaseAddressId, addressItem.Id.ToString());
 
             var nearestStockId = await AndroidState.Instance.ConnectorModule.GetNearestStockIdAsync(addressItem);
             await AndroidState.Instance.ConnectorModule.SetNearestStockIdAsync(nearestStockId);
@@ -151,7 +151,7 @@ namespace Fenviza.AppAndroid
             // The last remaining address can't be deleted.
             if (addresses.Count < 2) return;
 
-            var mainAddressId = await AndroidState.Instance.DataModule.GetDataValueAsync(DataTypes.MainAddressId);
+            var mainAddressId = await AndroidState.Instance.DataModule.GetDataValueAsync(DataTypes.BaseAddressId);
             // The current main address can't be deleted either; the id is compared as its stored
             // string.
             if (mainAddressId == addressItem.Id.ToString()) return;

@@ -80,6 +80,25 @@ namespace Fenviza.AppAndroid
             });
         }
 
+        public bool IsNeedUpdateVersion { get; set; }
+
+        // The app starts no download of pick-up point hints, so none is ever under way.
+        public bool IsPickUpPointsHintsDownloaded => true;
+
+        public void RemoveData(DataTypes dataType)
+        {
+            try
+            {
+                _syncData.Wait();
+
+                _sharedPreferences.Edit().Remove(Enum.GetName(typeof(DataTypes), dataType)).Commit();
+            }
+            finally
+            {
+                _syncData.Release();
+            }
+        }
+
         public async Task<string> GetDataValueAsync(DataTypes dataType)
         {
             string result = String.Empty;

@@ -104,11 +104,11 @@ namespace Fenviza.AppAndroid
 
             // Only the screen being left is pushed. The preloader and login screens are never
             // pushed, so Back can never return to them.
-            bool isPushToStack = CurrentFragment != FragmentsTypes.FragmentPreloader && CurrentFragment != FragmentsTypes.FragmentLogin;
+            bool isPushToStack = CurrentFragment != FragmentsTypes.Preloader && CurrentFragment != FragmentsTypes.Login;
 
             // Opening Home wipes the history first. The screen being left is then pushed, so the
             // stack holds at most that one entry.
-            if (fragmentType == FragmentsTypes.FragmentHome)
+            if (fragmentType == FragmentsTypes.Home)
             {
                 _fragmentsStack.Clear();
             }
@@ -124,6 +124,11 @@ namespace Fenviza.AppAndroid
         }
 
         /// <summary>
+        /// Commits the given screen by its FragmentType, the same way as CommitFragmentAsync.
+        /// </summary>
+        public Task CommitNewFragmentAsync(IFragment fragment) => CommitFragmentAsync(fragment.FragmentType);
+
+        /// <summary>
         /// Back pops the most recent history entry and shows it. Pushing is skipped on this path,
         /// so the stack shrinks by one.
         /// </summary>
@@ -133,7 +138,7 @@ namespace Fenviza.AppAndroid
 
             // On Home, Back sends the whole task to the background instead of closing the
             // activity.
-            if (CurrentFragment == FragmentsTypes.FragmentHome)
+            if (CurrentFragment == FragmentsTypes.Home)
             {
                 MainActivity.Instance.MoveTaskToBack(true);
 
@@ -175,42 +180,43 @@ namespace Fenviza.AppAndroid
 
             IFragment fragment = fragmentType switch
             {
-                FragmentsTypes.FragmentPreloader => FragmentPreloader.Instance,
-                FragmentsTypes.FragmentMustUpdate => FragmentMustUpdate.Instance,
+                FragmentsTypes.Preloader => FragmentPreloader.Instance,
+                FragmentsTypes.MustUpdate => FragmentMustUpdate.Instance,
+                FragmentsTypes.Block => FragmentBlock.Instance,
 
-                FragmentsTypes.FragmentHome => FragmentHome.Instance,
-                FragmentsTypes.FragmentStories => FragmentStories.Instance,
-                FragmentsTypes.FragmentShops => FragmentShops.Instance,
-                FragmentsTypes.FragmentShopsCatalog => FragmentShopsCatalog.Instance,
-                FragmentsTypes.FragmentShopsProducts => FragmentShopsProducts.Instance,
-                FragmentsTypes.FragmentShopsProductsCategories => FragmentShopsProductsCategories.Instance,
-                FragmentsTypes.FragmentRestaurants => FragmentRestaurants.Instance,
-                FragmentsTypes.FragmentRestaurantsProductsCategories => FragmentRestaurantsProductsCategories.Instance,
-                FragmentsTypes.FragmentFavorites => FragmentFavorites.Instance,
-                FragmentsTypes.FragmentProduct => FragmentProduct.Instance,
+                FragmentsTypes.Home => FragmentHome.Instance,
+                FragmentsTypes.HomeStories => FragmentStories.Instance,
+                FragmentsTypes.Shops => FragmentShops.Instance,
+                FragmentsTypes.ShopsCatalog => FragmentShopsCatalog.Instance,
+                FragmentsTypes.ShopsProducts => FragmentShopsProducts.Instance,
+                FragmentsTypes.ShopsProductsCategories => FragmentShopsProductsCategories.Instance,
+                FragmentsTypes.Restaurants => FragmentRestaurants.Instance,
+                FragmentsTypes.RestaurantsProductsCategories => FragmentRestaurantsProductsCategories.Instance,
+                FragmentsTypes.Favorites => FragmentFavorites.Instance,
+                FragmentsTypes.Product => FragmentProduct.Instance,
 
-                FragmentsTypes.FragmentLogin => FragmentLogin.Instance,
-                FragmentsTypes.FragmentAccount => FragmentAccount.Instance,
-                FragmentsTypes.FragmentAccountSettings => FragmentAccountSettings.Instance,
-                FragmentsTypes.FragmentName => FragmentName.Instance,
-                FragmentsTypes.FragmentBalance => FragmentBalance.Instance,
-                FragmentsTypes.FragmentCommentOrder => FragmentCommentOrder.Instance,
-                FragmentsTypes.FragmentPromocodeOrder => FragmentPromocodeOrder.Instance,
-                FragmentsTypes.FragmentAddresses => FragmentAddresses.Instance,
-                FragmentsTypes.FragmentAddressEdit => FragmentAddressEdit.Instance,
-                FragmentsTypes.FragmentBankCards => FragmentBankCards.Instance,
-                FragmentsTypes.FragmentBankCardsNew => FragmentBankCardsNew.Instance,
-                FragmentsTypes.FragmentThreeDs => FragmentThreeDs.Instance,
-                FragmentsTypes.FragmentMap => FragmentMap.Instance,
-                FragmentsTypes.FragmentMapManually => FragmentMapManually.Instance,
+                FragmentsTypes.Login => FragmentLogin.Instance,
+                FragmentsTypes.Account => FragmentAccount.Instance,
+                FragmentsTypes.AccountSettings => FragmentAccountSettings.Instance,
+                FragmentsTypes.Name => FragmentName.Instance,
+                FragmentsTypes.Balance => FragmentBalance.Instance,
+                FragmentsTypes.CommentOrder => FragmentCommentOrder.Instance,
+                FragmentsTypes.PromocodeOrder => FragmentPromocodeOrder.Instance,
+                FragmentsTypes.Addresses => FragmentAddresses.Instance,
+                FragmentsTypes.AddressEdit => FragmentAddressEdit.Instance,
+                FragmentsTypes.BankCards => FragmentBankCards.Instance,
+                FragmentsTypes.BankCardsNew => FragmentBankCardsNew.Instance,
+                FragmentsTypes.ThreeDs => FragmentThreeDs.Instance,
+                FragmentsTypes.Map => FragmentMap.Instance,
+                FragmentsTypes.MapManually => FragmentMapManually.Instance,
 
-                FragmentsTypes.FragmentBasket => FragmentBasket.Instance,
-                FragmentsTypes.FragmentStoryOrders => FragmentStoryOrders.Instance,
-                FragmentsTypes.FragmentStoryOrder => FragmentStoryOrder.Instance,
+                FragmentsTypes.Basket => FragmentBasket.Instance,
+                FragmentsTypes.StoryOrders => FragmentStoryOrders.Instance,
+                FragmentsTypes.StoryOrder => FragmentStoryOrder.Instance,
 
-                FragmentsTypes.FragmentSearch => FragmentSearch.Instance,
+                FragmentsTypes.Search => FragmentSearch.Instance,
 
-                FragmentsTypes.FragmentSupportChat => FragmentSupportChat.Instance,
+                FragmentsTypes.SupportChat => FragmentSupportChat.Instance,
 
                 _ => null,
             };
@@ -308,28 +314,28 @@ namespace Fenviza.AppAndroid
             // all select the account button, and any other screen leaves all four unselected.
             var selectedBottomButtonAction = fragment.FragmentType switch
             {
-                FragmentsTypes.FragmentHome => new Action(() =>
+                FragmentsTypes.Home => new Action(() =>
                 {
                     MainActivity.Instance.SetSelectedBottomButton(MainActivity.Instance.HomeFloatingButton);
                     MainActivity.Instance.SetUnSelectedBottomButton(MainActivity.Instance.FavoriteFloatingButton);
                     MainActivity.Instance.SetUnSelectedBottomButton(MainActivity.Instance.AccountFloatingButton);
                     MainActivity.Instance.SetUnSelectedBottomExtendedButton(MainActivity.Instance.BasketFloatingButton);
                 }),
-                FragmentsTypes.FragmentLogin or FragmentsTypes.FragmentAccount or FragmentsTypes.FragmentAccountSettings => new Action(() =>
+                FragmentsTypes.Login or FragmentsTypes.Account or FragmentsTypes.AccountSettings => new Action(() =>
                 {
                     MainActivity.Instance.SetUnSelectedBottomButton(MainActivity.Instance.HomeFloatingButton);
                     MainActivity.Instance.SetUnSelectedBottomButton(MainActivity.Instance.FavoriteFloatingButton);
                     MainActivity.Instance.SetSelectedBottomButton(MainActivity.Instance.AccountFloatingButton);
                     MainActivity.Instance.SetUnSelectedBottomExtendedButton(MainActivity.Instance.BasketFloatingButton);
                 }),
-                FragmentsTypes.FragmentFavorites => new Action(() =>
+                FragmentsTypes.Favorites => new Action(() =>
                 {
                     MainActivity.Instance.SetUnSelectedBottomButton(MainActivity.Instance.HomeFloatingButton);
                     MainActivity.Instance.SetSelectedBottomButton(MainActivity.Instance.FavoriteFloatingButton);
                     MainActivity.Instance.SetUnSelectedBottomButton(MainActivity.Instance.AccountFloatingButton);
                     MainActivity.Instance.SetUnSelectedBottomExtendedButton(MainActivity.Instance.BasketFloatingButton);
                 }),
-                FragmentsTypes.FragmentBasket => new Action(() =>
+                FragmentsTypes.Basket => new Action(() =>
                 {
                     MainActivity.Instance.SetUnSelectedBottomButton(MainActivity.Instance.HomeFloatingButton);
                     MainActivity.Instance.SetUnSelectedBottomButton(MainActivity.Instance.FavoriteFloatingButton);
@@ -563,7 +569,7 @@ namespace Fenviza.AppAndroid
 
             while (_fragmentsStack.TryPop(out FragmentsTypes fragment))
             {
-                if (fragment is FragmentsTypes.FragmentShopsCatalog or FragmentsTypes.FragmentShopsProducts or FragmentsTypes.FragmentShopsProductsCategories or FragmentsTypes.FragmentRestaurantsProductsCategories)
+                if (fragment is FragmentsTypes.ShopsCatalog or FragmentsTypes.ShopsProducts or FragmentsTypes.ShopsProductsCategories or FragmentsTypes.RestaurantsProductsCategories)
                 {
                     // exclude - is back back button
                 }

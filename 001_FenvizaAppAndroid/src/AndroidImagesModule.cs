@@ -1,7 +1,6 @@
 using Android.Graphics;
 using Android.Util;
 using AndroidX.Fragment.App;
-using Fenviza.AppAndroid.Fragments;
 using Fenviza.AppCore;
 using Java.IO;
 using Java.Util;

@@ -143,7 +143,7 @@ namespace Fenviza.AppAndroid
             var localizeTypeString = await DataModule.GetDataValueAsync(DataTypes.Localize);
             if (string.IsNullOrEmpty(localizeTypeString))
             {
-                localizeTypeString = AppLocalize.LocalizeTypes.Russian.ToString();
+                localizeTypeString = AppLocalize.LocalizeTypes.Ru.ToString();
 
                 await DataModule.SetDataValueAsync(DataTypes.Localize, localizeTypeString);
             }
@@ -153,19 +153,19 @@ namespace Fenviza.AppAndroid
 
         private async Task SetPushesAsync()
         {
-            // If the user has turned notifications off in the system, a stored On is changed to
-            // Off; a stored Off is never changed to On.
+            // If the user has turned notifications off in the system, a stored Enable is changed to
+            // Disable; a stored Disable is never changed to Enable.
             var isAccessPostNotifications = NotificationManagerCompat.From(AppContext).AreNotificationsEnabled();
 
             var pushStatus = await DataModule.GetDataValueAsync(DataTypes.PushStatus);
             if (string.IsNullOrEmpty(pushStatus))
             {
-                pushStatus = isAccessPostNotifications ? PushStatusTypes.On.ToString() : PushStatusTypes.Off.ToString();
+                pushStatus = isAccessPostNotifications ? PushStatusTypes.Enable.ToString() : PushStatusTypes.Disable.ToString();
                 await DataModule.SetDataValueAsync(DataTypes.PushStatus, pushStatus);
             }
-            else if (!isAccessPostNotifications && Enum.Parse<PushStatusTypes>(pushStatus) == PushStatusTypes.On)
+            else if (!isAccessPostNotifications && Enum.Parse<PushStatusTypes>(pushStatus) == PushStatusTypes.Enable)
             {
-                pushStatus = PushStatusTypes.Off.ToString();
+                pushStatus = PushStatusTypes.Disable.ToString();
                 await DataModule.SetDataValueAsync(DataTypes.PushStatus, pushStatus);
             }
 
@@ -218,7 +218,7 @@ namespace Fenviza.AppAndroid
             // configuration.
             var mapToken = AppDeviceInfoModule.Platform switch
             {
-                PlatformTypes.Ios => appConfig.YandexMapKeys.iOSKey,
+                PlatformTypes.iOS => appConfig.YandexMapKeys.iOSKey,
                 PlatformTypes.Android => appConfig.YandexMapKeys.AndroidKey,
                 _ => appConfig.YandexMapKeys.AndroidKey,
             };
@@ -232,7 +232,7 @@ namespace Fenviza.AppAndroid
         {
             var mapToken = AppDeviceInfoModule.Platform switch
             {
-                PlatformTypes.Ios => appConfig.YandexMapKeys.iOSKey,
+                PlatformTypes.iOS => appConfig.YandexMapKeys.iOSKey,
                 PlatformTypes.Android => appConfig.YandexMapKeys.AndroidKey,
                 _ => appConfig.YandexMapKeys.AndroidKey,
             };

@@ -55,21 +55,21 @@ public class BankCardsAdapter : RecyclerView.Adapter
 
 		myHolder!.IsDefaultBankCardLayout!.Visibility = bankCardItem.Id == _baseBankCardId ? ViewStates.Visible : ViewStates.Invisible;
 
-		PaymentSystemsTypes paymentSystemsType = PaymentSystemsTypes.Unknown;
-		// The card type string must match an enum name exactly. Anything else stays Unknown and
+		PaymentSystemsTypes paymentSystemsType = PaymentSystemsTypes.None;
+		// The card type string must match an enum name exactly. Anything else stays None and
 		// hides the logo.
 		if (Enum.TryParse<PaymentSystemsTypes>(bankCardItem.Type, out PaymentSystemsTypes parsedType))
 		{
 			paymentSystemsType = parsedType;
 		}
-		myHolder!.PaymentSystemImage!.Visibility = paymentSystemsType == PaymentSystemsTypes.Unknown ? ViewStates.Invisible : ViewStates.Visible;
+		myHolder!.PaymentSystemImage!.Visibility = paymentSystemsType == PaymentSystemsTypes.None ? ViewStates.Invisible : ViewStates.Visible;
 		myHolder!.PaymentSystemImage!.SetImageResource(paymentSystemsType switch
 		{
 			PaymentSystemsTypes.MasterCard => Resource.Drawable.MasterCard,
 			PaymentSystemsTypes.Maestro => Resource.Drawable.Maestro,
-			PaymentSystemsTypes.Mir => Resource.Drawable.Mir,
+			PaymentSystemsTypes.MIR => Resource.Drawable.Mir,
 			PaymentSystemsTypes.Visa => Resource.Drawable.Visa,
-			PaymentSystemsTypes.Unknown => Resource.Drawable.MasterCard,
+			PaymentSystemsTypes.None => Resource.Drawable.MasterCard,
 			_ => Resource.Drawable.MasterCard,
 		});
 
@@ -83,7 +83,7 @@ public class BankCardsAdapter : RecyclerView.Adapter
 	{
 		// Only the stored default is changed here. The adapter's _baseBankCardId stays the same,
 		// and OnBankCardsUpdate is left to refresh the view.
-		await AndroidState.Instance.DataModule!.SetDataValueAsync(DataTypes.BankCard, bankCardItem.Id.ToString());
+		await AndroidState.Instance.DataModule!.SetDataValueAsync(DataTypes.BaseBankCardId, bankCardItem.Id.ToString());
 		AndroidState.Instance.FragmentModule!.OnBankCardsUpdate();
 	}
 

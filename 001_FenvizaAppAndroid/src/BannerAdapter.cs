@@ -90,7 +90,7 @@ namespace Fenviza.AppAndroid
             // "Cafe". A null name becomes empty.
             FragmentRestaurantsProductsCategories.Instance.RestaurantName = restaurantItem.Name?.Split(',')?.FirstOrDefault() ?? "";
 
-            await (AndroidState.Instance.FragmentModule?.CommitFragmentAsync(FragmentsTypes.FragmentRestaurantsProductsCategories) ?? Task.CompletedTask);
+            await (AndroidState.Instance.FragmentModule?.CommitFragmentAsync(FragmentsTypes.RestaurantsProductsCategories) ?? Task.CompletedTask);
         }
 
         private async Task OpenShopAsync(ShopItem shopItem)
@@ -106,13 +106,13 @@ namespace Fenviza.AppAndroid
             {
                 FragmentShopsCatalog.Instance.ShopId = shopItem.Id;
                 FragmentShopsCatalog.Instance.ShopName = shopItem.Name?.Split(',')?.FirstOrDefault() ?? "";
-                await (AndroidState.Instance.FragmentModule?.CommitFragmentAsync(FragmentsTypes.FragmentShopsCatalog) ?? Task.CompletedTask);
+                await (AndroidState.Instance.FragmentModule?.CommitFragmentAsync(FragmentsTypes.ShopsCatalog) ?? Task.CompletedTask);
             }
             else
             {
                 FragmentShopsProductsCategories.Instance.ShopId = shopItem.Id;
                 FragmentShopsProductsCategories.Instance.ShopName = shopItem.Name?.Split(',')?.FirstOrDefault() ?? "";
-                await (AndroidState.Instance.FragmentModule?.CommitFragmentAsync(FragmentsTypes.FragmentShopsProductsCategories) ?? Task.CompletedTask);
+                await (AndroidState.Instance.FragmentModule?.CommitFragmentAsync(FragmentsTypes.ShopsProductsCategories) ?? Task.CompletedTask);
             }
         }
 

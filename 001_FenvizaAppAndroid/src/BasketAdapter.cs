@@ -203,7 +203,7 @@ public class BasketAdapter : RecyclerView.Adapter
         basketItem.IsFavorite = (await AndroidState.Instance.FavoritesModule.GetFavoritesAsync()).FirstOrDefault(x => x.Id == basketItem.Id) is not null;
 
         // Нужно ли учитвая что товар готовывается на заказ, поставить конечный вес
-        var isRequiredWeight = basketItem.WeightType == WeightTypes.WeightingOnTheOrder;
+        var isRequiredWeight = basketItem.WeightType == WeightTypes.Weight;
 
         // Определяем скидку со stringify
         string discount = isPromotionProduct ? ((int)(100 - (basketItem?.DiscountPrice ?? 1.00d) / (basketItem?.Price ?? 1.00d) * 100)).ToString() : string.Empty; 
@@ -253,13 +253,13 @@ public class BasketAdapter : RecyclerView.Adapter
                     Title = Localize.Instance.CurrentLanguage.Basket_DeleteTitle,
                     Message = Localize.Instance.CurrentLanguage.Basket_DeleteMessage,
                     IsSetPositiveButton = true,
-                    PositiveButtonText = Localize.Instance.CurrentLanguage.Addresses_Yes,
+                    PositiveButtonText = Localize.Instance.CurrentLanguage.Basket_Yes,
                     PositiveButtonAction = async () =>
                     {
                         await DeleteProductInBasketAsync(basketItem, viewHolder, loadAnimation);
                     },
                     IsSetNegativeButton = true,
-                    NegativeButtonText = Localize.Instance.CurrentLanguage.Addresses_Cancel
+                    NegativeButtonText = Localize.Instance.CurrentLanguage.Basket_Cancel
                 };
                 alertDialogRemove.Show(AndroidState.Instance.AppContext);
                 return;
@@ -574,7 +574,7 @@ public class BasketAdapter : RecyclerView.Adapter
     {
         var product = await AndroidState.Instance.ConnectorModule.GetProductAsync(basketItem.Id);
         await AndroidState.Instance.SingleProductModule.SetSingleProductAsync(product);
-        await AndroidState.Instance.FragmentModule.CommitFragmentAsync(FragmentsTypes.SingleProduct);
+        await AndroidState.Instance.FragmentModule.CommitFragmentAsync(FragmentsTypes.Product);
     }
 
     private void SetEmptyProduct(AppCompatImageView image)
@@ -660,7 +660,7 @@ public class BasketAdapter : RecyclerView.Adapter
             new AlertDialogFenviza
             {
                 Title = shopItem.Name,
-                Message = Localize.Instance.CurrentLanguage.Shops_Yes,
+                Message = Localize.Instance.CurrentLanguage.Shops_DayOffDescription,
                 IsSetPositiveButton = true,
                 PositiveButtonText = Localize.Instance.CurrentLanguage.Shops_Yes
             }.Show(AndroidState.Instance.AppContext);

@@ -3,7 +3,6 @@ using Android.Graphics;
 using AndroidX.AppCompat.Widget;
 using AndroidX.RecyclerView.Widget;
 using AndroidX.Core.Content;
-using Fenviza.AppResources;
 using Android.Views;
 
 namespace Fenviza.AppAndroid
@@ -49,7 +48,7 @@ namespace Fenviza.AppAndroid
 
             // The touch listener is replaced on each bind so a tap reports the item currently
             // bound to that cell.
-            viewHolder.CategoryText.SetOnTouchListener(new OnZoomTouchListener(zoom: 50, touchSize: 0.8f, () =>
+            viewHolder.CategoryText.SetOnTouchListener(new OnZoomTouchListener(50, 0.8f, () =>
             {
                 OnCategoryClicked?.Invoke(item);
             }));

@@ -6,7 +6,6 @@ using AndroidX.ConstraintLayout.Widget;
 using AndroidX.Core.Content;
 using AndroidX.RecyclerView.Widget;
 using Fenviza.AppCore;
-using Fenviza.AppResources;
 using Android.Views;
 using Fenviza.AppLocalize;
 
@@ -66,7 +65,7 @@ namespace Fenviza.AppAndroid
                 categoryHolder.CategoryName.Text = Localize.Instance.CurrentLanguage.Shared_Symbol_MiddleDot + " " + categoryItem.Name;
                 // A new touch listener is set on every bind, replacing the one from the holder's
                 // previous item, so a recycled row never opens a stale category.
-                categoryLayout?.SetOnTouchListener(new OnZoomTouchListener(zoom: 250, touchSize: 0.9f, async () =>
+                categoryLayout?.SetOnTouchListener(new OnZoomTouchListener(250, 0.9f, async () =>
                 {
                     // The target fragment reads these values when it commits, so they must be set
                     // before the commit call.

@@ -20,10 +20,10 @@ namespace Fenviza.AppAndroid
             if (viewCount == -1)
                 return;
 
-            if (parent.GetChildAdapterPosition(view) == viewCount)
+            if (parent.GetChildAdapterPosition(view) == viewCount - 1)
                 return;
 
-            // The gap is placed on the right side of each item.
+            // The gap is placed on the right side of each item but the last.
             outRect.Right = _spacePx;
         }
     }

@@ -47,7 +47,7 @@ namespace Fenviza.AppAndroid
             }
 
             // Enum.Parse throws on a stored value that is not a PushStatusTypes name.
-            if (Enum.Parse<PushStatusTypes>(pushStatusString) == PushStatusTypes.Off)
+            if (Enum.Parse<PushStatusTypes>(pushStatusString) == PushStatusTypes.Disable)
             {
                 return;
             }

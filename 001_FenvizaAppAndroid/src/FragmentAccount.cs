@@ -22,7 +22,7 @@ public class FragmentAccount : Fragment, IFragment, IAccountInfoListener
 {
     public FragmentsTypes FragmentType => FragmentsTypes.Account;
 
-    public SoftInputModeTypes SoftInputMode => SoftInputModeTypes.Unchanged;
+    public SoftInputModeTypes SoftInputMode => SoftInputModeTypes.AdjustResize;
 
     public ShowTypes ShowTopBar => ShowTypes.Hide;
 
@@ -38,17 +38,17 @@ public class FragmentAccount : Fragment, IFragment, IAccountInfoListener
 
     public ShowTypes ShowTopBarText => ShowTypes.Hide;
 
-    public StatusIconsColorTypes StatusIconsColorType => StatusIconsColorTypes.Light;
+    public StatusIconsColorTypes StatusIconsColorType => StatusIconsColorTypes.White;
 
     public Color StatusBarColor => Color.White;
 
-    public NavigationIconsColorTypes NavigationIconsColorType => NavigationIconsColorTypes.Light;
+    public NavigationIconsColorTypes NavigationIconsColorType => NavigationIconsColorTypes.White;
 
     public Color NavigationBarColor => Color.White;
 
-    public CommitStateTypes CommitState { get; private set; } = CommitStateTypes.Clear;
+    public CommitStateTypes CommitState { get; private set; } = CommitStateTypes.NotCommitted;
 
-    public FragmentCreateStateTypes FragmentCreateState { get; private set; } = FragmentCreateStateTypes.Clear;
+    public FragmentCreateStateTypes FragmentCreateState { get; private set; } = FragmentCreateStateTypes.NotCreated;
 
     private FragmentAccount()
     {
@@ -128,7 +128,7 @@ public class FragmentAccount : Fragment, IFragment, IAccountInfoListener
 
         _ordersFloatingButton.Click += async (s, e) =>
         {
-            await AndroidState.Instance.FragmentModule.CommitFragmentAsync(FragmentsTypes.OrderHistory);
+            await AndroidState.Instance.FragmentModule.CommitFragmentAsync(FragmentsTypes.StoryOrders);
         };
 
         _addressesFloatingButton.Click += async (s, e) =>
@@ -138,12 +138,12 @@ public class FragmentAccount : Fragment, IFragment, IAccountInfoListener
 
         _cardsFloatingButton.Click += async (s, e) =>
         {
-            await AndroidState.Instance.FragmentModule.CommitFragmentAsync(FragmentsTypes.Cards);
+            await AndroidState.Instance.FragmentModule.CommitFragmentAsync(FragmentsTypes.BankCards);
         };
 
         _settingsFloatingButton.Click += async (s, e) =>
         {
-            await AndroidState.Instance.FragmentModule.CommitFragmentAsync(FragmentsTypes.Settings);
+            await AndroidState.Instance.FragmentModule.CommitFragmentAsync(FragmentsTypes.AccountSettings);
         };
 
         // The round buttons do not take focus, so a tap fires Click at once. Focus stays with the
@@ -157,12 +157,12 @@ public class FragmentAccount : Fragment, IFragment, IAccountInfoListener
         // listener. Keep them equal so the rows behave alike.
         _nameTextView.SetOnTouchListener(new OnZoomTouchListener(250, 0.9f, async () =>
         {
-            await AndroidState.Instance.FragmentModule.CommitFragmentAsync(FragmentsTypes.PersonalData);
+            await AndroidState.Instance.FragmentModule.CommitFragmentAsync(FragmentsTypes.Name);
         }));
 
         _ordersButton.SetOnTouchListener(new OnZoomTouchListener(250, 0.9f, async () =>
         {
-            await AndroidState.Instance.FragmentModule.CommitFragmentAsync(FragmentsTypes.OrderHistory);
+            await AndroidState.Instance.FragmentModule.CommitFragmentAsync(FragmentsTypes.StoryOrders);
         }));
 
         _addressesButton.SetOnTouchListener(new OnZoomTouchListener(250, 0.9f, async () =>
@@ -172,17 +172,17 @@ public class FragmentAccount : Fragment, IFragment, IAccountInfoListener
 
         _cardsButton.SetOnTouchListener(new OnZoomTouchListener(250, 0.9f, async () =>
         {
-            await AndroidState.Instance.FragmentModule.CommitFragmentAsync(FragmentsTypes.Cards);
+            await AndroidState.Instance.FragmentModule.CommitFragmentAsync(FragmentsTypes.BankCards);
         }));
 
         _settingsButton.SetOnTouchListener(new OnZoomTouchListener(250, 0.9f, async () =>
         {
-            await AndroidState.Instance.FragmentModule.CommitFragmentAsync(FragmentsTypes.Settings);
+            await AndroidState.Instance.FragmentModule.CommitFragmentAsync(FragmentsTypes.AccountSettings);
         }));
 
         _supportButton.SetOnTouchListener(new OnZoomTouchListener(250, 0.9f, async () =>
         {
-            await AndroidState.Instance.FragmentModule.CommitFragmentAsync(FragmentsTypes.Support);
+            await AndroidState.Instance.FragmentModule.CommitFragmentAsync(FragmentsTypes.SupportChat);
         }));
 
         _swipeRefresh.SetOnRefreshListener(new OnRefreshListener
@@ -239,7 +239,7 @@ public class FragmentAccount : Fragment, IFragment, IAccountInfoListener
 
         // The commit state is set only after the account data is on screen and the short delay has
         // passed. Callers that check it see a filled screen.
-        CommitState = CommitStateTypes.Commit;
+        CommitState = CommitStateTypes.Committed;
     }
 
     private string GetFormatPhone(string phone)

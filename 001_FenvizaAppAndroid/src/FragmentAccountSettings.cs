@@ -69,13 +69,13 @@ namespace Fenviza.AppAndroid
         private static FragmentAccountSettings _instance = null;
 
         public FragmentsTypes FragmentType => FragmentsTypes.AccountSettings;
-        public SoftInputModeTypes SoftInputMode => SoftInputModeTypes.AdjustNothing;
+        public SoftInputModeTypes SoftInputMode => SoftInputModeTypes.AdjustResize;
         public ShowTypes ShowTopBar => ShowTypes.Show;
         public ShowTypes ShowBottomBar => ShowTypes.Show;
         public ShowTypes ShowBackButton => ShowTypes.Show;
         public ShowTypes ShowSearchButton => ShowTypes.Show;
-        public ShowTypes ShowCallSupportButton => ShowTypes.NotShow;
-        public ShowTypes ShowAddress => ShowTypes.NotShow;
+        public ShowTypes ShowCallSupportButton => ShowTypes.Hide;
+        public ShowTypes ShowAddress => ShowTypes.Hide;
         public ShowTypes ShowTopBarText => ShowTypes.Show;
         public StatusIconsColorTypes StatusIconsColorType => StatusIconsColorTypes.Dark;
         public Color StatusBarColor => Color.White;
@@ -157,13 +157,13 @@ namespace Fenviza.AppAndroid
             // name
             _nameFloatingButton.Click += async (s, e) =>
             {
-                await AndroidState.Instance.FragmentModule.CommitFragmentAsync(FragmentsTypes.ChangeName);
+                await AndroidState.Instance.FragmentModule.CommitFragmentAsync(FragmentsTypes.Name);
             };
             // The row and its floating button do the same thing. The listener takes a 250 duration
             // and a 0.9 scale, used the same way on every row here.
             _nameButton.SetOnTouchListener(new OnZoomTouchListener(250, 0.9f, async () =>
             {
-                await AndroidState.Instance.FragmentModule.CommitFragmentAsync(FragmentsTypes.ChangeName);
+                await AndroidState.Instance.FragmentModule.CommitFragmentAsync(FragmentsTypes.Name);
             }));
 
             // phone
@@ -247,7 +247,7 @@ namespace Fenviza.AppAndroid
             catch { }
 
             // set fragment state
-            FragmentCreateState = FragmentCreateStateTypes.AfterCreateView;
+            FragmentCreateState = FragmentCreateStateTypes.Created;
         }
 
         /// <summary>
@@ -276,16 +276,16 @@ namespace Fenviza.AppAndroid
             // push
             if (!NotificationManagerCompat.From(AndroidState.Instance.AppContext).AreNotificationsEnabled())
             {
-                await AndroidState.Instance.DataModule.SetDataValueAsync(DataTypes.PushStatusType, PushStatusTypes.Disable.ToString());
+                await AndroidState.Instance.DataModule.SetDataValueAsync(DataTypes.PushStatus, PushStatusTypes.Disable.ToString());
             }
-            string pushStatusValue = await AndroidState.Instance.DataModule.GetDataValueAsync(DataTypes.PushStatusType);
+            string pushStatusValue = await AndroidState.Instance.DataModule.GetDataValueAsync(DataTypes.PushStatus);
             // Enum.Parse throws if the stored value is missing or is not a PushStatusTypes name.
             // Setting Checked also fires the checked-change listener, which writes the status
             // again.
             _pushSwitchButton.Checked = Enum.Parse<PushStatusTypes>(pushStatusValue) == PushStatusTypes.Enable;
 
             // set fragment state
-            CommitState = CommitStateTypes.AfterCommit;
+            CommitState = CommitStateTypes.Committed;
         }
 
         #endregion
@@ -301,16 +301,16 @@ namespace Fenviza.AppAndroid
         {
             if (!isChecked)
             {
-                await AndroidState.Instance.DataModule.SetDataValueAsync(DataTypes.PushStatusType, PushStatusTypes.Disable.ToString());
+                await AndroidState.Instance.DataModule.SetDataValueAsync(DataTypes.PushStatus, PushStatusTypes.Disable.ToString());
                 return;
             }
 
             bool isEnabled = NotificationManagerCompat.From(AndroidState.Instance.AppContext).AreNotificationsEnabled();
             if (isEnabled)
-                await AndroidState.Instance.DataModule.SetDataValueAsync(DataTypes.PushStatusType, PushStatusTypes.Enable.ToString());
+                await AndroidState.Instance.DataModule.SetDataValueAsync(DataTypes.PushStatus, PushStatusTypes.Enable.ToString());
             else
             {
-                await AndroidState.Instance.DataModule.SetDataValueAsync(DataTypes.PushStatusType, PushStatusTypes.Disable.ToString());
+                await AndroidState.Instance.DataModule.SetDataValueAsync(DataTypes.PushStatus, PushStatusTypes.Disable.ToString());
                 // Unchecking here fires this listener again with false, which stores Disable a
                 // second time before the explanation dialog opens.
                 _pushSwitchButton.Checked = false;
@@ -441,7 +441,7 @@ namespace Fenviza.AppAndroid
                 {
                     string deviceId = AndroidState.Instance.AppDeviceInfoModule.UUID;
                     PlatformTypes platform = AndroidState.Instance.AppDeviceInfoModule.Platform;
-                    string token = await AndroidState.Instance.DataModule.GetDataValueAsync(DataTypes.FCMToken);
+                    string token = await AndroidState.Instance.DataModule.GetDataValueAsync(DataTypes.PushToken);
                     // "-1" is sent in place of an empty or missing token, so the cancel call
                     // always gets a value. ResetServerAsync does the same.
                     token = string.IsNullOrEmpty(token) ? "-1" : token;
@@ -462,12 +462,12 @@ namespace Fenviza.AppAndroid
         }
         
         /// <summary>
-        /// Toggles between the External and Internal server modes. It cancels push for the current
+        /// Toggles between the Production and Development servers. It cancels push for the current
         /// account and clears the session, and the new mode only applies after the app restarts.
         /// </summary>
         private async Task ResetServerAsync()
         {
-            string token = await AndroidState.Instance.DataModule.GetDataValueAsync(DataTypes.FCMToken);
+            string token = await AndroidState.Instance.DataModule.GetDataValueAsync(DataTypes.PushToken);
             if (string.IsNullOrEmpty(token))
                 token = "-1";
 
@@ -482,15 +482,15 @@ namespace Fenviza.AppAndroid
             await AndroidState.Instance.DataModule.ClearDataValueAsync(DataTypes.AccountCode);
             await AndroidState.Instance.DataModule.ClearDataValueAsync(DataTypes.AccountCodeDateTime);
 
-            var serverTypeString = await AndroidState.Instance.DataModule.GetDataValueAsync(DataTypes.ServerType);
-            // Only an exact External value switches to Internal. Anything else, including an empty
-            // or missing value, switches to External.
-            if (serverTypeString == ServerTypes.External.ToString())
-                serverTypeString = ServerTypes.Internal.ToString();
+            var serverTypeString = await AndroidState.Instance.DataModule.GetDataValueAsync(DataTypes.Server);
+            // Only an exact Production value switches to Development. Anything else, including an empty
+            // or missing value, switches to Production.
+            if (serverTypeString == ServerTypes.Production.ToString())
+                serverTypeString = ServerTypes.Development.ToString();
             else
-                serverTypeString = ServerTypes.External.ToString();
+                serverTypeString = ServerTypes.Production.ToString();
 
-            await AndroidState.Instance.DataModule.SetDataValueAsync(DataTypes.ServerType, serverTypeString);
+            await AndroidState.Instance.DataModule.SetDataValueAsync(DataTypes.Server, serverTypeString);
 
             Toast.MakeText(AndroidState.Instance.AppContext, "App is ready for " + serverTypeString + " mode, please, restart app.", ToastLength.Long).Show();
         }
@@ -522,7 +522,7 @@ namespace Fenviza.AppAndroid
         /// </summary>
         public async void OnAccountInfoUpdate()
         {
-            if (FragmentCreateState != FragmentCreateStateTypes.AfterCreateView)
+            if (FragmentCreateState != FragmentCreateStateTypes.Created)
                 return;
 
             var accountInfo = await AndroidState.Instance.AccountInfoModule.GetAccountInfoAsync();
@@ -535,7 +535,7 @@ namespace Fenviza.AppAndroid
             _nameText.Text = isNameNull ? Localize.Instance.CurrentLanguage.AccountSettings_WhatsYourName : name;
 
             // update push
-            var pushStatus = Enum.Parse<PushStatusTypes>(await AndroidState.Instance.DataModule.GetDataValueAsync(DataTypes.PushStatusType));
+            var pushStatus = Enum.Parse<PushStatusTypes>(await AndroidState.Instance.DataModule.GetDataValueAsync(DataTypes.PushStatus));
             bool notificationsIsEnable = NotificationManagerCompat.From(AndroidState.Instance.AppContext).AreNotificationsEnabled();
             // The switch is on only when the system allows notifications and the stored status is
             // Enable. Every other combination turns it off, and nothing is written to storage
@@ -548,7 +548,7 @@ namespace Fenviza.AppAndroid
                 _pushSwitchButton.Checked = true;
 
             // set fragment state
-            CommitState = CommitStateTypes.AfterCommit;
+            CommitState = CommitStateTypes.Committed;
         }
 
         #endregion

@@ -56,7 +56,7 @@ namespace Fenviza.AppAndroid
         private AnimateVisible _animateVisible = null!;
 
         public FragmentsTypes FragmentType => FragmentsTypes.AddressEdit;
-        public SoftInputModeTypes SoftInputMode => SoftInputModeTypes.HeightChange;
+        public SoftInputModeTypes SoftInputMode => SoftInputModeTypes.AdjustResize;
         public ShowTypes ShowTopBar => ShowTypes.Hide;
         public ShowTypes ShowBottomBar => ShowTypes.Show;
         public ShowTypes ShowBackButton => ShowTypes.Show;
@@ -230,7 +230,7 @@ namespace Fenviza.AppAndroid
 
         public Task CommitAsync()
         {
-            CommitState = CommitStateTypes.Added;
+            CommitState = CommitStateTypes.Committed;
             return Task.CompletedTask;
         }
 
@@ -295,7 +295,7 @@ namespace Fenviza.AppAndroid
                 var addedAddressItem = await AndroidState.Instance.ConnectorModule.AddAddressAsync(address);
 
                 // The newly added address becomes the main one before the list and basket reload.
-                await AndroidState.Instance.DataModule.SetDataValueAsync(DataTypes.MainAddressId, addedAddressItem.Id.ToString());
+                await AndroidState.Instance.DataModule.SetDataValueAsync(DataTypes.BaseAddressId, addedAddressItem.Id.ToString());
 
                 var addressItemList = await AndroidState.Instance.ConnectorModule.GetAddressesAsync();
                 await AndroidState.Instance.AddressesModule.SetAddressesAsync(addressItemList);
@@ -327,7 +327,7 @@ namespace Fenviza.AppAndroid
                     {
                         var promocode = await AndroidState.Instance.PromocodeModule.GetPromocodeAsync();
 
-                        // Read after MainAddressId was changed, so the basket is priced for the
+                        // Read after BaseAddressId was changed, so the basket is priced for the
                         // new address.
                         var currentAddress = await SupportModules.GetCurrentAddressAsync();
 

@@ -43,8 +43,8 @@ namespace Fenviza.AppAndroid
         private static FragmentAddresses _instance;
 
         //IFragment
-        public FragmentsTypes FragmentType => FragmentsTypes.FragmentAddresses;
-        public SoftInputModeTypes SoftInputMode => SoftInputModeTypes.Default;
+        public FragmentsTypes FragmentType => FragmentsTypes.Addresses;
+        public SoftInputModeTypes SoftInputMode => SoftInputModeTypes.AdjustResize;
         public ShowTypes ShowTopBar => ShowTypes.Hide;
         public ShowTypes ShowBottomBar => ShowTypes.Show;
         public ShowTypes ShowBackButton => ShowTypes.Show;
@@ -52,9 +52,9 @@ namespace Fenviza.AppAndroid
         public ShowTypes ShowCallSupportButton => ShowTypes.Show;
         public ShowTypes ShowAddress => ShowTypes.Show;
         public ShowTypes ShowTopBarText => ShowTypes.Hide;
-        public StatusIconsColorTypes StatusIconsColorType => StatusIconsColorTypes.Black;
+        public StatusIconsColorTypes StatusIconsColorType => StatusIconsColorTypes.Dark;
         public System.Drawing.Color StatusBarColor => System.Drawing.Color.White;
-        public NavigationIconsColorTypes NavigationIconsColorType => NavigationIconsColorTypes.Black;
+        public NavigationIconsColorTypes NavigationIconsColorType => NavigationIconsColorTypes.Dark;
         public System.Drawing.Color NavigationBarColor => System.Drawing.Color.White;
         public CommitStateTypes CommitState { get; private set; }
         public FragmentCreateStateTypes FragmentCreateState { get; private set; }
@@ -119,7 +119,7 @@ namespace Fenviza.AppAndroid
 
             // Blocks the UI thread until the stored auth value is read. Any non-empty value counts
             // as signed in.
-            string auth = Task.Run(async () => await AndroidState.Instance.DataModule.GetDataValueAsync(DataTypes.Auth)).Result;
+            string auth = Task.Run(async () => await AndroidState.Instance.DataModule.GetDataValueAsync(DataTypes.Token)).Result;
             bool isAuth = string.IsNullOrEmpty(auth) == false;
 
             _yourAddressesText.Visibility = isAuth ? ViewStates.Visible : ViewStates.Gone;
@@ -190,20 +190,20 @@ namespace Fenviza.AppAndroid
 
         public Task CommitAsync()
         {
-            CommitState = CommitStateTypes.Completed;
+            CommitState = CommitStateTypes.Committed;
             return Task.CompletedTask;
         }
 
         private async Task OnLogin()
         {
             await DismissAsync();
-            await AndroidState.Instance.FragmentModule.CommitFragmentAsync(FragmentsTypes.FragmentLogin);
+            await AndroidState.Instance.FragmentModule.CommitFragmentAsync(FragmentsTypes.Login);
         }
 
         private async Task OnNewAddress()
         {
             await DismissAsync();
-            await AndroidState.Instance.FragmentModule.CommitFragmentAsync(FragmentsTypes.FragmentNewAddress);
+            await AndroidState.Instance.FragmentModule.CommitFragmentAsync(FragmentsTypes.Map);
         }
 
         /// <summary>

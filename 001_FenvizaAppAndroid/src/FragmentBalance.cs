@@ -27,8 +27,8 @@ namespace Fenviza.AppAndroid
         private static FragmentBalance _instance;
 
         //IFragment
-        public FragmentsTypes FragmentType => FragmentsTypes.FragmentBalance;
-        public SoftInputModeTypes SoftInputMode => SoftInputModeTypes.Default;
+        public FragmentsTypes FragmentType => FragmentsTypes.Balance;
+        public SoftInputModeTypes SoftInputMode => SoftInputModeTypes.AdjustResize;
         public ShowTypes ShowTopBar => ShowTypes.Hide;
         public ShowTypes ShowBottomBar => ShowTypes.Show;
         public ShowTypes ShowBackButton => ShowTypes.Show;
@@ -36,9 +36,9 @@ namespace Fenviza.AppAndroid
         public ShowTypes ShowCallSupportButton => ShowTypes.Show;
         public ShowTypes ShowAddress => ShowTypes.Show;
         public ShowTypes ShowTopBarText => ShowTypes.Hide;
-        public StatusIconsColorTypes StatusIconsColorType => StatusIconsColorTypes.Black;
+        public StatusIconsColorTypes StatusIconsColorType => StatusIconsColorTypes.Dark;
         public System.Drawing.Color StatusBarColor => System.Drawing.Color.White;
-        public NavigationIconsColorTypes NavigationIconsColorType => NavigationIconsColorTypes.Black;
+        public NavigationIconsColorTypes NavigationIconsColorType => NavigationIconsColorTypes.Dark;
         public System.Drawing.Color NavigationBarColor => System.Drawing.Color.White;
         public CommitStateTypes CommitState { get; private set; }
         public FragmentCreateStateTypes FragmentCreateState { get; private set; }
@@ -115,7 +115,7 @@ namespace Fenviza.AppAndroid
 
         public Task CommitAsync()
         {
-            CommitState = CommitStateTypes.Completed;
+            CommitState = CommitStateTypes.Committed;
             // Focuses the field when the fragment is committed, so the keyboard can open straight
             // away.
             _balanceEditText.RequestFocus();

@@ -49,7 +49,7 @@ namespace Fenviza.AppAndroid
         private static FragmentBankCards _instance;
 
         public FragmentsTypes FragmentType => FragmentsTypes.BankCards;
-        public SoftInputModeTypes SoftInputMode => SoftInputModeTypes.Resize;
+        public SoftInputModeTypes SoftInputMode => SoftInputModeTypes.AdjustResize;
         public ShowTypes ShowTopBar => ShowTypes.Hide;
         public ShowTypes ShowBottomBar => ShowTypes.Show;
         public ShowTypes ShowBackButton => ShowTypes.Show;
@@ -178,7 +178,7 @@ namespace Fenviza.AppAndroid
             // before the new-card screen opens, so this panel leaves the history first.
             DismissAllowingStateLoss();
             await AndroidState.Instance.FragmentModule.CommitBackFragmentAsync();
-            await AndroidState.Instance.FragmentModule.CommitFragmentAsync(FragmentsTypes.NewBankCard);
+            await AndroidState.Instance.FragmentModule.CommitFragmentAsync(FragmentsTypes.BankCardsNew);
         }
 
         public Task CommitAsync()

@@ -49,21 +49,21 @@ public class FragmentBankCardsNew : BottomSheetDialogFragment, IFragment
 	private SemaphoreSlim? _syncAddBankCard;
 	private AnimateVisible? _animateVisible;
 
-	public FragmentsTypes FragmentType => FragmentsTypes.BankCard;
-	public SoftInputModeTypes SoftInputMode => SoftInputModeTypes.AdjustNone;
+	public FragmentsTypes FragmentType => FragmentsTypes.BankCardsNew;
+	public SoftInputModeTypes SoftInputMode => SoftInputModeTypes.AdjustResize;
 
-	public ShowTypes ShowTopBar => ShowTypes.Hidden;
-	public ShowTypes ShowBottomBar => ShowTypes.Displayed;
-	public ShowTypes ShowBackButton => ShowTypes.Displayed;
-	public ShowTypes ShowSearchButton => ShowTypes.Displayed;
-	public ShowTypes ShowCallSupportButton => ShowTypes.Displayed;
-	public ShowTypes ShowAddress => ShowTypes.Displayed;
-	public ShowTypes ShowTopBarText => ShowTypes.Hidden;
+	public ShowTypes ShowTopBar => ShowTypes.Hide;
+	public ShowTypes ShowBottomBar => ShowTypes.Show;
+	public ShowTypes ShowBackButton => ShowTypes.Show;
+	public ShowTypes ShowSearchButton => ShowTypes.Show;
+	public ShowTypes ShowCallSupportButton => ShowTypes.Show;
+	public ShowTypes ShowAddress => ShowTypes.Show;
+	public ShowTypes ShowTopBarText => ShowTypes.Hide;
 
 	public StatusIconsColorTypes StatusIconsColorType => StatusIconsColorTypes.Dark;
 	public System.Drawing.Color StatusBarColor => System.Drawing.Color.White;
 
-	public NavigationIconsColorTypes NavigationIconsColorType => NavigationIconsColorTypes.LightDefault;
+	public NavigationIconsColorTypes NavigationIconsColorType => NavigationIconsColorTypes.White;
 	public System.Drawing.Color NavigationBarColor => System.Drawing.Color.White;
 
 	public CommitStateTypes CommitState { get; private set; }
@@ -180,12 +180,12 @@ public class FragmentBankCardsNew : BottomSheetDialogFragment, IFragment
 		// checks validity again before doing anything.
 		_addBankCardButton.SetOnTouchListener(new OnZoomTouchListener(250, 0.9f, async () => await AddBankCardAsync()));
 
-		FragmentCreateState = FragmentCreateStateTypes.OnCreateEnd;
+		FragmentCreateState = FragmentCreateStateTypes.Created;
 	}
 
 	public Task CommitAsync()
 	{
-		CommitState = CommitStateTypes.EndCommit;
+		CommitState = CommitStateTypes.Committed;
 		return Task.CompletedTask;
 	}
 
@@ -208,12 +208,12 @@ public class FragmentBankCardsNew : BottomSheetDialogFragment, IFragment
 
 		// This uses the text as read before the space was inserted.
 		var cardPaymentSystemType = AndroidState.Instance.CloudPaymentsModule.GetCardPaymentSystemsType(text);
-		_paymentSystemImage!.Visibility = cardPaymentSystemType == PaymentSystemsTypes.Unknown ? ViewStates.Invisible : ViewStates.Visible;
+		_paymentSystemImage!.Visibility = cardPaymentSystemType == PaymentSystemsTypes.None ? ViewStates.Invisible : ViewStates.Visible;
 		_paymentSystemImage.SetImageResource(cardPaymentSystemType switch
 		{
 			PaymentSystemsTypes.MasterCard => Resource.Drawable.MasterCard,
 			PaymentSystemsTypes.Maestro => Resource.Drawable.Maestro,
-			PaymentSystemsTypes.Mir => Resource.Drawable.Mir,
+			PaymentSystemsTypes.MIR => Resource.Drawable.Mir,
 			PaymentSystemsTypes.Visa => Resource.Drawable.Visa,
 			_ => Resource.Drawable.Mir,
 		});
@@ -339,11 +339,11 @@ public class FragmentBankCardsNew : BottomSheetDialogFragment, IFragment
 
 		var serverType = await AndroidState.Instance.ConnectorModule!.GetServerTypeAsync();
 		// The public key depends on which server the connector is using.
-		var publicId = serverType == ServerTypes.Api ? PUBLIC_ID_PRODUCTION : PUBLIC_ID_DEVELOPMENT;
+		var publicId = serverType == ServerTypes.Production ? PUBLIC_ID_PRODUCTION : PUBLIC_ID_DEVELOPMENT;
 		var cryptogram = AndroidState.Instance.CloudPaymentsModule!.GetCardCryptogram(cardNumber, cardExp, cardCvv, publicId);
 		if (string.IsNullOrEmpty(cryptogram))
 		{
-			Toast.MakeText(AndroidState.Instance.AppContext, Localize.Instance.CurrentLanguage.BankCardsNew_CardAdded, ToastLength.Long)?.Show();
+			Toast.MakeText(AndroidState.Instance.AppContext, Localize.Instance.CurrentLanguage.BankCardsNew_CardNotAdded, ToastLength.Long)?.Show();
 			await CloseFragmentAsync();
 			_syncAddBankCard.Release();
 			return;
@@ -369,7 +369,7 @@ public class FragmentBankCardsNew : BottomSheetDialogFragment, IFragment
 				var oldCardNotFindNew = cardsOld.FirstOrDefault(x => x.Id == cardNew.Id) == null;
 				if (oldCardNotFindNew)
 				{
-					await AndroidState.Instance.DataModule!.SetDataValueAsync(DataTypes.BankCard, cardNew.Id.ToString());
+					await AndroidState.Instance.DataModule!.SetDataValueAsync(DataTypes.BaseBankCardId, cardNew.Id.ToString());
 					break;
 				}
 			}

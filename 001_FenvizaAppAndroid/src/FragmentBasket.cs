@@ -113,7 +113,7 @@ namespace Fenviza.AppAndroid
         }
 
         public FragmentsTypes FragmentType => FragmentsTypes.Basket;
-        public SoftInputModeTypes SoftInputMode => SoftInputModeTypes.None;
+        public SoftInputModeTypes SoftInputMode => SoftInputModeTypes.AdjustResize;
         public ShowTypes ShowTopBar => ShowTypes.Hide;
         public ShowTypes ShowBottomBar => ShowTypes.Hide;
         public ShowTypes ShowBackButton => ShowTypes.Hide;
@@ -121,9 +121,9 @@ namespace Fenviza.AppAndroid
         public ShowTypes ShowCallSupportButton => ShowTypes.Show;
         public ShowTypes ShowAddress => ShowTypes.Show;
         public ShowTypes ShowTopBarText => ShowTypes.Hide;
-        public StatusIconsColorTypes StatusIconsColorType => StatusIconsColorTypes.Black;
+        public StatusIconsColorTypes StatusIconsColorType => StatusIconsColorTypes.Dark;
         public Color StatusBarColor => Color.White;
-        public NavigationIconsColorTypes NavigationIconsColorType => NavigationIconsColorTypes.Black;
+        public NavigationIconsColorTypes NavigationIconsColorType => NavigationIconsColorTypes.Dark;
         public Color NavigationBarColor => Color.White;
         public CommitStateTypes CommitState { get; private set; }
         public FragmentCreateStateTypes FragmentCreateState { get; private set; }
@@ -193,7 +193,7 @@ namespace Fenviza.AppAndroid
             _loaderImage = view?.FindViewById<AndroidX.AppCompat.Widget.AppCompatImageView>(Resource.Id.basket_loading_image);
 
             _animateVisible = new AnimateVisible();
-            _timeDelivery = TimeDelivery.NearestDeliveryTime;
+            _timeDelivery = TimeDelivery.Nearest;
 
             _infoTextView.Text = Localize.Instance.CurrentLanguage.Basket_Empty;
             _infoAddTextView.Text = Localize.Instance.CurrentLanguage.Basket_EmptyAdd;
@@ -209,7 +209,7 @@ namespace Fenviza.AppAndroid
             // Taps on the other rows are ignored while an order is being created (semaphore count
             // 0), so the screen cannot switch mid-order.
             _createOrderButton.SetOnTouchListener(new OnZoomTouchListener(250, 0.9f, async () => { await TouchCreateOrderButton(); }));
-            _addressButton.SetOnTouchListener(new OnZoomTouchListener(delayTimeMilliseconds: 0, excessSize: 1, action: async () =>
+            _addressButton.SetOnTouchListener(new OnZoomTouchListener(0, 1, async () =>
             {
                 if (_syncCreateOrder.CurrentCount == 0)
                 {
@@ -217,7 +217,7 @@ namespace Fenviza.AppAndroid
                 }
                 await AndroidState.Instance.FragmentModule.CommitFragmentAsync(FragmentsTypes.Addresses);
             }));
-            _bankCardButton.SetOnTouchListener(new OnZoomTouchListener(delayTimeMilliseconds: 0, excessSize: 1, action: async () =>
+            _bankCardButton.SetOnTouchListener(new OnZoomTouchListener(0, 1, async () =>
             {
                 if (_syncCreateOrder.CurrentCount == 0)
                 {
@@ -225,7 +225,7 @@ namespace Fenviza.AppAndroid
                 }
                 await AndroidState.Instance.FragmentModule.CommitFragmentAsync(FragmentsTypes.BankCards);
             }));
-            _balanceButton.SetOnTouchListener(new OnZoomTouchListener(delayTimeMilliseconds: 0, excessSize: 1, action: async () =>
+            _balanceButton.SetOnTouchListener(new OnZoomTouchListener(0, 1, async () =>
             {
                 if (_syncCreateOrder.CurrentCount == 0)
                 {
@@ -233,7 +233,7 @@ namespace Fenviza.AppAndroid
                 }
                 await AndroidState.Instance.FragmentModule.CommitFragmentAsync(FragmentsTypes.Balance);
             }));
-            _promocodeButton.SetOnTouchListener(new OnZoomTouchListener(delayTimeMilliseconds: 0, excessSize: 1, action: async () =>
+            _promocodeButton.SetOnTouchListener(new OnZoomTouchListener(0, 1, async () =>
             {
                 if (_syncCreateOrder.CurrentCount == 0)
                 {
@@ -262,16 +262,16 @@ namespace Fenviza.AppAndroid
                 }
                 else
                 {
-                    await AndroidState.Instance.FragmentModule.CommitFragmentAsync(FragmentsTypes.Promocode);
+                    await AndroidState.Instance.FragmentModule.CommitFragmentAsync(FragmentsTypes.PromocodeOrder);
                 }
             }));
-            _commentButton.SetOnTouchListener(new OnZoomTouchListener(delayTimeMilliseconds: 0, excessSize: 1, action: async () =>
+            _commentButton.SetOnTouchListener(new OnZoomTouchListener(0, 1, async () =>
             {
                 if (_syncCreateOrder.CurrentCount == 0)
                 {
                     return;
                 }
-                await AndroidState.Instance.FragmentModule.CommitFragmentAsync(FragmentsTypes.Comment);
+                await AndroidState.Instance.FragmentModule.CommitFragmentAsync(FragmentsTypes.CommentOrder);
             }));
             _nearestTimeButton.SetOnTouchListener(new OnZoomTouchListener(250, 0.9f, async () => 
             {
@@ -280,7 +280,7 @@ namespace Fenviza.AppAndroid
                     return;
                 }
 
-                _timeDelivery = TimeDelivery.NearestDeliveryTime;
+                _timeDelivery = TimeDelivery.Nearest;
                 await UpdateFragmentAsync();
             }));
             _exactTimeButton.SetOnTouchListener(new OnZoomTouchListener(250, 0.9f, async () => 
@@ -292,11 +292,11 @@ namespace Fenviza.AppAndroid
 
                 // A second tap on exact mode while it is already selected opens the picker again
                 // to change the time.
-                if (_timeDelivery == TimeDelivery.ExactDeliveryTime)
+                if (_timeDelivery == TimeDelivery.Selected)
                 {
                     await SetExactTimeAsync();
                 }
-                _timeDelivery = TimeDelivery.ExactDeliveryTime;
+                _timeDelivery = TimeDelivery.Selected;
                 await UpdateFragmentAsync();
             }));
 
@@ -326,14 +326,14 @@ namespace Fenviza.AppAndroid
             }
             _infoView.Visibility = Android.Views.ViewStates.Visible;
             _basketView.Visibility = Android.Views.ViewStates.Gone;
-            _animateVisible.HideView(_loaderImage, milliseconds: 100);
+            _animateVisible.HideView(_loaderImage, durationMs: 100);
 
             _loaderImageAnimation = new GrayFourPointAnimation(_loaderImage);
             _isDatePickerVisible = false;
 
             // From here on, listener callbacks may update the screen. Before this point they
             // return early.
-            FragmentCreateState = FragmentCreateStateTypes.PostCreate;
+            FragmentCreateState = FragmentCreateStateTypes.Created;
         }
 
         public async Task CommitAsync()
@@ -350,13 +350,13 @@ namespace Fenviza.AppAndroid
             // already built.
             AndroidState.Instance.AppsFlyerModule.BasketView(account.Id);
 
-            if (CommitState == CommitStateTypes.Successfully)
+            if (CommitState == CommitStateTypes.Committed)
             {
                 return;
             }
 
             // The first full build runs without being awaited. Later commits return early once the
-            // state is Successfully.
+            // state is Committed.
             OnCommitAsync();
         }
 
@@ -364,16 +364,16 @@ namespace Fenviza.AppAndroid
         {
             await _syncCommit.WaitAsync();
 
-            CommitState = CommitStateTypes.Commit;
+            CommitState = CommitStateTypes.Committing;
             await UpdateFragmentAsync();
-            CommitState = CommitStateTypes.Successfully;
+            CommitState = CommitStateTypes.Committed;
 
             _syncCommit.Release();
         }
 
         public async void OnBasketUpdate()
         {
-            if (FragmentCreateState == FragmentCreateStateTypes.PreCreate)
+            if (FragmentCreateState == FragmentCreateStateTypes.NotCreated)
             {
                 return;
             }
@@ -385,7 +385,7 @@ namespace Fenviza.AppAndroid
 
         public async void OnFavoritesUpdate()
         {
-            if (FragmentCreateState == FragmentCreateStateTypes.PreCreate)
+            if (FragmentCreateState == FragmentCreateStateTypes.NotCreated)
             {
                 return;
             }
@@ -397,7 +397,7 @@ namespace Fenviza.AppAndroid
 
         public async void OnBankCardsUpdate()
         {
-            if(FragmentCreateState == FragmentCreateStateTypes.PreCreate)
+            if(FragmentCreateState == FragmentCreateStateTypes.NotCreated)
             {
                 return;
             }
@@ -409,7 +409,7 @@ namespace Fenviza.AppAndroid
 
         public async void OnCommentUpdate()
         {
-            if (FragmentCreateState == FragmentCreateStateTypes.PreCreate)
+            if (FragmentCreateState == FragmentCreateStateTypes.NotCreated)
             {
                 return;
             }
@@ -427,7 +427,7 @@ namespace Fenviza.AppAndroid
 
         public async void OnAddressesUpdate()
         {
-            if (FragmentCreateState == FragmentCreateStateTypes.PreCreate)
+            if (FragmentCreateState == FragmentCreateStateTypes.NotCreated)
             {
                 return;
             }
@@ -439,7 +439,7 @@ namespace Fenviza.AppAndroid
 
         public async void OnAccountInfoUpdate()
         {
-            if(FragmentCreateState == FragmentCreateStateTypes.PreCreate)
+            if(FragmentCreateState == FragmentCreateStateTypes.NotCreated)
             {
                 return;
             }
@@ -451,7 +451,7 @@ namespace Fenviza.AppAndroid
 
         public async void OnBalanceUpdate()
         {
-            if (FragmentCreateState == FragmentCreateStateTypes.PreCreate)
+            if (FragmentCreateState == FragmentCreateStateTypes.NotCreated)
             {
                 return;
             }
@@ -467,7 +467,7 @@ namespace Fenviza.AppAndroid
 
         public async void OnPromocodeUpdate()
         {
-            if (FragmentCreateState == FragmentCreateStateTypes.PreCreate)
+            if (FragmentCreateState == FragmentCreateStateTypes.NotCreated)
             {
                 return;
             }
@@ -503,7 +503,7 @@ namespace Fenviza.AppAndroid
 
             List<BasketRecyclerItem> basket = await AndroidState.Instance.BasketModule.GetBasketAsync();
             AccountInfoItem account = await AndroidState.Instance.AccountInfoModule.GetAccountInfoAsync();
-            string currentTokenUser = await AndroidState.Instance.DataModule.GetDataValueAsync(DataTypes.CurrentTokenUser);
+            string currentTokenUser = await AndroidState.Instance.DataModule.GetDataValueAsync(DataTypes.Token);
 
             bool isEmptyBasket = basket.Count == 0;
             _infoView.Visibility = isEmptyBasket ? Android.Views.ViewStates.Visible : Android.Views.ViewStates.Gone;
@@ -526,7 +526,7 @@ namespace Fenviza.AppAndroid
             double AllPrice = 0;
             foreach (BasketRecyclerItem item in basket)
             {
-                if (item.BasketRecyclerItemType == BasketRecyclerItemTypes.Item)
+                if (item.BasketRecyclerItemType == BasketRecyclerItemTypes.BasketProduct)
                 {
                     AllPrice += item.BasketPrice;
                 }
@@ -584,11 +584,11 @@ namespace Fenviza.AppAndroid
             {
                 bankCardText = Localize.Instance.CurrentLanguage.Shared_Symbol_TwelveMiddleDot + " " + currentBankCard.Mask.Substring(currentBankCard.Mask.Length - 4, 4);
             }
-            _infoView.SetOnTouchListener(new OnZoomTouchListener(delayTimeMilliseconds: 0, excessSize: 1, action: () => 
+            _infoView.SetOnTouchListener(new OnZoomTouchListener(0, 1, () => 
             {
                 _allPriceCount++;
             }));
-            _infoTextView.SetOnTouchListener(new OnZoomTouchListener(delayTimeMilliseconds: 0, excessSize: 1, action: () => 
+            _infoTextView.SetOnTouchListener(new OnZoomTouchListener(0, 1, () => 
             {
                 // This dialog opens only after more than 15 taps on the info view, followed by a
                 // tap on the info text. The counter then goes back to zero.
@@ -620,7 +620,7 @@ namespace Fenviza.AppAndroid
             // An empty basket resets the time choice to nearest delivery with nothing selected.
             if (isEmptyBasket)
             {
-                _timeDelivery = TimeDelivery.NearestDeliveryTime;
+                _timeDelivery = TimeDelivery.Nearest;
                 _selectedTimeNearestDelivery = null;
                 _selectedTimeExactDelivery = null;
             }
@@ -628,24 +628,24 @@ namespace Fenviza.AppAndroid
             DateTime dateTimeNow = await AndroidState.Instance.ConnectorModule.GetServerTimeAsync(address: address);
 
             bool isValidTimePartners = await IsValidTimePartnersAsync(dateTimeNow);
-            // When no partner day fits within a week, the mode becomes Nope. The time text stops
+            // When no partner day fits within a week, the mode becomes None. The time text stops
             // reacting to taps, and the order button is dimmed.
             if (isValidTimePartners == false)
             {
-                _timeDelivery = TimeDelivery.Nope;
+                _timeDelivery = TimeDelivery.None;
                 _timeTextView.Text = Localize.Instance.CurrentLanguage.Basket_HaveNotTime;
-                _timeTextView.SetOnTouchListener(new OnZoomTouchListener(delayTimeMilliseconds: 0, excessSize: 1, action: null));
+                _timeTextView.SetOnTouchListener(new OnZoomTouchListener(0, 1, null));
             }
 
-            // Once partners have a working day again, Nope goes back to nearest delivery.
-            if (isValidTimePartners == true && _timeDelivery == TimeDelivery.Nope)
+            // Once partners have a working day again, None goes back to nearest delivery.
+            if (isValidTimePartners == true && _timeDelivery == TimeDelivery.None)
             {
-                _timeDelivery = TimeDelivery.NearestDeliveryTime;
+                _timeDelivery = TimeDelivery.Nearest;
             }
 
             _createOrderButton.Alpha = isValidTimePartners ? 1f : 0.5f;
 
-            if (_timeDelivery == TimeDelivery.NearestDeliveryTime)
+            if (_timeDelivery == TimeDelivery.Nearest)
             {
                 _nearestTimeButton.SetBackgroundResource(Resource.Drawable.Basket_TimeButton_Selected);
                 _exactTimeButton.SetBackgroundResource(Resource.Drawable.Basket_TimeButton_UnSelected);
@@ -673,7 +673,7 @@ namespace Fenviza.AppAndroid
                     delivery = Localize.Instance.CurrentLanguage.Basket_Today;
                 }
                 _timeTextView.Text = $"{Localize.Instance.CurrentLanguage.Basket_Deliver} {delivery} {Localize.Instance.CurrentLanguage.Basket_At} {nearestDeliveryTime.Hour}:{nearestDeliveryTime.Minute.ToString("D2")}";
-                _timeTextView.SetOnTouchListener(new OnZoomTouchListener(delayTimeMilliseconds: 0, excessSize: 1, action: null));
+                _timeTextView.SetOnTouchListener(new OnZoomTouchListener(0, 1, null));
 
                 _selectedTimeExactDelivery = null;
                 // Nearest mode keeps the time it displayed. Order creation later compares it with
@@ -681,12 +681,12 @@ namespace Fenviza.AppAndroid
                 _selectedTimeNearestDelivery = nearestDeliveryTime;
             }
 
-            if (_timeDelivery == TimeDelivery.ExactDeliveryTime)
+            if (_timeDelivery == TimeDelivery.Selected)
             {
                 _nearestTimeButton.SetBackgroundResource(Resource.Drawable.Basket_TimeButton_UnSelected);
                 _exactTimeButton.SetBackgroundResource(Resource.Drawable.Basket_TimeButton_Selected);
 
-                _timeTextView.SetOnTouchListener(new OnZoomTouchListener(delayTimeMilliseconds: 0, excessSize: 1, action: async () =>
+                _timeTextView.SetOnTouchListener(new OnZoomTouchListener(0, 1, async () =>
                 {
                     await SetExactTimeAsync();
                 }));
@@ -712,7 +712,7 @@ namespace Fenviza.AppAndroid
                             IsSetPositiveButton = true,
                             PositiveButtonText = Localize.Instance.CurrentLanguage.Basket_Yes
                         }.Show(AndroidState.Instance.AppContext);
-                        _timeDelivery = TimeDelivery.NearestDeliveryTime;
+                        _timeDelivery = TimeDelivery.Nearest;
                         _selectedTimeNearestDelivery = null;
                         _selectedTimeExactDelivery = null;
                         await UpdateFragmentAsync();
@@ -799,7 +799,7 @@ namespace Fenviza.AppAndroid
             datePicker.Show();
             _isDatePickerVisible = true;
 
-            datePicker.GetButton((int)Android.Content.DialogButtonType.Negative).SetOnTouchListener(new OnZoomTouchListener(delayTimeMilliseconds: 0, excessSize: 1, action: async () =>
+            datePicker.GetButton((int)Android.Content.DialogButtonType.Negative).SetOnTouchListener(new OnZoomTouchListener(0, 1, async () =>
             {
                 // Cancelling keeps an earlier exact choice if one exists. Without one, the screen
                 // goes back to nearest-time delivery, so it never shows exact mode with no time.
@@ -809,7 +809,7 @@ namespace Fenviza.AppAndroid
                     _isDatePickerVisible = false;
                     return;
                 }
-                _timeDelivery = TimeDelivery.NearestDeliveryTime;
+                _timeDelivery = TimeDelivery.Nearest;
                 _selectedTimeNearestDelivery = null;
                 _selectedTimeExactDelivery = null;
                 await UpdateFragmentAsync();
@@ -817,7 +817,7 @@ namespace Fenviza.AppAndroid
                 _isDatePickerVisible = false;
             }));
             
-            datePicker.GetButton((int)Android.Content.DialogButtonType.Positive).SetOnTouchListener(new OnZoomTouchListener(delayTimeMilliseconds: 0, excessSize: 1, action: async () =>
+            datePicker.GetButton((int)Android.Content.DialogButtonType.Positive).SetOnTouchListener(new OnZoomTouchListener(0, 1, async () =>
             {
                 // The date is read before Dismiss, while the picker still holds the user's choice.
                 DateTime dayNeeded = datePicker.DatePicker.DateTime;
@@ -832,20 +832,20 @@ namespace Fenviza.AppAndroid
                     bounds.MinHour, bounds.MinMinute, true, bounds.MinHour, bounds.MinMinute, bounds.MaxHour, bounds.MaxMinute);
                 timePicker.SetCancelable(false);
                 timePicker.Show();
-                timePicker.GetButton((int)Android.Content.DialogButtonType.Negative).SetOnTouchListener(new OnZoomTouchListener(delayTimeMilliseconds: 0, excessSize: 1, action: async () =>
+                timePicker.GetButton((int)Android.Content.DialogButtonType.Negative).SetOnTouchListener(new OnZoomTouchListener(0, 1, async () =>
                 {
                     if (_selectedTimeExactDelivery != null)
                     {
                         timePicker.Dismiss();
                         return;
                     }
-                    _timeDelivery = TimeDelivery.NearestDeliveryTime;
+                    _timeDelivery = TimeDelivery.Nearest;
                     _selectedTimeNearestDelivery = null;
                     _selectedTimeExactDelivery = null;
                     await UpdateFragmentAsync();
                     timePicker.Dismiss();
                 }));
-                timePicker.GetButton((int)Android.Content.DialogButtonType.Positive).SetOnTouchListener(new OnZoomTouchListener(delayTimeMilliseconds: 0, excessSize: 1, action: () =>
+                timePicker.GetButton((int)Android.Content.DialogButtonType.Positive).SetOnTouchListener(new OnZoomTouchListener(0, 1, () =>
                 {
                     // Seconds are always set to zero, so the selected time is a whole minute on
                     // the chosen day.
@@ -876,7 +876,7 @@ namespace Fenviza.AppAndroid
 
             AddressItem address = await SupportModules.GetCurrentAddressAsync();
             DateTime dateTimeNow = await AndroidState.Instance.ConnectorModule.GetServerTimeAsync(address: address);
-            string currentTokenUser = await AndroidState.Instance.DataModule.GetDataValueAsync(DataTypes.CurrentTokenUser);
+            string currentTokenUser = await AndroidState.Instance.DataModule.GetDataValueAsync(DataTypes.Token);
 
             string commentOrder = await AndroidState.Instance.DataModule.GetDataValueAsync(DataTypes.CommentOrder);
             commentOrder ??= string.Empty;
@@ -902,7 +902,7 @@ namespace Fenviza.AppAndroid
                 return;
             }
 
-            if (_timeDelivery == TimeDelivery.Nope)
+            if (_timeDelivery == TimeDelivery.None)
             {
                 new AlertDialogFenviza()
                 {
@@ -921,7 +921,7 @@ namespace Fenviza.AppAndroid
             // The nearest time is computed again at tap time. If its weekday differs from the one
             // shown, for example after closing time, the user is warned and the screen refreshes.
             // A missing shown time counts as Sunday here.
-            if (_timeDelivery == TimeDelivery.NearestDeliveryTime && (_selectedTimeNearestDelivery?.DayOfWeek ?? DayOfWeek.Sunday) != nearestDeliveryTime.DayOfWeek)
+            if (_timeDelivery == TimeDelivery.Nearest && (_selectedTimeNearestDelivery?.DayOfWeek ?? DayOfWeek.Sunday) != nearestDeliveryTime.DayOfWeek)
             {
                 new AlertDialogFenviza()
                 {
@@ -939,7 +939,7 @@ namespace Fenviza.AppAndroid
             // An exact time that is already earlier than the nearest possible time, on a different
             // weekday than the shown nearest time, is discarded. The screen falls back to nearest
             // mode.
-            if (_timeDelivery == TimeDelivery.ExactDeliveryTime && 
+            if (_timeDelivery == TimeDelivery.Selected && 
                 (_selectedTimeExactDelivery ?? DateTime.Now) < nearestDeliveryTime && (_selectedTimeNearestDelivery?.DayOfWeek ?? DayOfWeek.Sunday) != nearestDeliveryTime.DayOfWeek)
             {
                 new AlertDialogFenviza()
@@ -949,7 +949,7 @@ namespace Fenviza.AppAndroid
                     IsSetPositiveButton = true,
                     PositiveButtonText = Localize.Instance.CurrentLanguage.Basket_Yes
                 }.Show(AndroidState.Instance.AppContext);
-                _timeDelivery = TimeDelivery.NearestDeliveryTime;
+                _timeDelivery = TimeDelivery.Nearest;
                 _selectedTimeNearestDelivery = null;
                 _selectedTimeExactDelivery = null;
                 await UpdateFragmentAsync();
@@ -958,7 +958,7 @@ namespace Fenviza.AppAndroid
                 return;
             }
 
-            if (_timeDelivery == TimeDelivery.NearestDeliveryTime && _selectedTimeNearestDelivery == null)
+            if (_timeDelivery == TimeDelivery.Nearest && _selectedTimeNearestDelivery == null)
             {
                 new AlertDialogFenviza()
                 {
@@ -973,7 +973,7 @@ namespace Fenviza.AppAndroid
                 return;
             }
 
-            if (_timeDelivery == TimeDelivery.ExactDeliveryTime && _selectedTimeExactDelivery == null)
+            if (_timeDelivery == TimeDelivery.Selected && _selectedTimeExactDelivery == null)
             {
                 new AlertDialogFenviza()
                 {
@@ -990,7 +990,7 @@ namespace Fenviza.AppAndroid
 
             // An exact time earlier than the nearest possible time on the same weekday is moved
             // forward to the nearest time instead of being rejected.
-            if (_timeDelivery == TimeDelivery.ExactDeliveryTime && 
+            if (_timeDelivery == TimeDelivery.Selected && 
                 (_selectedTimeExactDelivery ?? DateTime.Now) < nearestDeliveryTime && (_selectedTimeNearestDelivery?.DayOfWeek ?? DayOfWeek.Sunday) == nearestDeliveryTime.DayOfWeek)
             {
                 _selectedTimeExactDelivery = nearestDeliveryTime;
@@ -1001,8 +1001,8 @@ namespace Fenviza.AppAndroid
             {
                 // The promo code is checked on the server just before ordering. A rejected code is
                 // cleared and the basket is reloaded through OnPromocodeUpdate.
-                CheckPromocodeResultItem promocodeResult = await AndroidState.Instance.ConnectorModule.CheckPromocodeAsync(code: promocode.Code);
-                if (promocodeResult.CheckPromocodeResultType == CheckPromocodeResultTypes.NoSuccess)
+                CheckPromocodeResultItem promocodeResult = await AndroidState.Instance.ConnectorModule.CheckPromocodeAsync(promocode: promocode.Code);
+                if (promocodeResult.CheckPromocodeResultType == CheckPromocodeResultTypes.Error)
                 {
                     new AlertDialogFenviza()
                     {
@@ -1019,19 +1019,19 @@ namespace Fenviza.AppAndroid
                 }
             }
 
-            _animateVisible.HideView(_createOrderButton, milliseconds: 100);
-            _animateVisible.ShowView(_loaderImage, milliseconds: 100);
+            _animateVisible.HideView(_createOrderButton, durationMs: 100);
+            _animateVisible.ShowView(_loaderImage, durationMs: 100);
             _loaderImageAnimation.StartAnimation();
 
             // The balance is sent as a whole number. The value is already capped at the whole part
             // of the account balance.
             CreateOrderResultItem createOrderResult = await AndroidState.Instance.ConnectorModule.CreateOrderAsync(
-                address: address,
-                indexBankCard: bankCard.Id,
-                commentOrder: commentOrder,
-                useBalance: (int)_useBalance,
-                time: _timeDelivery == TimeDelivery.NearestDeliveryTime ? _selectedTimeNearestDelivery ?? DateTime.Now : _selectedTimeExactDelivery ?? DateTime.Now,
-                code: promocode.IsExistPromocode ? promocode.Code : string.Empty
+                addressItem: address,
+                bankCardId: bankCard.Id,
+                orderComment: commentOrder,
+                balance: (int)_useBalance,
+                dateTimeDelivery: _timeDelivery == TimeDelivery.Nearest ? _selectedTimeNearestDelivery ?? DateTime.Now : _selectedTimeExactDelivery ?? DateTime.Now,
+                promocode: promocode.IsExistPromocode ? promocode.Code : string.Empty
             );
 
             if (createOrderResult.IsSuccess == false)
@@ -1042,7 +1042,7 @@ namespace Fenviza.AppAndroid
                     Message = Localize.Instance.CurrentLanguage.Basket_ErrorCreateOrder,
                     IsSetPositiveButton = true,
                     PositiveButtonText = Localize.Instance.CurrentLanguage.Basket_Support,
-                    PositiveButtonAction = new Action(async () => await AndroidState.Instance.FragmentModule.CommitFragmentAsync(FragmentsTypes.Support)),
+                    PositiveButtonAction = new Action(async () => await AndroidState.Instance.FragmentModule.CommitFragmentAsync(FragmentsTypes.SupportChat)),
                     IsSetNegativeButton = true,
                     NegativeButtonText = Localize.Instance.CurrentLanguage.Basket_Cancel
                 }.Show(AndroidState.Instance.AppContext);
@@ -1050,8 +1050,8 @@ namespace Fenviza.AppAndroid
                 // the failure dialog shows.
                 _syncCreateOrder.Release();
                 await Task.Delay(millisecondsDelay: 100);
-                _animateVisible.ShowView(_createOrderButton, milliseconds: 100);
-                _animateVisible.HideView(_loaderImage, milliseconds: 100);
+                _animateVisible.ShowView(_createOrderButton, durationMs: 100);
+                _animateVisible.HideView(_loaderImage, durationMs: 100);
                 _loaderImageAnimation.StopAnimation();
                 MainActivity.Instance.Window.ClearFlags(Android.Views.WindowManagerFlags.NotTouchable);
                 return;
@@ -1063,7 +1063,7 @@ namespace Fenviza.AppAndroid
             List<BasketRecyclerItem> basket = await AndroidState.Instance.BasketModule.GetBasketAsync();
             foreach (BasketRecyclerItem item in basket)
             {
-                if (item.BasketRecyclerItemType == BasketRecyclerItemTypes.Item)
+                if (item.BasketRecyclerItemType == BasketRecyclerItemTypes.BasketProduct)
                 {
                     allPrice += item.BasketPrice;
                 }
@@ -1096,14 +1096,14 @@ namespace Fenviza.AppAndroid
 
             _syncCreateOrder.Release();
             await Task.Delay(millisecondsDelay: 100);
-            _animateVisible.ShowView(_createOrderButton, milliseconds: 100);
-            _animateVisible.HideView(_loaderImage, milliseconds: 100);
+            _animateVisible.ShowView(_createOrderButton, durationMs: 100);
+            _animateVisible.HideView(_loaderImage, durationMs: 100);
             _loaderImageAnimation.StopAnimation();
             MainActivity.Instance.Window.ClearFlags(Android.Views.WindowManagerFlags.NotTouchable);
 
             // The order screen opens only after the touch block is cleared and the semaphore is
             // released.
-            await AndroidState.Instance.FragmentModule.CommitFragmentAsync(FragmentsTypes.Order);
+            await AndroidState.Instance.FragmentModule.CommitFragmentAsync(FragmentsTypes.StoryOrders);
         }
 
         /// <summary>
@@ -1124,7 +1124,7 @@ namespace Fenviza.AppAndroid
             List<PartnerItem> partnersTime = new();
             foreach (var item in basket)
             {
-                if (item.BasketRecyclerItemType != BasketRecyclerItemTypes.Item)
+                if (item.BasketRecyclerItemType != BasketRecyclerItemTypes.BasketProduct)
                 {
                     continue;
                 }
@@ -1207,6 +1207,7 @@ namespace Fenviza.AppAndroid
             WorkDayItem partnerWorkDay = partner.WorkDays.FirstOrDefault(x => x.DayOfWeek == dateTimeNow.DayOfWeek);
             WorkDayItem fenvizaWorkDay = FENVIZA_WORK_TIME.FirstOrDefault(x => x.DayOfWeek == dateTimeNow.DayOfWeek);
             WorkDayItem partnerWorkDayNext = partner.WorkDays.FirstOrDefault(x => x.DayOfWeek == datetimeNextDay.DayOfWeek);
+            WorkDayItem fenvizaWorkDayNext = FENVIZA_WORK_TIME.FirstOrDefault(x => x.DayOfWeek == datetimeNextDay.DayOfWeek);
 
             DateTime partnerDaynStart = new DateTime(dateTimeNow.Year, dateTimeNow.Month, dateTimeNow.Day, partnerWorkDay.OpeningHour, partnerWorkDay.OpeningMinutes, 0);
             DateTime fenvizaDayStart = new DateTime(dateTimeNow.Year, dateTimeNow.Month, dateTimeNow.Day, fenvizaWorkDay.OpeningHour, fenvizaWorkDay.OpeningMinutes, 0);
@@ -1223,11 +1224,11 @@ namespace Fenviza.AppAndroid
             DateTime timeRightSideEnd = partnerTimeMinusDelivery <= fenvizaDayEnd ? partnerTimeMinusDelivery : fenvizaDayEnd;
 
             DateTime partnerDayENDPlus = new DateTime(datetimeNextDay.Year, datetimeNextDay.Month, datetimeNextDay.Day, partnerWorkDayNext.OpeningHour, partnerWorkDayNext.OpeningMinutes, 0);
-            DateTime fenvizaDayENDPlus = new DateTime(datetimeNextDay.Year, datetimeNextDay.Month, datetimeNextDay.Day, partnerWorkDayNext.OpeningHour, partnerWorkDayNext.OpeningMinutes, 0);
+            DateTime fenvizaDayENDPlus = new DateTime(datetimeNextDay.Year, datetimeNextDay.Month, datetimeNextDay.Day, fenvizaWorkDayNext.OpeningHour, fenvizaWorkDayNext.OpeningMinutes, 0);
             DateTime partnerDayENDPlusNext = partnerDayENDPlus.AddMinutes(PACK_MINUTES + DELIVERY_MINUTES);
             DateTime fenvizaDayENDPlusNext = fenvizaDayENDPlus.AddMinutes(PACK_MINUTES + DELIVERY_MINUTES);
-            // Fallback when today's window has already passed: the partner's next-day opening plus
-            // 90 minutes. With a 10:00 opening that is 11:30 tomorrow.
+            // Fallback when today's window has already passed: the later of the partner's and our
+            // next-day opening plus 90 minutes. With a 10:00 opening that is 11:30 tomorrow.
             DateTime timeNextDayStart = partnerDayENDPlusNext >= fenvizaDayENDPlusNext ? partnerDayENDPlusNext : fenvizaDayENDPlusNext;
 
             // Same 90-minute lead as the caller. This is the earliest moment counted from the
@@ -1264,7 +1265,7 @@ namespace Fenviza.AppAndroid
             List<PartnerItem> partnersTime = new();
             foreach (var item in basket)
             {
-                if (item.BasketRecyclerItemType != BasketRecyclerItemTypes.Item)
+                if (item.BasketRecyclerItemType != BasketRecyclerItemTypes.BasketProduct)
                 {
                     continue;
                 }
@@ -1310,7 +1311,7 @@ namespace Fenviza.AppAndroid
             List<PartnerItem> partnersTime = new();
             foreach (var item in basket)
             {
-                if (item.BasketRecyclerItemType != BasketRecyclerItemTypes.Item)
+                if (item.BasketRecyclerItemType != BasketRecyclerItemTypes.BasketProduct)
                 {
                     continue;
                 }
@@ -1343,7 +1344,7 @@ namespace Fenviza.AppAndroid
             List<PartnerItem> partnersTime = new();
             foreach (var item in basket)
             {
-                if (item.BasketRecyclerItemType != BasketRecyclerItemTypes.Item)
+                if (item.BasketRecyclerItemType != BasketRecyclerItemTypes.BasketProduct)
                 {
                     continue;
                 }

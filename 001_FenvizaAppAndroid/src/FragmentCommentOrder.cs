@@ -43,11 +43,11 @@ namespace Fenviza.AppAndroid
 
         #region Properties
 
-        public FragmentsTypes FragmentType => FragmentsTypes.FragmentCommentOrder;
+        public FragmentsTypes FragmentType => FragmentsTypes.CommentOrder;
 
-        public SoftInputModeTypes SoftInputMode => SoftInputModeTypes.None;
+        public SoftInputModeTypes SoftInputMode => SoftInputModeTypes.AdjustResize;
 
-        public ShowTypes ShowTopBar => ShowTypes.None;
+        public ShowTypes ShowTopBar => ShowTypes.Hide;
 
         public ShowTypes ShowBottomBar => ShowTypes.Show;
 
@@ -59,7 +59,7 @@ namespace Fenviza.AppAndroid
 
         public ShowTypes ShowAddress => ShowTypes.Show;
 
-        public ShowTypes ShowTopBarText => ShowTypes.None;
+        public ShowTypes ShowTopBarText => ShowTypes.Hide;
 
         public StatusIconsColorTypes StatusIconsColorType => StatusIconsColorTypes.Dark;
 
@@ -170,7 +170,7 @@ namespace Fenviza.AppAndroid
 
         public Task CommitAsync()
         {
-            CommitState = CommitStateTypes.Commited;
+            CommitState = CommitStateTypes.Committed;
 
             // Assumes OnViewCreated has already run; before that the edit text is null and this
             // throws.

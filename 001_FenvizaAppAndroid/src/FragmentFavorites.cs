@@ -48,23 +48,23 @@ namespace Fenviza.AppAndroid
 
         #region Properties
 
-        public FragmentsTypes FragmentType => FragmentsTypes.FragmentFavorites;
+        public FragmentsTypes FragmentType => FragmentsTypes.Favorites;
 
-        public SoftInputModeTypes SoftInputMode => SoftInputModeTypes.None;
+        public SoftInputModeTypes SoftInputMode => SoftInputModeTypes.AdjustResize;
 
-        public ShowTypes ShowTopBar => ShowTypes.None;
+        public ShowTypes ShowTopBar => ShowTypes.Hide;
 
-        public ShowTypes ShowBottomBar => ShowTypes.None;
+        public ShowTypes ShowBottomBar => ShowTypes.Hide;
 
-        public ShowTypes ShowBackButton => ShowTypes.None;
+        public ShowTypes ShowBackButton => ShowTypes.Hide;
 
-        public ShowTypes ShowSearchButton => ShowTypes.None;
+        public ShowTypes ShowSearchButton => ShowTypes.Hide;
 
         public ShowTypes ShowCallSupportButton => ShowTypes.Show;
 
         public ShowTypes ShowAddress => ShowTypes.Show;
 
-        public ShowTypes ShowTopBarText => ShowTypes.None;
+        public ShowTypes ShowTopBarText => ShowTypes.Hide;
 
         public StatusIconsColorTypes StatusIconsColorType => StatusIconsColorTypes.Dark;
 
@@ -165,14 +165,14 @@ namespace Fenviza.AppAndroid
         {
             MainActivity.Instance!.SetTopBarText(Localize.Instance.CurrentLanguage.Favorites);
 
-            // CommitedWait blocks a second commit while the first is still loading, so the
+            // Committing blocks a second commit while the first is still loading, so the
             // favourites are fetched only once.
-            if (CommitState == CommitStateTypes.Commited || CommitState == CommitStateTypes.CommitedWait)
+            if (CommitState == CommitStateTypes.Committed || CommitState == CommitStateTypes.Committing)
             {
                 return;
             }
 
-            CommitState = CommitStateTypes.CommitedWait;
+            CommitState = CommitStateTypes.Committing;
 
             await _syncCommit!.WaitAsync();
 
@@ -192,7 +192,7 @@ namespace Fenviza.AppAndroid
             
             _syncCommit.Release();
 
-            CommitState = CommitStateTypes.Commited;
+            CommitState = CommitStateTypes.Committed;
         }
 
         public async void OnBasketUpdate()
@@ -271,7 +271,7 @@ namespace Fenviza.AppAndroid
         {
             // Ignored until the first commit has built the grid; CommitAsync then loads the
             // current favourites anyway.
-            if (CommitState == CommitStateTypes.NotCommited)
+            if (CommitState == CommitStateTypes.NotCommitted)
             {
                 return;
             }

@@ -99,21 +99,21 @@ namespace Fenviza.AppAndroid
 
         public FragmentsTypes FragmentType => FragmentsTypes.Home;
 
-        public SoftInputModeTypes SoftInputMode => SoftInputModeTypes.None;
+        public SoftInputModeTypes SoftInputMode => SoftInputModeTypes.AdjustResize;
 
-        public ShowTypes ShowTopBar => ShowTypes.True;
+        public ShowTypes ShowTopBar => ShowTypes.Show;
 
-        public ShowTypes ShowBottomBar => ShowTypes.True;
+        public ShowTypes ShowBottomBar => ShowTypes.Show;
 
-        public ShowTypes ShowBackButton => ShowTypes.False;
+        public ShowTypes ShowBackButton => ShowTypes.Hide;
 
-        public ShowTypes ShowSearchButton => ShowTypes.True;
+        public ShowTypes ShowSearchButton => ShowTypes.Show;
 
-        public ShowTypes ShowCallSupportButton => ShowTypes.False;
+        public ShowTypes ShowCallSupportButton => ShowTypes.Hide;
 
-        public ShowTypes ShowAddress => ShowTypes.True;
+        public ShowTypes ShowAddress => ShowTypes.Show;
 
-        public ShowTypes ShowTopBarText => ShowTypes.False;
+        public ShowTypes ShowTopBarText => ShowTypes.Hide;
 
         public StatusIconsColorTypes StatusIconsColorType => StatusIconsColorTypes.Dark;
 
@@ -466,7 +466,7 @@ namespace Fenviza.AppAndroid
         public async void OnAddressesUpdate()
         {
             // Views do not exist before OnViewCreated, so updates that arrive earlier are dropped.
-            if (FragmentCreateState == FragmentCreateStateTypes.Uncreated)
+            if (FragmentCreateState == FragmentCreateStateTypes.NotCreated)
             {
                 return;
             }
@@ -514,7 +514,7 @@ namespace Fenviza.AppAndroid
         /// </summary>
         public async void OnBasketUpdate()
         {
-            if (FragmentCreateState == FragmentCreateStateTypes.Uncreated)
+            if (FragmentCreateState == FragmentCreateStateTypes.NotCreated)
             {
                 return;
             }
@@ -619,7 +619,7 @@ namespace Fenviza.AppAndroid
         /// </summary>
         public async void OnFavoritesUpdate()
         {
-            if (FragmentCreateState == FragmentCreateStateTypes.Uncreated)
+            if (FragmentCreateState == FragmentCreateStateTypes.NotCreated)
             {
                 return;
             }

@@ -93,29 +93,29 @@ namespace Fenviza.AppAndroid
         private bool _isCommitBasket;
         public bool IsCommitBasket;
 
-        public FragmentsTypes FragmentType => FragmentsTypes.LOGIN;
+        public FragmentsTypes FragmentType => FragmentsTypes.Login;
 
-        public SoftInputModeTypes SoftInputMode => SoftInputModeTypes.ADJUST_PAN;
+        public SoftInputModeTypes SoftInputMode => SoftInputModeTypes.AdjustPan;
 
-        public ShowTypes ShowTopBar => ShowTypes.YES;
+        public ShowTypes ShowTopBar => ShowTypes.Show;
 
-        public ShowTypes ShowBottomBar => ShowTypes.YES;
+        public ShowTypes ShowBottomBar => ShowTypes.Show;
 
-        public ShowTypes ShowBackButton => ShowTypes.YES;
+        public ShowTypes ShowBackButton => ShowTypes.Show;
 
-        public ShowTypes ShowSearchButton => ShowTypes.MUST_NOT;
+        public ShowTypes ShowSearchButton => ShowTypes.Hide;
 
-        public ShowTypes ShowCallSupportButton => ShowTypes.YES;
+        public ShowTypes ShowCallSupportButton => ShowTypes.Show;
 
-        public ShowTypes ShowAddress => ShowTypes.MUST_NOT;
+        public ShowTypes ShowAddress => ShowTypes.Hide;
 
-        public ShowTypes ShowTopBarText => ShowTypes.YES;
+        public ShowTypes ShowTopBarText => ShowTypes.Show;
 
-        public StatusIconsColorTypes StatusIconsColorType => StatusIconsColorTypes.DARK;
+        public StatusIconsColorTypes StatusIconsColorType => StatusIconsColorTypes.Dark;
 
         public System.Drawing.Color StatusBarColor => System.Drawing.Color.White;
 
-        public NavigationIconsColorTypes NavigationIconsColorType => NavigationIconsColorTypes.DARK;
+        public NavigationIconsColorTypes NavigationIconsColorType => NavigationIconsColorTypes.Dark;
 
         public System.Drawing.Color NavigationBarColor => System.Drawing.Color.White;
 
@@ -330,10 +330,10 @@ namespace Fenviza.AppAndroid
             _sendCodeButton.Animate().SetDuration(0).SetListener(null).Alpha(0.5f);
             _sendCodeButton.SetOnTouchListener(null);
 
-            _repeatPhoneButton.SetOnTouchListener(new OnZoomTouchListener(beginDelay: 250, endScale: 0.9f, action: () => ClearToEnterPhone()));
+            _repeatPhoneButton.SetOnTouchListener(new OnZoomTouchListener(250, 0.9f, () => ClearToEnterPhone()));
             // A listener with no action and scale 1 keeps the resend button unresponsive until the
             // countdown ends.
-            _repeatCodeButton.SetOnTouchListener(new OnZoomTouchListener(beginDelay: 0, endScale: 1f, action: null));
+            _repeatCodeButton.SetOnTouchListener(new OnZoomTouchListener(0, 1f, null));
 
             _сodeEditText1.Visibility = ViewStates.Gone;
             _сodeEditText2.Visibility = ViewStates.Gone;
@@ -367,7 +367,7 @@ namespace Fenviza.AppAndroid
             // Initial count 1 and maximum 1: a single countdown slot.
             _syncResendCode = new SemaphoreSlim(1, 1);
 
-            FragmentCreateState = FragmentCreateStateTypes.CREATED;
+            FragmentCreateState = FragmentCreateStateTypes.Created;
         }
 
         /// <summary>
@@ -399,7 +399,7 @@ namespace Fenviza.AppAndroid
         {
             MainActivity.Instance.SetTopBarText(Localize.Instance.CurrentLanguage.Login);
 
-            CommitState = CommitStateTypes.COMMITED;
+            CommitState = CommitStateTypes.Committed;
 
             _isCommitBasket = IsCommitBasket;
             IsCommitBasket = false;
@@ -492,7 +492,7 @@ namespace Fenviza.AppAndroid
             };
 
             _sendCodeButton.Animate().SetDuration(0).SetListener(null).Alpha(isCorrect ? 1 : 0.5f);
-            _sendCodeButton.SetOnTouchListener(new OnZoomTouchListener(beginDelay: 250, endScale: 0.9f, action: action));
+            _sendCodeButton.SetOnTouchListener(new OnZoomTouchListener(250, 0.9f, action));
         }
 
         /// <summary>
@@ -725,7 +725,7 @@ namespace Fenviza.AppAndroid
                 return;
             }
 
-            await AndroidState.Instance.DataModule.SetDataValueAsync(DataTypes.TOKEN, registerCodeInfo.Token);
+            await AndroidState.Instance.DataModule.SetDataValueAsync(DataTypes.Token, registerCodeInfo.Token);
 
             // Account info must arrive before the parallel loads, because the chat and FCM tasks
             // use accountInfo.Id.
@@ -738,19 +738,19 @@ namespace Fenviza.AppAndroid
             // added to the account and its new id becomes the basket address.
             AddressItem address = new AddressItem
             {
-                Street = await AndroidState.Instance.DataModule.GetDataValueAsync(DataTypes.BASKET_ADDRESS_STREET),
-                Latitude = await AndroidState.Instance.DataModule.GetDataValueAsync(DataTypes.ACTUAL_LATITUDE),
-                Longitude = await AndroidState.Instance.DataModule.GetDataValueAsync(DataTypes.ACTUAL_LONGITUDE),
-                Apartment = await AndroidState.Instance.DataModule.GetDataValueAsync(DataTypes.BASKET_ADDRESS_APARTMENT),
-                Floor = await AndroidState.Instance.DataModule.GetDataValueAsync(DataTypes.BASKET_ADDRESS_FLOOR),
-                Entrance = await AndroidState.Instance.DataModule.GetDataValueAsync(DataTypes.BASKET_ADDRESS_ENTRANCE),
-                Intercom = await AndroidState.Instance.DataModule.GetDataValueAsync(DataTypes.BASKET_ADDRESS_INTERCOM),
-                AddressComment = await AndroidState.Instance.DataModule.GetDataValueAsync(DataTypes.BASKET_ADDRESS_COMMENT)
+                Street = await AndroidState.Instance.DataModule.GetDataValueAsync(DataTypes.TempStreet),
+                Latitude = await AndroidState.Instance.DataModule.GetDataValueAsync(DataTypes.TempLatitude),
+                Longitude = await AndroidState.Instance.DataModule.GetDataValueAsync(DataTypes.TempLongitude),
+                Apartment = await AndroidState.Instance.DataModule.GetDataValueAsync(DataTypes.TempApartment),
+                Floor = await AndroidState.Instance.DataModule.GetDataValueAsync(DataTypes.TempFloor),
+                Entrance = await AndroidState.Instance.DataModule.GetDataValueAsync(DataTypes.TempEntrance),
+                Intercom = await AndroidState.Instance.DataModule.GetDataValueAsync(DataTypes.TempIntercom),
+                AddressComment = await AndroidState.Instance.DataModule.GetDataValueAsync(DataTypes.TempAddressComment)
             };
             int nearestStockId = await AndroidState.Instance.ConnectorModule.GetNearestStockIdAsync(address);
             await AndroidState.Instance.ConnectorModule.SetNearestStockIdAsync(nearestStockId);
             AddressItem personalAddress = await AndroidState.Instance.ConnectorModule.AddAddressAsync(address);
-            await AndroidState.Instance.DataModule.SetDataValueAsync(DataTypes.BASKET_ADDRESS_ID, personalAddress.Id.ToString());
+            await AndroidState.Instance.DataModule.SetDataValueAsync(DataTypes.BaseAddressId, personalAddress.Id.ToString());
             List<AddressItem> addresses = await AndroidState.Instance.ConnectorModule.GetAddressesAsync();
             await AndroidState.Instance.AddressesModule.SetAddressesAsync(addresses);
             AndroidState.Instance.FragmentModule.OnAddressesUpdate();
@@ -838,7 +838,7 @@ namespace Fenviza.AppAndroid
                     int userId = accountInfo.Id;
                     string deviceId = AndroidState.Instance.AppDeviceInfoModule.UUID;
                     PlatformTypes platform = AndroidState.Instance.AppDeviceInfoModule.Platform;
-                    string token = await AndroidState.Instance.DataModule.GetDataValueAsync(DataTypes.FCM_TOKEN);
+                    string token = await AndroidState.Instance.DataModule.GetDataValueAsync(DataTypes.PushToken);
                     // An empty stored FCM token is sent as "-1".
                     token = string.IsNullOrEmpty(token) ? "-1" : token;
                     await AndroidState.Instance.ConnectorModule.SendFCMAsync(deviceId, token, platform, userId);
@@ -855,7 +855,7 @@ namespace Fenviza.AppAndroid
             DisableSendPhoneButton();
             MainActivity.Instance.Window.ClearFlags(WindowManagerFlags.NotTouchable);
 
-            var fragmentType = _isCommitBasket ? FragmentsTypes.BASKET : FragmentsTypes.SETTINGS;
+            var fragmentType = _isCommitBasket ? FragmentsTypes.Basket : FragmentsTypes.AccountSettings;
             await AndroidState.Instance.FragmentModule.CommitFragmentAsync(fragmentType);
             // The basket request applies to this one sign-in only.
             _isCommitBasket = false;
@@ -920,7 +920,7 @@ namespace Fenviza.AppAndroid
             _repeatCodeButton.Alpha = 1;
             // The resend sends the code again to the same formatted number and restarts the
             // countdown. It then puts back the inert listener so a second tap does nothing.
-            _repeatCodeButton.SetOnTouchListener(new OnZoomTouchListener(beginDelay: 250, endScale: 0.9f, action: async () =>
+            _repeatCodeButton.SetOnTouchListener(new OnZoomTouchListener(250, 0.9f, async () =>
             {
                 string actualPhone = _actualPhone.Replace(" ", "").Replace("+", "").Replace("(", "").Replace(")", "").Replace("-", "");
                 await AndroidState.Instance.ConnectorModule.RegisterPhoneAsync(actualPhone);
@@ -929,7 +929,7 @@ namespace Fenviza.AppAndroid
                 // new countdown's check at entry therefore depends on the slot being free by then.
                 StartTimerResendCodeAsync();
 
-                _repeatCodeButton.SetOnTouchListener(new OnZoomTouchListener(beginDelay: 0, endScale: 1f, action: null));
+                _repeatCodeButton.SetOnTouchListener(new OnZoomTouchListener(0, 1f, null));
             }));
 
             _syncResendCode.Release();

@@ -55,7 +55,7 @@ namespace Fenviza.AppAndroid
         /// </summary>
         private async Task<bool> IsFirstTempAddress()
         {
-            return string.IsNullOrEmpty(await AndroidState.Instance.DataModule.GetDataValueAsync(DataTypes.TempAddress));
+            return string.IsNullOrEmpty(await AndroidState.Instance.DataModule.GetDataValueAsync(DataTypes.TempStreet));
         }
 
         private MapView _mapView;
@@ -141,7 +141,7 @@ namespace Fenviza.AppAndroid
 
             _backButton.Click += async (s, e) => { await BackClick(); };
             _doneButton.Click += async (s, e) => { await AcceptAddressAsync(); };
-            _manuallyButton.Click += async (s, e) => { await AndroidState.Instance.FragmentModule.CommitFragmentAsync(FragmentsTypes.AddressInput); };
+            _manuallyButton.Click += async (s, e) => { await AndroidState.Instance.FragmentModule.CommitFragmentAsync(FragmentsTypes.MapManually); };
             _locationFinderButton.Click += async (s, e) => { await FindLocationAsync(); };
 
             // The map view has to be started before the camera listener is added and before
@@ -179,7 +179,7 @@ namespace Fenviza.AppAndroid
             // resulting camera callback with isFinished set then geocodes the spot.
             _mapView.Map.Move(new CameraPosition(new Point(latitude, longitude), 17.0f, 0.0f, 0.0f), new Animation(Animation.Type.Smooth, 0f), null);
 
-            CommitState = CommitStateTypes.Visible;
+            CommitState = CommitStateTypes.Committed;
         }
 
         private async Task BackClick()
@@ -247,12 +247,12 @@ namespace Fenviza.AppAndroid
             // is no longer empty.
             bool isFirstTempAddress = await IsFirstTempAddress();
 
-            await AndroidState.Instance.DataModule.SetDataValueAsync(DataTypes.TempAddress, acceptedStreet);
-            await AndroidState.Instance.DataModule.SetDataValueAsync(DataTypes.TempLat, acceptedLatitude);
-            await AndroidState.Instance.DataModule.SetDataValueAsync(DataTypes.TempLong, acceptedLongitude);
+            await AndroidState.Instance.DataModule.SetDataValueAsync(DataTypes.TempStreet, acceptedStreet);
+            await AndroidState.Instance.DataModule.SetDataValueAsync(DataTypes.TempLatitude, acceptedLatitude);
+            await AndroidState.Instance.DataModule.SetDataValueAsync(DataTypes.TempLongitude, acceptedLongitude);
             // Apartment, entrance, floor and intercom belong to the previous address, so they are
             // reset.
-            await AndroidState.Instance.DataModule.SetDataValueAsync(DataTypes.TempApartament, string.Empty);
+            await AndroidState.Instance.DataModule.SetDataValueAsync(DataTypes.TempApartment, string.Empty);
             await AndroidState.Instance.DataModule.SetDataValueAsync(DataTypes.TempEntrance, string.Empty);
             await AndroidState.Instance.DataModule.SetDataValueAsync(DataTypes.TempFloor, string.Empty);
             await AndroidState.Instance.DataModule.SetDataValueAsync(DataTypes.TempIntercom, string.Empty);
@@ -261,11 +261,11 @@ namespace Fenviza.AppAndroid
             await AndroidState.Instance.ConnectorModule.SetNearestStockIdAsync(nearestStock);
 
             if (isFirstTempAddress)
-                await AndroidState.Instance.FragmentModule.CommitFragmentAsync(FragmentsTypes.Main);
+                await AndroidState.Instance.FragmentModule.CommitFragmentAsync(FragmentsTypes.Home);
             else
                 await AndroidState.Instance.FragmentModule.CommitBackFragmentAsync();
             // The catalog is opened after either navigation branch.
-            await AndroidState.Instance.FragmentModule.CommitFragmentAsync(FragmentsTypes.Catalog);
+            await AndroidState.Instance.FragmentModule.CommitFragmentAsync(FragmentsTypes.Home);
 
             List<ShopItem> shops = await AndroidState.Instance.ConnectorModule.GetShopsAsync();
             await AndroidState.Instance.ShopsModule.SetShopsAsync(shops);

@@ -33,15 +33,15 @@ namespace Fenviza.AppAndroid
         private static FragmentMapManually _instance;
         private static readonly object _syncInstance = new();
 
-        public FragmentsTypes FragmentType => FragmentsTypes.FragmentMapManually;
-        public SoftInputModeTypes SoftInputMode => SoftInputModeTypes.StateHidden;
-        public ShowTypes ShowTopBar => ShowTypes.Disable;
-        public ShowTypes ShowBottomBar => ShowTypes.Disable;
-        public ShowTypes ShowBackButton => ShowTypes.Disable;
-        public ShowTypes ShowSearchButton => ShowTypes.Disable;
-        public ShowTypes ShowCallSupportButton => ShowTypes.Disable;
-        public ShowTypes ShowAddress => ShowTypes.Disable;
-        public ShowTypes ShowTopBarText => ShowTypes.Disable;
+        public FragmentsTypes FragmentType => FragmentsTypes.MapManually;
+        public SoftInputModeTypes SoftInputMode => SoftInputModeTypes.AdjustResize;
+        public ShowTypes ShowTopBar => ShowTypes.Hide;
+        public ShowTypes ShowBottomBar => ShowTypes.Hide;
+        public ShowTypes ShowBackButton => ShowTypes.Hide;
+        public ShowTypes ShowSearchButton => ShowTypes.Hide;
+        public ShowTypes ShowCallSupportButton => ShowTypes.Hide;
+        public ShowTypes ShowAddress => ShowTypes.Hide;
+        public ShowTypes ShowTopBarText => ShowTypes.Hide;
         public StatusIconsColorTypes StatusIconsColorType => StatusIconsColorTypes.Dark;
         public Color StatusBarColor => Color.White;
         public NavigationIconsColorTypes NavigationIconsColorType => NavigationIconsColorTypes.Dark;
@@ -121,7 +121,7 @@ namespace Fenviza.AppAndroid
             _syncFinder = new(1, 1);
             _syncDeliverable = new(1, 1);
 
-            FragmentCreateState = FragmentCreateStateTypes.AfterCreatingView;
+            FragmentCreateState = FragmentCreateStateTypes.Created;
         }
 
         public Task CommitAsync()
@@ -129,7 +129,7 @@ namespace Fenviza.AppAndroid
             // Clearing the field starts a search for empty text, which shows the default list.
             _addressEditText.Text = string.Empty;
 
-            CommitState = CommitStateTypes.Progress;
+            CommitState = CommitStateTypes.Committed;
             return Task.CompletedTask;
         }
 

@@ -24,9 +24,9 @@ namespace Fenviza.AppAndroid
         public ShowTypes ShowTopBar => ShowTypes.Show;
         public ShowTypes ShowBottomBar => ShowTypes.Show;
         public ShowTypes ShowBackButton => ShowTypes.Show;
-        public ShowTypes ShowSearchButton => ShowTypes.Gone;
+        public ShowTypes ShowSearchButton => ShowTypes.Hide;
         public ShowTypes ShowCallSupportButton => ShowTypes.Show;
-        public ShowTypes ShowAddress => ShowTypes.Gone;
+        public ShowTypes ShowAddress => ShowTypes.Hide;
         public ShowTypes ShowTopBarText => ShowTypes.Show;
         public StatusIconsColorTypes StatusIconsColorType => StatusIconsColorTypes.Dark;
         public Color StatusBarColor => Color.White;
@@ -113,11 +113,11 @@ namespace Fenviza.AppAndroid
         public Task CommitAsync()
         {
             // Repeated commits are a no-op once the screen is committed or visible. Passing
-            // through Commited right before Visible changes nothing else in this method.
-            if (CommitState == CommitStateTypes.Commited || CommitState == CommitStateTypes.Visible) { return Task.CompletedTask; }
-            CommitState = CommitStateTypes.Commited;
+            // through Committing right before Committed changes nothing else in this method.
+            if (CommitState == CommitStateTypes.Committing || CommitState == CommitStateTypes.Committed) { return Task.CompletedTask; }
+            CommitState = CommitStateTypes.Committing;
 
-            CommitState = CommitStateTypes.Visible;
+            CommitState = CommitStateTypes.Committed;
             return Task.CompletedTask;
         }
     }

@@ -30,7 +30,7 @@ namespace Fenviza.AppAndroid
         private ConstraintLayout _doneNameButton;
         private AppCompatTextView _doneNameTextView;
 
-        public FragmentsTypes FragmentType => FragmentsTypes.FragmentName;
+        public FragmentsTypes FragmentType => FragmentsTypes.Name;
         public SoftInputModeTypes SoftInputMode => SoftInputModeTypes.AdjustResize;
         public ShowTypes ShowTopBar => ShowTypes.Hide;
         public ShowTypes ShowBottomBar => ShowTypes.Show;

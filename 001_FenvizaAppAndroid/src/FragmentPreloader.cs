@@ -4,7 +4,6 @@ using AndroidX.AppCompat.Widget;
 using AndroidX.Fragment.App;
 using AndroidX.RecyclerView.Widget;
 using Fenviza.AppCore;
-using Fenviza.AppCore.Extensions;
 using Fenviza.AppLocalize;
 using Color = System.Drawing.Color;
 using Console = System.Console;
@@ -27,7 +26,7 @@ namespace Fenviza.AppAndroid
 		private AppCompatTextView _preloaderText;
 		private AppCompatTextView _versionTextView;
 
-		public FragmentsTypes FragmentType => FragmentsTypes.FragmentPreloader;
+		public FragmentsTypes FragmentType => FragmentsTypes.Preloader;
 		public SoftInputModeTypes SoftInputMode => SoftInputModeTypes.AdjustResize;
 		public ShowTypes ShowTopBar => ShowTypes.Show;
 		public ShowTypes ShowBottomBar => ShowTypes.Show;
@@ -142,6 +141,7 @@ namespace Fenviza.AppAndroid
             await UpdateSupportChatAsync();
 
             await UpdateFCMTokenAsync();
+            AndroidState.Instance.IsUpdatedModules = true;
 
             // An empty hints value means the pick-up point hints are still to be loaded. The home
             // branch waits for them below.
@@ -157,7 +157,7 @@ namespace Fenviza.AppAndroid
                 AndroidState.Instance.DataModule.IsNeedUpdateVersion = isMustUpdate;
                 MainActivity.Instance.RunOnUiThread(() =>
                 {
-                    AndroidState.Instance.FragmentModule.CommitNewFragmentAsync(FragmentUpdate.Instance);
+                    AndroidState.Instance.FragmentModule.CommitNewFragmentAsync(FragmentMustUpdate.Instance);
                 });
             }
             else if (stateItem == AccountStateTypes.Banned.ToString())
@@ -260,7 +260,7 @@ namespace Fenviza.AppAndroid
 			// Preview images are fetched in parallel and cached, so the home screen can show them
 			// without waiting.
 			foreach (var story in FragmentHome.Instance.Stories)
-				tasks.Add(Task.Run(async () => await AndroidState.Instance.ImagesModule.GetImageAsync(story.PhotoPreview, cache: true)));
+				tasks.Add(Task.Run(async () => await AndroidState.Instance.ImagesModule.GetImageAsync(story.PhotoPreview, isCache: true)));
 
 			await Task.WhenAll(tasks);
 		}
@@ -272,7 +272,7 @@ namespace Fenviza.AppAndroid
 
 			var tasks = new List<Task>();
 			foreach (var banner in FragmentHome.Instance.Banners)
-				tasks.Add(Task.Run(async () => await AndroidState.Instance.ImagesModule.GetImageAsync(banner.Image, cache: true)));
+				tasks.Add(Task.Run(async () => await AndroidState.Instance.ImagesModule.GetImageAsync(banner.Image, isCache: true)));
 
 			await Task.WhenAll(tasks);
 		}
@@ -397,7 +397,7 @@ namespace Fenviza.AppAndroid
         private async Task UpdateFCMTokenAsync()
         {
             var accountInfo             = await AndroidState.Instance.AccountInfoModule.GetAccountInfoAsync();
-            var fcmToken                = await AndroidState.Instance.DataModule.GetDataValueAsync(DataTypes.FCMToken);
+            var fcmToken                = await AndroidState.Instance.DataModule.GetDataValueAsync(DataTypes.PushToken);
 
             // Without a stored token, "-1" is sent so the device is still registered with the
             // account.

@@ -65,9 +65,9 @@ namespace Fenviza.AppAndroid
 
         #region Map
 
-        public FragmentsTypes FragmentType => FragmentsTypes.FragmentProduct;
+        public FragmentsTypes FragmentType => FragmentsTypes.Product;
 
-        public SoftInputModeTypes SoftInputMode => SoftInputModeTypes.AdjustNothing;
+        public SoftInputModeTypes SoftInputMode => SoftInputModeTypes.AdjustResize;
 
         public ShowTypes ShowTopBar => ShowTypes.Hide;
 
@@ -207,7 +207,7 @@ namespace Fenviza.AppAndroid
 
             // Update callbacks skip redrawing until this is set, because before it is set the view
             // fields are not yet assigned.
-            FragmentCreateState = FragmentCreateStateTypes.Create;
+            FragmentCreateState = FragmentCreateStateTypes.Created;
 
             #endregion
         }
@@ -225,7 +225,7 @@ namespace Fenviza.AppAndroid
         {
             #region State
 
-            CommitState = CommitStateTypes.Begin;
+            CommitState = CommitStateTypes.Committing;
 
             #endregion
 
@@ -234,7 +234,7 @@ namespace Fenviza.AppAndroid
             var productItem = await AndroidState.Instance.SingleProductModule.GetSingleProductAsync();
             var product = productItem;
 
-            var isWeightProduct = product.WeightType == WeightTypes.Weigh;
+            var isWeightProduct = product.WeightType == WeightTypes.Weight;
 
             // Quantity comes from the basket, not from the product record; an item that is not in
             // the basket is reset to zero so an older amount is not shown.
@@ -357,7 +357,7 @@ namespace Fenviza.AppAndroid
                 _productImage.SetBackgroundResource(Resource.Drawable.background_symbol_image);
                 _productImage.SetImageResource(Resource.Drawable.symbol_image);
 
-                CommitState = CommitStateTypes.End;
+                CommitState = CommitStateTypes.Committed;
 
                 return;
             }
@@ -368,7 +368,7 @@ namespace Fenviza.AppAndroid
                 _productImage.SetBackgroundResource(Resource.Drawable.background_symbol_image);
                 _productImage.SetImageResource(Resource.Drawable.symbol_image);
 
-                CommitState = CommitStateTypes.End;
+                CommitState = CommitStateTypes.Committed;
 
                 return;
             }
@@ -379,7 +379,7 @@ namespace Fenviza.AppAndroid
 
             #region State
 
-            CommitState = CommitStateTypes.End;
+            CommitState = CommitStateTypes.Committed;
 
             #endregion
         }
@@ -476,7 +476,7 @@ namespace Fenviza.AppAndroid
 
             // Favourite items get the wish-list event when this sheet sits over the favourites
             // screen, whether that screen is current or previous.
-            if ((AndroidState.Instance.FragmentModule.CurrentFragment == FragmentsTypes.FragmentFavorites || AndroidState.Instance.FragmentModule.PreviousFragment == FragmentsTypes.FragmentFavorites) && productItem.IsFavorite)
+            if ((AndroidState.Instance.FragmentModule.CurrentFragment == FragmentsTypes.Favorites || AndroidState.Instance.FragmentModule.PreviousFragment == FragmentsTypes.Favorites) && productItem.IsFavorite)
             {
                 AndroidState.Instance.AppsFlyerModule.SetFavoriteProductInCartFromWishList(accountItem.Id, productItem.Id, productAmount);
             }
@@ -584,7 +584,7 @@ namespace Fenviza.AppAndroid
             // which is zero once the item has been fully removed.
             var productAmount = basket?.FirstOrDefault(x => x.Id == productItem.Id)?.Amount ?? 0;
 
-            if ((AndroidState.Instance.FragmentModule.CurrentFragment == FragmentsTypes.FragmentFavorites || AndroidState.Instance.FragmentModule.PreviousFragment == FragmentsTypes.FragmentFavorites) && productItem.IsFavorite)
+            if ((AndroidState.Instance.FragmentModule.CurrentFragment == FragmentsTypes.Favorites || AndroidState.Instance.FragmentModule.PreviousFragment == FragmentsTypes.Favorites) && productItem.IsFavorite)
             {
                 AndroidState.Instance.AppsFlyerModule.SetFavoriteProductInCartFromWishList(accountItem.Id, productItem.Id, productAmount);
             }
@@ -735,14 +735,14 @@ namespace Fenviza.AppAndroid
         /// </summary>
         public async void OnBasketUpdate()
         {
-            if (FragmentCreateState == FragmentCreateStateTypes.None) return;
+            if (FragmentCreateState == FragmentCreateStateTypes.NotCreated) return;
 
             await CommitAsync();
         }
 
         public async void OnFavoritesUpdate()
         {
-            if (FragmentCreateState == FragmentCreateStateTypes.None) return;
+            if (FragmentCreateState == FragmentCreateStateTypes.NotCreated) return;
 
             await CommitAsync();
         }

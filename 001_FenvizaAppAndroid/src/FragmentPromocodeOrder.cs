@@ -55,8 +55,8 @@ public class FragmentPromocodeOrder : BottomSheetDialogFragment, IFragment
     /// </summary>
     private static FragmentPromocodeOrder? _instance;
 
-    public FragmentsTypes FragmentType => FragmentsTypes.FragmentPromocodeOrder;
-    public SoftInputModeTypes SoftInputMode => SoftInputModeTypes.AlwaysVisible;
+    public FragmentsTypes FragmentType => FragmentsTypes.PromocodeOrder;
+    public SoftInputModeTypes SoftInputMode => SoftInputModeTypes.AdjustResize;
     public ShowTypes ShowTopBar => ShowTypes.Hide;
     public ShowTypes ShowBottomBar => ShowTypes.Show;
     public ShowTypes ShowBackButton => ShowTypes.Show;
@@ -168,12 +168,12 @@ public class FragmentPromocodeOrder : BottomSheetDialogFragment, IFragment
         // otherwise, the same rule as PromocodeEditTextChanged.
         _donePromocodeButton.Alpha = _promocodeEditText.Text.Length > 0 ? 1 : 0.5f;
 
-        FragmentCreateState = FragmentCreateStateTypes.Create;
+        FragmentCreateState = FragmentCreateStateTypes.Created;
 	}
 
     public Task CommitAsync()
     {
-        CommitState = CommitStateTypes.Finish;
+        CommitState = CommitStateTypes.Committed;
 
         // Focus is requested on commit so the keyboard opens straight away, together with the
         // AlwaysVisible soft input mode.
@@ -195,9 +195,9 @@ public class FragmentPromocodeOrder : BottomSheetDialogFragment, IFragment
 
 		var result = await AndroidState.Instance.ConnectorModule!.CheckPromocodeAsync(_promocodeEditText.Text!);
 
-        // On a YouError result the field is cleared and an error is shown; the sheet stays open
+        // On an Error result the field is cleared and an error is shown; the sheet stays open
         // and nothing is saved.
-        if (result.CheckPromocodeResultType == CheckPromocodeResultTypes.YouError)
+        if (result.CheckPromocodeResultType == CheckPromocodeResultTypes.Error)
         {
             _promocodeEditText.Text = string.Empty;
 

@@ -37,8 +37,8 @@ namespace Fenviza.AppAndroid
         private RecyclerView _restaurantsRecyclerView; // Список ресторанов
 
         private static FragmentRestaurants _instance; // Инстанция-синглтон
-        public FragmentsTypes FragmentType => FragmentsTypes.FragmentRestaurants;
-        public SoftInputModeTypes SoftInputMode => SoftInputModeTypes.Unspecified;
+        public FragmentsTypes FragmentType => FragmentsTypes.Restaurants;
+        public SoftInputModeTypes SoftInputMode => SoftInputModeTypes.AdjustResize;
         public ShowTypes ShowTopBar => ShowTypes.Hide; // Показать верхнюю панель ?
         public ShowTypes ShowBottomBar => ShowTypes.Hide; // Показать нижнюю панель ?
         public ShowTypes ShowBackButton => ShowTypes.Hide; // Показать кнопку "Кнопка назад" ?
@@ -128,7 +128,7 @@ namespace Fenviza.AppAndroid
         public async Task CommitAsync() // Наполнение фрагмента
         {
             // The title and analytics event run on every call, even when the fill is skipped as
-            // already Ready or InProcess below.
+            // already Committed or Committing below.
             MainActivity.Instance.SetTopBarText(Localize.Instance.CurrentLanguage.Restaurants);
 
             var account = await AndroidState.Instance.AccountInfoModule.GetAccountInfoAsync();
@@ -136,12 +136,12 @@ namespace Fenviza.AppAndroid
 
             // The state check comes before the wait, so a repeated call returns at once instead of
             // queueing a second fill.
-            if (CommitState is CommitStateTypes.Ready or CommitStateTypes.InProcess)
+            if (CommitState is CommitStateTypes.Committed or CommitStateTypes.Committing)
                 return;
 
             await _syncCommit.WaitAsync();
 
-            CommitState = CommitStateTypes.InProcess;
+            CommitState = CommitStateTypes.Committing;
 
             // Отображение пустых карточек ресторанов
             RestaurantsAdapterEmpty adapterEmpty = new(12);
@@ -167,9 +167,9 @@ namespace Fenviza.AppAndroid
             _restaurantsRecyclerView.GetRecycledViewPool().SetMaxRecycledViews(0, restaurants.Count);
             _restaurantsRecyclerView.SetAdapter(adapter);
 
-            // Once Ready, later calls to CommitAsync return early, and only OnRestaurantsUpdate
+            // Once Committed, later calls to CommitAsync return early, and only OnRestaurantsUpdate
             // refreshes the list.
-            CommitState = CommitStateTypes.Ready;
+            CommitState = CommitStateTypes.Committed;
 
             // Released only on the success path; an exception above leaves the semaphore held.
             _syncCommit.Release();

@@ -48,9 +48,9 @@ public class FragmentRestaurantsProductsCategories : Fragment, IFragment, IBaske
     private static readonly object _syncInstance = new();
     private static FragmentRestaurantsProductsCategories? _instance;
 
-    public FragmentsTypes FragmentType => FragmentsTypes.FragmentRestaurantsProductsCategories;
+    public FragmentsTypes FragmentType => FragmentsTypes.RestaurantsProductsCategories;
 
-    public SoftInputModeTypes SoftInputMode => SoftInputModeTypes.AlwaysVisible;
+    public SoftInputModeTypes SoftInputMode => SoftInputModeTypes.AdjustResize;
 
     public ShowTypes ShowTopBar => ShowTypes.Hide;
     public ShowTypes ShowBottomBar => ShowTypes.Hide;
@@ -136,7 +136,7 @@ public class FragmentRestaurantsProductsCategories : Fragment, IFragment, IBaske
         // they do not change the adapter at the same moment.
         _syncCommit = new SemaphoreSlim(1, 1);
 
-        FragmentCreateState = FragmentCreateStateTypes.Create;
+        FragmentCreateState = FragmentCreateStateTypes.Created;
     }
 
     public Task CommitAsync()
@@ -154,13 +154,13 @@ public class FragmentRestaurantsProductsCategories : Fragment, IFragment, IBaske
     {
         await _syncCommit.WaitAsync();
 
-        CommitState = CommitStateTypes.Start;
+        CommitState = CommitStateTypes.Committing;
 
         // The same restaurant is already loaded, so nothing is reloaded; OnAddressesUpdate sets
         // this to 0 to force a reload.
         if (_mountedRestaurantId == RestaurantId)
         {
-            CommitState = CommitStateTypes.Finish;
+            CommitState = CommitStateTypes.Committed;
             _syncCommit.Release();
             return;
         }
@@ -182,7 +182,7 @@ public class FragmentRestaurantsProductsCategories : Fragment, IFragment, IBaske
         SetFragment(productsCategory);
 
         _mountedRestaurantId = restaurantId;
-        CommitState = CommitStateTypes.Finish;
+        CommitState = CommitStateTypes.Committed;
         _syncCommit.Release();
     }
 
@@ -316,7 +316,7 @@ public class FragmentRestaurantsProductsCategories : Fragment, IFragment, IBaske
     public async void OnBasketUpdate()
     {
         // Skipped once the view is destroyed, because the recycler views belong to that old view.
-        if (FragmentCreateState == FragmentCreateStateTypes.DestroyView) return;
+        if (FragmentCreateState == FragmentCreateStateTypes.NotCreated) return;
 
         await _syncCommit.WaitAsync();
 
@@ -359,7 +359,7 @@ public class FragmentRestaurantsProductsCategories : Fragment, IFragment, IBaske
 
     public async void OnFavoritesUpdate()
     {
-        if (FragmentCreateState == FragmentCreateStateTypes.DestroyView) return;
+        if (FragmentCreateState == FragmentCreateStateTypes.NotCreated) return;
 
         await _syncCommit.WaitAsync();
 
@@ -414,7 +414,7 @@ public class FragmentRestaurantsProductsCategories : Fragment, IFragment, IBaske
 
     public void OnAddressesUpdate()
     {
-        if (FragmentCreateState == FragmentCreateStateTypes.DestroyView) return;
+        if (FragmentCreateState == FragmentCreateStateTypes.NotCreated) return;
 
         // Does not reload now; the next CommitAsync loads the menu again because the ids no longer
         // match.

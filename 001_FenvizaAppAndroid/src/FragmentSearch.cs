@@ -3,7 +3,6 @@ using Android.Views;
 using Android.Widget;
 using AndroidX.Core.Content;
 using AndroidX.Fragment.App;
-using Fenviza.AppAndroidYandexMapLite;
 using Fenviza.AppCore;
 using Fenviza.AppLocalize;
 using Google.Android.Material.TextField;
@@ -123,7 +122,7 @@ namespace Fenviza.AppAndroid
 
 
             // Set last, so the update handlers only run once every view field above is assigned.
-            FragmentCreateState = FragmentCreateStateTypes.FragmentCreateStateCreated;
+            FragmentCreateState = FragmentCreateStateTypes.Created;
         }
 
 
@@ -138,18 +137,18 @@ namespace Fenviza.AppAndroid
             await _syncCommit.WaitAsync();
 
 
-            if (CommitState == CommitStateTypes.CommitStateCommitted)
+            if (CommitState == CommitStateTypes.Committed)
             {
                 _syncCommit.Release();
                 return;
             }
-            CommitState = CommitStateTypes.CommitStateCommitting;
+            CommitState = CommitStateTypes.Committing;
 
             _infoView.Visibility = ViewStates.Visible;
             _searchView.Visibility = ViewStates.Gone;
 
 
-            CommitState = CommitStateTypes.CommitStateCommitted;
+            CommitState = CommitStateTypes.Committed;
             _syncCommit.Release();
         }
         private async Task OnEditorActionAsync(TextView v, Android.Views.InputMethods.ImeAction actionId, KeyEvent? e)
@@ -293,7 +292,7 @@ namespace Fenviza.AppAndroid
         public async void OnBasketUpdate()
         {
             // Ignored until the view is created, since _syncCommit is null before then.
-            if (FragmentCreateState == FragmentCreateStateTypes.FragmentCreateStateInit) return;
+            if (FragmentCreateState == FragmentCreateStateTypes.NotCreated) return;
             await _syncCommit.WaitAsync();
 
 
@@ -345,7 +344,7 @@ namespace Fenviza.AppAndroid
         /// </summary>
         public async void OnFavoritesUpdate()
         {
-            if (FragmentCreateState == FragmentCreateStateTypes.FragmentCreateStateInit) return;
+            if (FragmentCreateState == FragmentCreateStateTypes.NotCreated) return;
             await _syncCommit.WaitAsync();
 
 
@@ -431,7 +430,7 @@ namespace Fenviza.AppAndroid
         /// </summary>
         public async void OnAddressesUpdate()
         {
-            if (FragmentCreateState == FragmentCreateStateTypes.FragmentCreateStateInit) return;
+            if (FragmentCreateState == FragmentCreateStateTypes.NotCreated) return;
 
             await _syncCommit.WaitAsync();
 
@@ -492,10 +491,10 @@ namespace Fenviza.AppAndroid
         }
 
 
-        public FragmentsTypes FragmentType => FragmentsTypes.FragmentSearch;
+        public FragmentsTypes FragmentType => FragmentsTypes.Search;
 
 
-        public SoftInputModeTypes SoftInputMode => SoftInputModeTypes.Adjust;
+        public SoftInputModeTypes SoftInputMode => SoftInputModeTypes.AdjustResize;
         public ShowTypes ShowTopBar => ShowTypes.Hide;
         public ShowTypes ShowBottomBar => ShowTypes.Hide;
         public ShowTypes ShowBackButton => ShowTypes.Hide;

@@ -38,7 +38,7 @@ namespace Fenviza.AppAndroid
 
         public FragmentsTypes FragmentType => FragmentsTypes.Shops;
 
-        public SoftInputModeTypes SoftInputMode => SoftInputModeTypes.Pan;
+        public SoftInputModeTypes SoftInputMode => SoftInputModeTypes.AdjustPan;
 
         public ShowTypes ShowTopBar => ShowTypes.Hide;
 
@@ -118,14 +118,14 @@ namespace Fenviza.AppAndroid
             // OnShopsUpdate.
             switch (CommitState)
             {
-                case CommitStateTypes.InProcess:
+                case CommitStateTypes.Committing:
                 case CommitStateTypes.Committed:
                     return;
             }
 
             await _syncCommit.WaitAsync();
 
-            CommitState = CommitStateTypes.InProcess;
+            CommitState = CommitStateTypes.Committing;
 
             // Twelve placeholder cards show first, and the delay keeps them visible briefly before
             // the real list replaces them.

@@ -43,9 +43,9 @@ namespace Fenviza.AppAndroid
         public ShowTypes ShowTopBar { get { return ShowTypes.Hide; } }
         public ShowTypes ShowBottomBar { get { return ShowTypes.Hide; } } 
         public ShowTypes ShowTopBarText { get { return ShowTypes.Hide; } }
-        public StatusIconsColorTypes StatusIconsColorType { get { return StatusIconsColorTypes.Black; } }
+        public StatusIconsColorTypes StatusIconsColorType { get { return StatusIconsColorTypes.Dark; } }
         public Color StatusBarColor { get { return Color.White; } }
-        public NavigationIconsColorTypes NavigationIconsColorType { get { return NavigationIconsColorTypes.Black; } }
+        public NavigationIconsColorTypes NavigationIconsColorType { get { return NavigationIconsColorTypes.Dark; } }
         public Color NavigationBarColor { get { return Color.White; } }
         public CommitStateTypes CommitState { get; private set; }
         public FragmentCreateStateTypes FragmentCreateState { get; private set; }
@@ -84,7 +84,7 @@ namespace Fenviza.AppAndroid
             AndroidState.Instance.AppsFlyerModule.ShopView(accountInfo.Id, ShopId, ShopName);
 
             // Not awaited: CommitAsync returns before loading finishes, and CommitState becomes
-            // Commited later.
+            // Committed later.
             OnCommitAsync();
         }
 
@@ -95,7 +95,7 @@ namespace Fenviza.AppAndroid
 
             // Same shop already shown: nothing is loaded, but the semaphore must still be released
             // here.
-            if (_mountedShopId == ShopId) { CommitState = CommitStateTypes.Commited; _syncCommit.Release(); return; }
+            if (_mountedShopId == ShopId) { CommitState = CommitStateTypes.Committed; _syncCommit.Release(); return; }
 
             SetEmptyFragment();
             // ShopId is copied so a change during the await cannot mismatch the data loaded and
@@ -104,7 +104,7 @@ namespace Fenviza.AppAndroid
             var globalCategories = await AndroidState.Instance.ConnectorModule.GetShopsGlobalCategoriesAsync(shopId);
             SetFragment(globalCategories);
             _mountedShopId = shopId;
-            CommitState = CommitStateTypes.Commited;
+            CommitState = CommitStateTypes.Committed;
             // If the load throws, this line is skipped and later commits wait forever.
             _syncCommit.Release();
         }
@@ -153,7 +153,7 @@ namespace Fenviza.AppAndroid
 
         public void OnAddressesUpdate()
         {
-            if(FragmentCreateState == FragmentCreateStateTypes.None) { return; }
+            if(FragmentCreateState == FragmentCreateStateTypes.NotCreated) { return; }
             // Clearing the shown shop forces the next commit to reload, as an address change may
             // change the catalogue.
             _mountedShopId = 0;

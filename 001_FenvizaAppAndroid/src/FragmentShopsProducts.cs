@@ -98,12 +98,12 @@ public class FragmentShopsProducts : AndroidX.Fragment.App.Fragment, IFragment, 
     public async void OnCommitAsync()
     {
         await _syncCommit.WaitAsync();
-        CommitState = CommitStateTypes.Tacking;
+        CommitState = CommitStateTypes.Committing;
         
         // Same category already mounted: the reload is skipped.
         if (_mountedCategoryId == CategoryId)
         {
-            CommitState = CommitStateTypes.SuccessfulCompleted;
+            CommitState = CommitStateTypes.Committed;
             _syncCommit.Release();
             return;
         }
@@ -116,7 +116,7 @@ public class FragmentShopsProducts : AndroidX.Fragment.App.Fragment, IFragment, 
         SetFragment(products);
         _mountedCategoryId = mountedCategoryId;
         
-        CommitState = CommitStateTypes.SuccessfulCompleted;
+        CommitState = CommitStateTypes.Committed;
         _syncCommit.Release();
     }
 

@@ -20,17 +20,17 @@ namespace Fenviza.AppAndroid
          ***********************/
 
         public FragmentsTypes FragmentType => FragmentsTypes.ShopsProductsCategories;
-        public SoftInputModeTypes SoftInputMode => SoftInputModeTypes.AdjustNothing;
+        public SoftInputModeTypes SoftInputMode => SoftInputModeTypes.AdjustResize;
         public ShowTypes ShowTopBar => ShowTypes.Show;
         public ShowTypes ShowBottomBar => ShowTypes.Show;
         public ShowTypes ShowBackButton => ShowTypes.Show;
         public ShowTypes ShowSearchButton => ShowTypes.Show;
-        public ShowTypes ShowCallSupportButton => ShowTypes.Invisible;
-        public ShowTypes ShowAddress => ShowTypes.Invisible;
+        public ShowTypes ShowCallSupportButton => ShowTypes.Hide;
+        public ShowTypes ShowAddress => ShowTypes.Hide;
         public ShowTypes ShowTopBarText => ShowTypes.Show;
-        public StatusIconsColorTypes StatusIconsColorType => StatusIconsColorTypes.Black;
+        public StatusIconsColorTypes StatusIconsColorType => StatusIconsColorTypes.Dark;
         public System.Drawing.Color StatusBarColor => System.Drawing.Color.White;
-        public NavigationIconsColorTypes NavigationIconsColorType => NavigationIconsColorTypes.Black;
+        public NavigationIconsColorTypes NavigationIconsColorType => NavigationIconsColorTypes.Dark;
         public System.Drawing.Color NavigationBarColor => System.Drawing.Color.White;
         public CommitStateTypes CommitState { get; private set; }
         public FragmentCreateStateTypes FragmentCreateState { get; private set; }
@@ -122,10 +122,10 @@ namespace Fenviza.AppAndroid
 
                 // Reloading is skipped when the grid already shows this shop; setting
                 // _mountedShopId to 0 forces the next commit to fetch again. CommitState is still
-                // marked Commited on this early exit.
+                // marked Committed on this early exit.
                 if (_mountedShopId == ShopId)
                 {
-                    CommitState = CommitStateTypes.Commited;
+                    CommitState = CommitStateTypes.Committed;
                     locked = false;
                     _syncCommit.Release();
                     return;
@@ -146,7 +146,7 @@ namespace Fenviza.AppAndroid
                 // as mounted.
                 _mountedShopId = tempShopId;
 
-                CommitState = CommitStateTypes.Commited;
+                CommitState = CommitStateTypes.Committed;
                 locked = false;
                 _syncCommit.Release();
             }
@@ -158,9 +158,9 @@ namespace Fenviza.AppAndroid
             }
             finally
             {
-                // CommitState becomes Commited even after a failed load, so the screen still
+                // CommitState becomes Committed even after a failed load, so the screen still
                 // counts as committed while the placeholder grid is shown.
-                CommitState = CommitStateTypes.Commited;
+                CommitState = CommitStateTypes.Committed;
             }
         }
 

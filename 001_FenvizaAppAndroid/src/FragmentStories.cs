@@ -24,7 +24,7 @@ namespace Fenviza.AppAndroid
     /// </summary>
     public class FragmentStories : Fragment, IFragment
     {
-        public FragmentsTypes FragmentType => FragmentsTypes.FragmentStories;
+        public FragmentsTypes FragmentType => FragmentsTypes.HomeStories;
         
         private CustomRecyclerView _storiesRecyclerView;
         private LinearLayout _storiesProgressBarLayout;
@@ -47,7 +47,7 @@ namespace Fenviza.AppAndroid
         private int _screenCenter;
         private float _density;
         
-        public SoftInputModeTypes SoftInputMode => SoftInputModeTypes.FragmentStories;
+        public SoftInputModeTypes SoftInputMode => SoftInputModeTypes.AdjustResize;
         
         public ShowTypes ShowTopBar => ShowTypes.Hide;
         
@@ -63,11 +63,11 @@ namespace Fenviza.AppAndroid
         
         public ShowTypes ShowTopBarText => ShowTypes.Hide;
 
-        public StatusIconsColorTypes StatusIconsColorType => StatusIconsColorTypes.Light;
+        public StatusIconsColorTypes StatusIconsColorType => StatusIconsColorTypes.White;
 
         public Color StatusBarColor => Color.Black;
 
-        public NavigationIconsColorTypes NavigationIconsColorType => NavigationIconsColorTypes.Light;
+        public NavigationIconsColorTypes NavigationIconsColorType => NavigationIconsColorTypes.White;
 
         public Color NavigationBarColor => Color.Black;
         
@@ -163,12 +163,12 @@ namespace Fenviza.AppAndroid
 
             // The snap helper and screen center are set up only on the first commit; attaching the
             // helper twice would throw.
-            if (CommitState is CommitStateTypes.ReCommit or CommitStateTypes.Commit)
+            if (CommitState is CommitStateTypes.Committed or CommitStateTypes.Committing)
             {
                 return;
             }
             
-            CommitState = CommitStateTypes.Commit;
+            CommitState = CommitStateTypes.Committing;
             
             OnCommitAsync();
             
@@ -183,7 +183,7 @@ namespace Fenviza.AppAndroid
             // half.
             _screenCenter = _metrics.WidthPixels / 2;
 
-            CommitState = CommitStateTypes.ReCommit;
+            CommitState = CommitStateTypes.Committed;
         }
 
         public async Task StartProgress(int position)

@@ -97,7 +97,7 @@ namespace Fenviza.AppAndroid
 
         // Описание фрагмента
         public FragmentsTypes FragmentType => FragmentsTypes.StoryOrder;
-        public SoftInputModeTypes SoftInputMode => SoftInputModeTypes.Resize;
+        public SoftInputModeTypes SoftInputMode => SoftInputModeTypes.AdjustResize;
         public ShowTypes ShowTopBar => ShowTypes.Hide;
         public ShowTypes ShowBottomBar => ShowTypes.Show;
         public ShowTypes ShowBackButton => ShowTypes.Show;
@@ -211,7 +211,7 @@ namespace Fenviza.AppAndroid
             _supportFloatingButton.Click += async (s, e) =>
             {
                 await DismissAsync();
-                await AndroidState.Instance.FragmentModule.CommitFragmentAsync(FragmentsTypes.FollowOrder);
+                await AndroidState.Instance.FragmentModule.CommitFragmentAsync(FragmentsTypes.SupportChat);
             };
             _repeatFloatingButton.Click += async (s, e) => await RepeatOrderAsync();
 
@@ -278,12 +278,12 @@ namespace Fenviza.AppAndroid
             _basketRecyclerView.SetAdapter(new OrderProductsAdapter(Order.ProductItems));
             // DismissAsync only tears down when this is set, so dismissing before the view exists
             // does nothing.
-            FragmentCreateState = FragmentCreateStateTypes.Creating;
+            FragmentCreateState = FragmentCreateStateTypes.Created;
         }
 
         public Task CommitAsync()
         {
-            CommitState = CommitStateTypes.Commited;
+            CommitState = CommitStateTypes.Committed;
             return Task.CompletedTask;
         }
 
@@ -425,7 +425,7 @@ namespace Fenviza.AppAndroid
         /// </summary>
         public async Task DismissAsync()
         {
-            if (FragmentCreateState == FragmentCreateStateTypes.Creating)
+            if (FragmentCreateState == FragmentCreateStateTypes.Created)
             {
                 // Cancel(false) lets a tick that is already running finish; it only stops future
                 // runs.
@@ -466,7 +466,7 @@ namespace Fenviza.AppAndroid
         /// </summary>
         private void SetBottomSheetDialog(IDialogInterface dialog)
         {
-            FrameLayout frameLayout = (dialog as BottomSheetDialog).FindViewById<FrameLayout>(Resource.Id.DesignBottomSheet);
+            FrameLayout frameLayout = (dialog as BottomSheetDialog).FindViewById<FrameLayout>(Resource.Id.design_bottom_sheet);
             BottomSheetBehavior behavior = BottomSheetBehavior.From(frameLayout);
             int heightPixels = AndroidState.Instance.AppContext.Resources.DisplayMetrics.HeightPixels;
             behavior.SetPeekHeight(heightPixels, true);

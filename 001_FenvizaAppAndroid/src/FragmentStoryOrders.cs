@@ -37,17 +37,17 @@ namespace Fenviza.AppAndroid
         private static FragmentStoryOrders _instance;
 
         public FragmentsTypes FragmentType { get => FragmentsTypes.StoryOrders; }
-        public SoftInputModeTypes SoftInputMode { get => SoftInputModeTypes.ADJUST_RESIZE; }
-        public ShowTypes ShowTopBar { get => ShowTypes.Yes; }
-        public ShowTypes ShowBottomBar { get => ShowTypes.Yes; }
-        public ShowTypes ShowBackButton { get => ShowTypes.Yes; }
-        public ShowTypes ShowSearchButton { get => ShowTypes.Yes; }
-        public ShowTypes ShowCallSupportButton { get => ShowTypes.Full; }
-        public ShowTypes ShowAddress { get => ShowTypes.Full; }
-        public ShowTypes ShowTopBarText { get => ShowTypes.Yes; }
-        public StatusIconsColorTypes StatusIconsColorType { get => StatusIconsColorTypes.DARK_ICONS; }
+        public SoftInputModeTypes SoftInputMode { get => SoftInputModeTypes.AdjustResize; }
+        public ShowTypes ShowTopBar { get => ShowTypes.Show; }
+        public ShowTypes ShowBottomBar { get => ShowTypes.Show; }
+        public ShowTypes ShowBackButton { get => ShowTypes.Show; }
+        public ShowTypes ShowSearchButton { get => ShowTypes.Show; }
+        public ShowTypes ShowCallSupportButton { get => ShowTypes.Show; }
+        public ShowTypes ShowAddress { get => ShowTypes.Show; }
+        public ShowTypes ShowTopBarText { get => ShowTypes.Show; }
+        public StatusIconsColorTypes StatusIconsColorType { get => StatusIconsColorTypes.Dark; }
         public Color StatusBarColor { get => Color.White; }
-        public NavigationIconsColorTypes NavigationIconsColorType { get => NavigationIconsColorTypes.DARK_ICONS; }
+        public NavigationIconsColorTypes NavigationIconsColorType { get => NavigationIconsColorTypes.Dark; }
         public Color NavigationBarColor { get => Color.White; }
         public CommitStateTypes CommitState { get; private set; }
         public FragmentCreateStateTypes FragmentCreateState { get; private set; }
@@ -130,14 +130,14 @@ namespace Fenviza.AppAndroid
 
             // The list is built only once. Later data arrives through OnStoryOrdersUpdate, which
             // reuses the same adapter.
-            if (CommitState == CommitStateTypes.Querying || CommitState == CommitStateTypes.Committed)
+            if (CommitState == CommitStateTypes.Committing || CommitState == CommitStateTypes.Committed)
             {
                 return;
             }
 
             await _syncCommit.WaitAsync();
 
-            CommitState = CommitStateTypes.Querying;
+            CommitState = CommitStateTypes.Committing;
             var orderItems = await AndroidState.Instance.StoryOrdersModule.GetStoryOrdersAsync();
             // Both limits are set to the order count, so with 0 orders no views are cached.
             _storyOrdersRecyclerView.SetItemViewCacheSize(orderItems.Count);

@@ -73,7 +73,7 @@ namespace Fenviza.AppAndroid
             * Реализация интефейса IFragment
             */
         public FragmentsTypes FragmentType                          => FragmentsTypes.SupportChat;
-        public SoftInputModeTypes SoftInputMode                     => SoftInputModeTypes.ResizeThisLayout;
+        public SoftInputModeTypes SoftInputMode                     => SoftInputModeTypes.AdjustResize;
         public ShowTypes ShowTopBar                                 => ShowTypes.Show;
         public ShowTypes ShowBottomBar                              => ShowTypes.Hide;
         public ShowTypes ShowBackButton                             => ShowTypes.Show;
@@ -81,9 +81,9 @@ namespace Fenviza.AppAndroid
         public ShowTypes ShowCallSupportButton                      => ShowTypes.Show;
         public ShowTypes ShowAddress                                => ShowTypes.Hide;
         public ShowTypes ShowTopBarText                             => ShowTypes.Show;
-        public StatusIconsColorTypes StatusIconsColorType           => StatusIconsColorTypes.Black;
+        public StatusIconsColorTypes StatusIconsColorType           => StatusIconsColorTypes.Dark;
         public System.Drawing.Color StatusBarColor                  => System.Drawing.Color.White;
-        public NavigationIconsColorTypes NavigationIconsColorType   => NavigationIconsColorTypes.Black;
+        public NavigationIconsColorTypes NavigationIconsColorType   => NavigationIconsColorTypes.Dark;
         public System.Drawing.Color NavigationBarColor              => System.Drawing.Color.White;
         public CommitStateTypes CommitState { get; private set; }
         public FragmentCreateStateTypes FragmentCreateState { get; private set; }

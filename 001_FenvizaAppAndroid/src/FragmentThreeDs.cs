@@ -44,7 +44,7 @@ namespace Fenviza.AppAndroid
 
 		private static FragmentThreeDs _instance = null;
 
-		public FragmentsTypes FragmentType => FragmentsTypes.ThreeDeS;
+		public FragmentsTypes FragmentType => FragmentsTypes.ThreeDs;
 		public SoftInputModeTypes SoftInputMode => SoftInputModeTypes.AdjustPan;
 
 		public ShowTypes ShowTopBar => ShowTypes.Hide;
@@ -56,10 +56,10 @@ namespace Fenviza.AppAndroid
 		public ShowTypes ShowAddress => ShowTypes.Hide;
 		public ShowTypes ShowTopBarText => ShowTypes.Hide;
 
-		public StatusIconsColorTypes StatusIconsColorType => StatusIconsColorTypes.LightIcons;
+		public StatusIconsColorTypes StatusIconsColorType => StatusIconsColorTypes.White;
 		public Color StatusBarColor => Color.White;
 
-		public NavigationIconsColorTypes NavigationIconsColorType => NavigationIconsColorTypes.DarkIcons;
+		public NavigationIconsColorTypes NavigationIconsColorType => NavigationIconsColorTypes.Dark;
 		public Color NavigationBarColor => Color.White;
 
 		public CommitStateTypes CommitState { get; private set; }
@@ -114,7 +114,7 @@ namespace Fenviza.AppAndroid
 				await BackClickAsync();
 			};
 
-			FragmentCreateState = FragmentCreateStateTypes.Loaded;
+			FragmentCreateState = FragmentCreateStateTypes.Created;
 		}
 
 		private async Task BackClickAsync()
@@ -156,7 +156,7 @@ namespace Fenviza.AppAndroid
 			byte[] data = Encoding.UTF8.GetBytes(postData);
 			_threeDSWebView.PostUrl(AcsUrl, data);
 
-			CommitState = CommitStateTypes.Commit;
+			CommitState = CommitStateTypes.Committed;
 
 			return Task.CompletedTask;
 		}
@@ -222,7 +222,7 @@ namespace Fenviza.AppAndroid
 					// by comparing the two lists.
 					List<BankCardItem> cardsOld = await AndroidState.Instance.ConnectorModule.GetBankCardsAsync();
 
-					ConnectorResultTypes resultType = await AndroidState.Instance.ConnectorModule.VerifyThreeDSBankCardAsync(paReqBody.PaRes, paReqBody.TransactionId);
+					AddBankCardResultItem resultType = await AndroidState.Instance.ConnectorModule.VerifyThreeDSBankCardAsync(paReqBody.PaRes, paReqBody.TransactionId);
 
 					if (!resultType.IsSuccess)
 					{
@@ -245,7 +245,7 @@ namespace Fenviza.AppAndroid
 						BankCardItem cardOld = cardsOld.FirstOrDefault(x => x.Id == cardNew.Id);
 						if (cardOld == null)
 						{
-							await AndroidState.Instance.DataModule.SetDataValueAsync(DataTypes.Save, cardNew.Id.ToString());
+							await AndroidState.Instance.DataModule.SetDataValueAsync(DataTypes.BaseBankCardId, cardNew.Id.ToString());
 
 							break;
 						}

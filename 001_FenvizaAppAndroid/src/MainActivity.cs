@@ -155,14 +155,14 @@ namespace Fenviza.AppAndroid
 
             FavoriteFloatingButton.Click += async (s, e) =>
             {
-                await AndroidState.Instance.FragmentModule.CommitFragmentAsync(FragmentsTypes.Favorite);
+                await AndroidState.Instance.FragmentModule.CommitFragmentAsync(FragmentsTypes.Favorites);
             };
 
             AccountFloatingButton.Click += async (s, e) =>
             {
                 // The login check runs at tap time, so the same button opens the account screen or
                 // the login screen depending on the stored token.
-                await AndroidState.Instance.FragmentModule.CommitFragmentAsync(await IsLoginAsync() ? FragmentsTypes.MyAccount : FragmentsTypes.Login);
+                await AndroidState.Instance.FragmentModule.CommitFragmentAsync(await IsLoginAsync() ? FragmentsTypes.Account : FragmentsTypes.Login);
             };
 
             BasketFloatingButton.Click += async (s, e) =>
@@ -177,7 +177,7 @@ namespace Fenviza.AppAndroid
 
             HomeFloatingButton.Click += async (s, e) =>
             {
-                await AndroidState.Instance.FragmentModule.CommitFragmentAsync(FragmentsTypes.AddressSelector);
+                await AndroidState.Instance.FragmentModule.CommitFragmentAsync(FragmentsTypes.Home);
             };
 
             BackFloatingButton.Click += async (s, e) =>
@@ -333,7 +333,7 @@ namespace Fenviza.AppAndroid
                 // the modules must exist before the splash fragment is committed.
                 await AndroidState.Instance.SetContextAsync(this);
                 await AndroidState.Instance.SetModulesAsync();
-                await AndroidState.Instance.FragmentModule.CommitFragmentAsync(FragmentsTypes.Splash);
+                await AndroidState.Instance.FragmentModule.CommitFragmentAsync(FragmentsTypes.Preloader);
             }
         }
 
@@ -430,7 +430,7 @@ namespace Fenviza.AppAndroid
             if ((int)Build.VERSION.SdkInt < 26)
             {
                 statusBarColor = new Color(ContextCompat.GetColor(this, Resource.Color.theme_dark));
-                statusIconsColorType = StatusIconsColorTypes.Light;
+                statusIconsColorType = StatusIconsColorTypes.White;
             }
 
             WindowCompat.GetInsetsController(Window, Window.DecorView).AppearanceLightStatusBars = statusIconsColorType == StatusIconsColorTypes.Dark;
@@ -442,7 +442,7 @@ namespace Fenviza.AppAndroid
             if ((int)Build.VERSION.SdkInt < 26)
             {
                 navigationBarColor = new Color(ContextCompat.GetColor(this, Resource.Color.theme_dark));
-                navigationIconsColorType = NavigationIconsColorTypes.Light;
+                navigationIconsColorType = NavigationIconsColorTypes.White;
             }
 
             WindowCompat.GetInsetsController(Window, Window.DecorView).AppearanceLightNavigationBars = navigationIconsColorType == NavigationIconsColorTypes.Dark;
@@ -461,7 +461,7 @@ namespace Fenviza.AppAndroid
             
             foreach (var basketItem in basket)
             {
-                if (basketItem.BasketRecyclerItemType == BasketRecyclerItemTypes.Product)
+                if (basketItem.BasketRecyclerItemType == BasketRecyclerItemTypes.BasketProduct)
                 {
                     allPrice = allPrice + basketItem.BasketPrice;
                 }
@@ -491,11 +491,11 @@ namespace Fenviza.AppAndroid
         }
 
         /// <summary>
-        /// Any value other than Pan falls back to AdjustResize.
+        /// Any value other than AdjustPan falls back to AdjustResize.
         /// </summary>
         public void SetSoftInputMode(SoftInputModeTypes softInputModeType)
         {
-            SoftInput softInput = softInputModeType == SoftInputModeTypes.Pan ? SoftInput.AdjustPan : SoftInput.AdjustResize;
+            SoftInput softInput = softInputModeType == SoftInputModeTypes.AdjustPan ? SoftInput.AdjustPan : SoftInput.AdjustResize;
             Window.SetSoftInputMode(softInput);
         }
     }

@@ -114,7 +114,7 @@ namespace Fenviza.AppAndroid
 
                 if(imageView != null)
                     imageView.SetOnTouchListener(new OnStoriesTouchListener(screenCenter,
-                        action: () =>
+                        actionPressLeft: () =>
                         {
                             // Left tap: moves back one slide; does nothing on the first slide.
                             _syncLeftСlick.WaitAsync();
@@ -147,7 +147,7 @@ namespace Fenviza.AppAndroid
                             // Переключаем на предыдущую позицию
                             _attachedRecyclerView.SmoothScrollToPosition(position - 1);
                         },
-                        action2: async () =>
+                        actionPressRight: async () =>
                         {
                             // Right tap: leaves the stories on the last slide, otherwise cancels
                             // the current bar and starts the next one.

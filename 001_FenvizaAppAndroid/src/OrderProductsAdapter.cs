@@ -55,7 +55,7 @@ namespace Fenviza.AppAndroid
             OrderProductsViewHolder viewHolder = holder as OrderProductsViewHolder;
             ProductItem productItem = ProductItems[position];
 
-            bool isWeightPiece = productItem.WeightType == WeightTypes.Piece;
+            bool isWeightPiece = productItem.WeightType == WeightTypes.Weight;
             // A discount price of exactly zero means no discount, so a product can never be shown
             // at a price of zero through the discount.
             bool isDiscount = (productItem.DiscountPrice != 0);
@@ -70,7 +70,7 @@ namespace Fenviza.AppAndroid
                 + "\u202F" + Localize.Instance.CurrentLanguage.Shared_Symbol_Ruble;
 
             viewHolder.ProductNameTextView.Text = productItem.Name;
-            // Piece-weight steps are held in kilograms and shown in grams, e.g. 0.25 becomes 250
+            // Weighed items' steps are held in kilograms and shown in grams, e.g. 0.25 becomes 250
             // g; other items show their weight text unchanged.
             viewHolder.ProductWeightTextView.Text = (isWeightPiece ? $"{productPriceText} {Localize.Instance.CurrentLanguage.Shared_Symbol_Per} {productItem.StepAmount * 1000}\u202F{Localize.Instance.CurrentLanguage.Shared_Symbol_G}" : productItem.Weight);
 

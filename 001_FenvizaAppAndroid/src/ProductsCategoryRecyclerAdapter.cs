@@ -299,6 +299,6 @@ public class ProductsCategoryRecyclerAdapter : RecyclerView.Adapter
     {
         var product = await AndroidState.Instance.ConnectorModule.GetProductAsync(productItem.Id);
         await AndroidState.Instance.SingleProductModule.SetSingleProductAsync(product);
-        await AndroidState.Instance.FragmentModule.CommitFragmentAsync(FragmentsTypes.ProductInfo);
+        await AndroidState.Instance.FragmentModule.CommitFragmentAsync(FragmentsTypes.Product);
     }
 }

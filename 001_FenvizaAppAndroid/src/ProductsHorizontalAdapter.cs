@@ -300,7 +300,7 @@ namespace Fenviza.AppAndroid
         {
             var productFull = await AndroidState.Instance.ConnectorModule.GetProductAsync(productItem.Id);
             await AndroidState.Instance.SingleProductModule.SetSingleProductAsync(productFull);
-            await AndroidState.Instance.FragmentModule.CommitFragmentAsync(FragmentsTypes.SingleProduct);
+            await AndroidState.Instance.FragmentModule.CommitFragmentAsync(FragmentsTypes.Product);
         }
     }
 }

@@ -116,7 +116,7 @@ namespace Fenviza.AppAndroid
                 // Street 1" gives "Name".
                 FragmentRestaurantsProductsCategories.Instance.RestaurantName = restaurantItem?.Name?.Split(',')?.First() ?? "";
                 await AndroidState.Instance.FragmentModule
-                    .CommitFragmentAsync(FragmentsTypes.FragmentRestaurantsProductsCategories); // Завершение создания фрагмента категории продуктов
+                    .CommitFragmentAsync(FragmentsTypes.RestaurantsProductsCategories); // Завершение создания фрагмента категории продуктов
             }));
 
             // Fire-and-forget. A recycled holder may receive the bitmap of an earlier item if the

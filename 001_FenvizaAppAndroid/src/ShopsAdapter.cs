@@ -110,13 +110,13 @@ namespace Fenviza.AppAndroid
                     // Only the text before the first comma is kept as the title, e.g. "Shop,
                     // Street 1" gives "Shop".
                     FragmentShopsCatalog.Instance.ShopName = shopItem?.Name?.Split(',')?.FirstOrDefault() ?? "";
-                    await AndroidState.Instance.FragmentModule.CommitFragmentAsync(FragmentsTypes.FragmentShopsCatalog);
+                    await AndroidState.Instance.FragmentModule.CommitFragmentAsync(FragmentsTypes.ShopsCatalog);
                 }
                 else
                 {
                     FragmentShopsProductsCategories.Instance.ShopId = shopItem.Id;
                     FragmentShopsProductsCategories.Instance.ShopName = shopItem?.Name?.Split(',')?.FirstOrDefault() ?? "";
-                    await AndroidState.Instance.FragmentModule.CommitFragmentAsync(FragmentsTypes.FragmentShopsProductsCategories);
+                    await AndroidState.Instance.FragmentModule.CommitFragmentAsync(FragmentsTypes.ShopsProductsCategories);
                 }
             }));
             

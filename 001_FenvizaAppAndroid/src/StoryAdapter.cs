@@ -59,7 +59,7 @@ namespace Fenviza.AppAndroid
                     return;
 
                 FragmentStories.Instance.Stories = storyItem;
-                await AndroidState.Instance.FragmentModule.CommitFragmentAsync(FragmentsTypes.Story);
+                await AndroidState.Instance.FragmentModule.CommitFragmentAsync(FragmentsTypes.HomeStories);
             }));
 
             SetImageAsync(viewHolder, storyItem);

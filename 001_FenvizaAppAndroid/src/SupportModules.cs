@@ -17,9 +17,9 @@ namespace Fenviza.AppAndroid
             if (addresses.Count == 0)
             {
                 // Если адресов нет, то беру из временного хранилища
-                var tempStreet = await AndroidState.Instance.DataModule.GetDataValueAsync(DataTypes.Address);
-                var latitude = await AndroidState.Instance.DataModule.GetDataValueAsync(DataTypes.Latitude);
-                var longitude = await AndroidState.Instance.DataModule.GetDataValueAsync(DataTypes.Longitude);
+                var tempStreet = await AndroidState.Instance.DataModule.GetDataValueAsync(DataTypes.TempStreet);
+                var latitude = await AndroidState.Instance.DataModule.GetDataValueAsync(DataTypes.TempLatitude);
+                var longitude = await AndroidState.Instance.DataModule.GetDataValueAsync(DataTypes.TempLongitude);
 
                 if (string.IsNullOrEmpty(tempStreet) || string.IsNullOrEmpty(latitude) || string.IsNullOrEmpty(longitude)) 
                     return new AddressItem
@@ -38,7 +38,7 @@ namespace Fenviza.AppAndroid
             }
 
             int baseAddressId = -1;
-            var addressValue = await AndroidState.Instance.DataModule.GetDataValueAsync(DataTypes.BaseAddress);
+            var addressValue = await AndroidState.Instance.DataModule.GetDataValueAsync(DataTypes.BaseAddressId);
 
             if (!string.IsNullOrEmpty(addressValue))
             {
@@ -49,7 +49,7 @@ namespace Fenviza.AppAndroid
             if (string.IsNullOrEmpty(addressValue))
             {
                 baseAddressId = addresses.FirstOrDefault().Id;
-                await AndroidState.Instance.DataModule.SetDataValueAsync(DataTypes.BaseAddress, baseAddressId.ToString());
+                await AndroidState.Instance.DataModule.SetDataValueAsync(DataTypes.BaseAddressId, baseAddressId.ToString());
             }
 
             // The stored id may point to a deleted address, so it falls back to the first one and
@@ -57,7 +57,7 @@ namespace Fenviza.AppAndroid
             if (addresses.Count(x => x.Id == baseAddressId) == 0)
             {
                 baseAddressId = addresses.FirstOrDefault().Id;
-                await AndroidState.Instance.DataModule.SetDataValueAsync(DataTypes.BaseAddress, baseAddressId.ToString());
+                await AndroidState.Instance.DataModule.SetDataValueAsync(DataTypes.BaseAddressId, baseAddressId.ToString());
             }
 
             return addresses.FirstOrDefault(x => x.Id == baseAddressId);
@@ -73,7 +73,7 @@ namespace Fenviza.AppAndroid
             int baseBankCardId = -1;
             // The stored card id is read before the empty check, so it is read even when there are
             // no cards.
-            var legalAddressIdValue = await AndroidState.Instance.DataModule.GetDataValueAsync(DataTypes.BaseBankCard);
+            var legalAddressIdValue = await AndroidState.Instance.DataModule.GetDataValueAsync(DataTypes.BaseBankCardId);
 
             if (bankCards.Count == 0)
                 return new BankCardItem();
@@ -86,14 +86,14 @@ namespace Fenviza.AppAndroid
             if (string.IsNullOrEmpty(legalAddressIdValue) && bankCards.Count > 0)
             {
                 baseBankCardId = bankCards.FirstOrDefault().Id;
-                await AndroidState.Instance.DataModule.SetDataValueAsync(DataTypes.BaseBankCard, baseBankCardId.ToString());
+                await AndroidState.Instance.DataModule.SetDataValueAsync(DataTypes.BaseBankCardId, baseBankCardId.ToString());
             }
 
 
             if (bankCards.Count(x => x.Id == baseBankCardId) == 0 && bankCards.Count > 0)
             {
                 baseBankCardId = bankCards.FirstOrDefault().Id;
-                await AndroidState.Instance.DataModule.SetDataValueAsync(DataTypes.BaseBankCard, baseBankCardId.ToString());
+                await AndroidState.Instance.DataModule.SetDataValueAsync(DataTypes.BaseBankCardId, baseBankCardId.ToString());
             }
 
             return bankCards.FirstOrDefault(x => x.Id == baseBankCardId);

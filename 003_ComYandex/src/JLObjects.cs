@@ -1,3 +1,4 @@
+using System;
 /// <summary>
 /// Marshalling delegates named by JNI signature: after the two pointers, letters give parameter
 /// types and the suffix after '_' gives the return type.

@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+
 namespace Fenviza.AppCore
 {
     /// <summary>
@@ -6,6 +8,15 @@ namespace Fenviza.AppCore
     /// </summary>
     public class ChatMessageItem
     {
+        public int Id { get; set; }
+
+        /// <summary>
+        /// Kind of a support dialog entry (api/chat_room); Files holds its image URLs.
+        /// </summary>
+        public ChatMessageTypes Type { get; set; }
+
+        public List<string>? Files { get; set; }
+
         public SupportChatItemTypes SupportChatItemType { get; set; }
 
         public string? Message { get; set; }

@@ -9,6 +9,7 @@ namespace Fenviza.AppCore
         None,
         Preloader,
         MustUpdate,
+        Block,
         Home,
         HomeStories,
         Shops,

@@ -10,5 +10,10 @@ namespace Fenviza.AppCore
         Task SetAccountInfoAsync(AccountInfoItem accountInfo);
 
         Task<AccountInfoItem> GetAccountInfoAsync();
+
+        /// <summary>
+        /// True once the stored account info belongs to a signed-in account.
+        /// </summary>
+        bool IsFilledProfile { get; }
     }
 }

@@ -14,6 +14,7 @@ namespace Fenviza.AppCore
         FragmentsTypes CurrentFragment { get; }
 
         Task CommitFragmentAsync(FragmentsTypes fragmentType);
+        Task CommitNewFragmentAsync(IFragment fragment);
         Task CommitBackFragmentAsync();
 
         /// <summary>

@@ -6,6 +6,8 @@ namespace Fenviza.AppCore
     public enum NavigationIconsColorTypes
     {
         White,
-        Gray
+        Gray,
+        // Dark icons, for a light bar.
+        Dark
     }
 }

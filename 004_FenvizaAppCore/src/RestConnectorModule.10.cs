@@ -17,7 +17,7 @@ namespace Fenviza.AppCore
         /// header, its Product rows, an in-city shipping row, an optional outside-city row and a
         /// BasketPrice total. Any failure returns an empty list.
         /// </summary>
-        public async Task<List<BasketRecyclerItem>> RepeatOldOrderAsync(int id, AddressItem address, PromocodeItem promocode)
+        public async Task<List<BasketRecyclerItem>> RepeatOrderAsync(int id, AddressItem address, PromocodeItem promocode)
         {
             // Serialises basket work; the release sits after the catch, so every exception must
             // stay inside the try or the semaphore is never released.
@@ -94,7 +94,7 @@ namespace Fenviza.AppCore
                 {
                     result.Add(new BasketRecyclerItem
                     {
-                        BasketRecyclerItemType = BasketRecyclerItemTypes.Shop,
+                        BasketRecyclerItemType = BasketRecyclerItemTypes.BasketShop,
                         ShopPartnerId = par.Id,
                         ShopName = par.Name,
                         ShopPhoto = par.Photo,
@@ -115,7 +115,7 @@ namespace Fenviza.AppCore
                             // e.g. 500 gives a step of 0.5.
                             var weightType = pb.Value.Model.WeightType == "weight"
                                 ? WeightTypes.Weight
-                                : WeightTypes.Number;
+                                : WeightTypes.Piece;
                             var step = weightType == WeightTypes.Weight
                                 ? pb.Value.Model.InitialWeight / 1000
                                 : 1;
@@ -125,7 +125,7 @@ namespace Fenviza.AppCore
                                 : pb.Value.Data.Price;
                             result.Add(new BasketRecyclerItem
                             {
-                                BasketRecyclerItemType = BasketRecyclerItemTypes.Product,
+                                BasketRecyclerItemType = BasketRecyclerItemTypes.BasketProduct,
                                 Id = pb.Value.Data.Id,
                                 Name = pb.Value.Data.Name,
                                 Weight = pb.Value.Model.WeightString,
@@ -188,7 +188,7 @@ namespace Fenviza.AppCore
 
                     result.Add(new BasketRecyclerItem
                     {
-                        BasketRecyclerItemType = BasketRecyclerItemTypes.ShippingСostInCity,
+                        BasketRecyclerItemType = BasketRecyclerItemTypes.BasketShippingСostInCity,
                         ShippingСostInCity = deliveryPartnerInfoPriceCorrected,
                         IsFreeShippingСostInCity = forFreeShippingCostInCityBool,
                         IsFreeShippingСostInCityPromocode = isFreeShippingSostInCityPromocode,
@@ -200,7 +200,7 @@ namespace Fenviza.AppCore
                     if (isHaveShippingCostOutsideCity)
                         result.Add(new BasketRecyclerItem
                         {
-                            BasketRecyclerItemType = BasketRecyclerItemTypes.ShippingСostOutsideCity,
+                            BasketRecyclerItemType = BasketRecyclerItemTypes.BasketShippingСostOutsideCity,
                             ShippingСostOutsideCity = deliveryAdditionalCorrected,
                             IsFreeShippingСostOutsideCityPromocode =
                                 isFreeShippingCostOutsideCityPromocode
@@ -236,7 +236,7 @@ namespace Fenviza.AppCore
         /// Loads one order and maps it to an OrderItem with empty strings for missing text fields.
         /// Any failure yields an empty OrderItem, never null.
         /// </summary>
-        public async Task<OrderItem> GetSingleOrderAsync(int orderId)
+        public async Task<OrderItem> GetOrderById(int orderId)
         {
             var result = default(OrderItem);
 
@@ -255,7 +255,7 @@ namespace Fenviza.AppCore
                     // Null cart entries are skipped and add nothing to the products total.
                     if (cartItem != null)
                     {
-                        var weightType = cartItem.WeightType == "weight" ? WeightTypes.Weight : WeightTypes.Number;
+                        var weightType = cartItem.WeightType == "weight" ? WeightTypes.Weight : WeightTypes.Piece;
                         var step = weightType == WeightTypes.Weight ? cartItem.InitialWeight / 1000 : 1;
                         // The products total is the sum of line totals as sent, not price times
                         // quantity.

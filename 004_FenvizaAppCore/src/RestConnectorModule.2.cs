@@ -59,7 +59,7 @@ namespace Fenviza.AppCore
 						// throws here, and the catch block then reports the code as not verified.
 						result.Message = checkPromocodeResult.Message.Replace("\n", "").Replace("\r", "");
 						result.Code = checkPromocodeResult.Code;
-						result.PromocodeType = checkPromocodeResult.Type;
+						result.PromocodeType = (int)checkPromocodeResult.Type;
 						result.DiscountPercentage = checkPromocodeResult.DiscountPercentage;
 						result.PartnerTypeId = checkPromocodeResult.PartnerTypeId;
 
@@ -123,7 +123,14 @@ namespace Fenviza.AppCore
 									item.Type == "system_message" ? ChatMessageTypes.SystemMessage : ChatMessageTypes.ClientMessage,
 							Date = item.Date,
 							Files = item.Files,
-							Message = item.Message
+							Message = item.Message,
+							// The app shows entries by SupportChatItemType: the client's own entries
+							// on the outgoing side, support's on the incoming side; a file makes it
+							// an image entry.
+							SupportChatItemType = item.Type == "system_form" || item.Type == "system_message"
+								? (item.Files?.Count > 0 ? SupportChatItemTypes.IncomingImageMessage : SupportChatItemTypes.IncomingTextMessage)
+								: (item.Files?.Count > 0 ? SupportChatItemTypes.OutgoingImageMessage : SupportChatItemTypes.OutgoingTextMessage),
+							ImageUrl = item.Files?.FirstOrDefault()
 						});
 					}
 
@@ -162,7 +169,8 @@ namespace Fenviza.AppCore
 						Date = DateTimeOffset.UtcNow.ToString("u", CultureInfo.InvariantCulture),
 						Files = null,
 						Message = message,
-						Type = ChatMessageTypes.ClientMessage
+						Type = ChatMessageTypes.ClientMessage,
+						SupportChatItemType = SupportChatItemTypes.OutgoingTextMessage
 					});
 
 					return result;
@@ -206,7 +214,9 @@ namespace Fenviza.AppCore
 						Date = DateTimeOffset.UtcNow.ToString("u", CultureInfo.InvariantCulture),
 						Files = new List<string> { sendImageSupportChat.Data.Url },
 						Message = string.Empty,
-						Type = ChatMessageTypes.ClientMessage
+						Type = ChatMessageTypes.ClientMessage,
+						SupportChatItemType = SupportChatItemTypes.OutgoingImageMessage,
+						ImageUrl = sendImageSupportChat.Data.Url
 					});
 
 					return result;
@@ -739,6 +749,7 @@ namespace Fenviza.AppCore
 
 		#region Basket
 
+#if USER_CARTS_FLAVOUR // Left out of the build, see below: GetBasketAsync is built from RestConnectorModule.6.cs.
 		public async Task<List<BasketRecyclerItem>> GetBasketAsync(AddressItem address, PromocodeItem promocode)
 		{
 			return await Task.Run(async () =>
@@ -804,6 +815,7 @@ namespace Fenviza.AppCore
 				return result;
 			});
 		}
+#endif
 
 		public async Task<CreateOrderResultItem> CreateOrderAsync(AddressItem addressItem, int bankCardId, string orderComment, int balance, DateTime dateTimeDelivery, string promocode)
 		{
@@ -924,6 +936,7 @@ namespace Fenviza.AppCore
 			});
 		}
 
+#if USER_CARTS_FLAVOUR // Left out of the build: the "api/user/carts" copies need BasketRecyclerItem.CreateBasket and OrderItem.Create, which this code base does not have. Built instead: GetOrdersAsync in .3, Add/Remove in .7/.8, Delete in RestConnectorModule.Basket.cs, RepeatOrderAsync and GetOrderById in .10.
 		public async Task<List<OrderItem>> GetOrdersAsync()
 		{
 			return await Task.Run(async () =>
@@ -954,10 +967,12 @@ namespace Fenviza.AppCore
 				return result;
 			});
 		}
+#endif
 
 		#endregion
 
 		#region Products
+#if USER_CARTS_FLAVOUR // Left out of the build (see GetOrdersAsync above).
 
 		public async Task<List<BasketRecyclerItem>> AddProductBasketAsync(ProductItem product, AddressItem address, PromocodeItem promocode)
 		{
@@ -1283,6 +1298,7 @@ namespace Fenviza.AppCore
 				return result;
 			});
 		}
+#endif
 
 		#endregion
 

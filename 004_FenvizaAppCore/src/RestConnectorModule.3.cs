@@ -10,10 +10,6 @@ namespace Fenviza.AppCore
 {
     public partial class RestConnectorModule : IConnectorModule
     {
-        #region Приватные поля
-        private static readonly object _syncInstance = new object();
-        #endregion
-
         /// <summary>
         /// This builds the user's past orders. Missing strings become empty and null orders or
         /// items are skipped.
@@ -50,7 +46,7 @@ namespace Fenviza.AppCore
 
                         // Any WeightType other than "weight", including null, is treated as a
                         // counted item.
-                        var weightType = cartItem.WeightType == "weight" ? WeightTypes.Weight : WeightTypes.Count;
+                        var weightType = cartItem.WeightType == "weight" ? WeightTypes.Weight : WeightTypes.Piece;
                         // For weight goods, the step is InitialWeight divided by 1000. For
                         // example, 500 gives a step of 0.5. Counted goods always step by 1.
                         var stepAmount = weightType == WeightTypes.Weight ? (cartItem.InitialWeight / 1000d) : 1;

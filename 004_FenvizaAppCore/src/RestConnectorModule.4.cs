@@ -4,7 +4,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using Fenviza.AppCore.RestApiResponses;
 using Newtonsoft.Json;
-using Localize;
+using Fenviza.AppLocalize;
 
 namespace Fenviza.AppCore
 {
@@ -18,7 +18,7 @@ namespace Fenviza.AppCore
 		/// Loads the shop's top-level categories, then fetches every category's children in
 		/// parallel. Any failure anywhere returns an empty list instead of a partial one.
 		/// </summary>
-		public async Task<List<CategoryGlobalItem>> GetShopsCategoriesGlobalAsync(int shopId)
+		public async Task<List<CategoryGlobalItem>> GetShopsGlobalCategoriesAsync(int shopId)
 		{
 			var outShopsGlobalCategories = new List<CategoryGlobalItem>();
 			try
@@ -83,7 +83,7 @@ namespace Fenviza.AppCore
 		/// the root category itself. Unlike the shop variant, a failure returns whatever the list
 		/// holds at that point.
 		/// </summary>
-		public async Task<List<ProductsCategoryItem>> GetProductsCategoriesAsync(int restaurantId)
+		public async Task<List<ProductsCategoryItem>> GetRestaurantProductsCategoryAsync(int restaurantId)
 		{
             var output = new List<ProductsCategoryItem>();
             try
@@ -137,7 +137,7 @@ namespace Fenviza.AppCore
 		/// Same as the restaurant variant, but with no root fallback: no children gives an empty
 		/// list, and any failure clears everything.
 		/// </summary>
-		public async Task<List<ProductsCategoryItem>> GetProductsCategories(int shopId)
+		public async Task<List<ProductsCategoryItem>> GetShopsProductsCategoryAsync(int shopId)
 		{
 			var outProductsCategory = new List<ProductsCategoryItem>();
 			try
@@ -186,7 +186,7 @@ namespace Fenviza.AppCore
 				var productStorage = JsonConvert.DeserializeObject<Product>(result);
 				// Any WeightType other than "weight", including null, is treated as sold by
 				// pieces.
-				var weightType = productStorage.WeightType == "weight" ? WeightTypes.Weight : WeightTypes.Items;
+				var weightType = productStorage.WeightType == "weight" ? WeightTypes.Weight : WeightTypes.Piece;
 				// Initial weight is divided by 1000 to get the step, e.g. 250 gives a step of
 				// 0.25. Piece goods step by 1.
 				var stepAmount = weightType == WeightTypes.Weight ? productStorage.InitialWeight / 1000d : 1d;

@@ -3,7 +3,7 @@ using System.Net.Http;
 using System.Text;
 using System.Threading.Tasks;
 using Newtonsoft.Json;
-using Fenviza.Localize;
+using Fenviza.AppLocalize;
 using System;
 using System.Linq;
 using System.Globalization;
@@ -17,7 +17,7 @@ namespace Fenviza.AppCore
 		/// in-city shipping row, an optional out-of-city shipping row, an optional service fee row,
 		/// then the shop total. Any failure yields an empty list rather than an exception.
 		/// </summary>
-		public async Task<List<BasketRecyclerItem>> GetBasketAsync(AddressItem address, PromocodeItem promocode, ProductItem product)
+		public async Task<List<BasketRecyclerItem>> GetBasketAsync(AddressItem address, PromocodeItem promocode)
 		{
 			await _syncBasket.WaitAsync();
 
@@ -102,7 +102,7 @@ namespace Fenviza.AppCore
 				{
 					basketRecyclerItems.Add(new BasketRecyclerItem()
 					{
-						BasketRecyclerItemType = BasketRecyclerItemTypes.Shop,
+						BasketRecyclerItemType = BasketRecyclerItemTypes.BasketShop,
 						ShopPartnerId = partner.Id,
 						ShopName = partner.Name,
 						ShopPhoto = partner.Photo,
@@ -121,7 +121,7 @@ namespace Fenviza.AppCore
 					{
 						if (basket.Value.Model.PartnerId == partner.Id)
 						{
-							var weightType = basket.Value.Model.WeightType == "weight" ? WeightTypes.Weight : WeightTypes.Pcs;
+							var weightType = basket.Value.Model.WeightType == "weight" ? WeightTypes.Weight : WeightTypes.Piece;
 							var stepAmount = weightType == WeightTypes.Weight ? (double)basket.Value.Model.InitialWeight / 1000 : 1;
 							// With a discount-for-all promo, the price is scaled by the remaining
 							// percentage: a price of 200 with 15% off gives 200 / 100 * 85 = 170.
@@ -129,7 +129,7 @@ namespace Fenviza.AppCore
 
 							basketRecyclerItems.Add(new BasketRecyclerItem()
 							{
-								BasketRecyclerItemType = BasketRecyclerItemTypes.Product,
+								BasketRecyclerItemType = BasketRecyclerItemTypes.BasketProduct,
 								Id = basket.Value.Data.Id,
 								Name = basket.Value.Data.Name,
 								Weight = basket.Value.Model.WeightString,
@@ -196,7 +196,7 @@ namespace Fenviza.AppCore
 
 					basketRecyclerItems.Add(new BasketRecyclerItem()
 					{
-						BasketRecyclerItemType = BasketRecyclerItemTypes.ShippingСostInCity,
+						BasketRecyclerItemType = BasketRecyclerItemTypes.BasketShippingСostInCity,
 						ShippingСostInCity = partnerShippingСostInCity,
 						IsFreeShippingСostInCity = isPartnerFreeShippingСostInCity,
 						IsFreeShippingСostInCityPromocode = isPartnerFreeShippingCityPromocode,
@@ -208,7 +208,7 @@ namespace Fenviza.AppCore
 					{
 						basketRecyclerItems.Add(new BasketRecyclerItem()
 						{
-							BasketRecyclerItemType = BasketRecyclerItemTypes.ShippingСostOutsideCity,
+							BasketRecyclerItemType = BasketRecyclerItemTypes.BasketShippingСostOutsideCity,
 							ShippingСostOutsideCity = partnerShippingСostOutsideCity,
 							IsFreeShippingСostOutsideCityPromocode = isPartnerFreeShippingOutCityPromocode
 						});
@@ -218,7 +218,7 @@ namespace Fenviza.AppCore
 					{
 						basketRecyclerItems.Add(new BasketRecyclerItem()
 						{
-							BasketRecyclerItemType = BasketRecyclerItemTypes.ServiceFee,
+							BasketRecyclerItemType = BasketRecyclerItemTypes.BasketServiceFee,
 							ServiceFee = partnerServiceFee
 						});
 					}

@@ -1,4 +1,3 @@
-using FenvizaAppCore.Connector;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
@@ -13,7 +12,7 @@ namespace Fenviza.AppCore
     public partial class RestConnectorModule : IConnectorModule, IModule, IDisposable
     {
 
-        public Task<List<BasketRecyclerItem>> AddProductToBasketAsync(ProductItem product, AddressItem address, PromocodeItem promocode)
+        public Task<List<BasketRecyclerItem>> AddProductBasketAsync(ProductItem product, AddressItem address, PromocodeItem promocode)
         {
             return Task.Run(async () =>
             {
@@ -115,7 +114,7 @@ namespace Fenviza.AppCore
                     {
                         basket.Add(new BasketRecyclerItem
                         {
-                            BasketRecyclerItemType = BasketRecyclerItemTypes.Shop,
+                            BasketRecyclerItemType = BasketRecyclerItemTypes.BasketShop,
                             ShopPartnerId = partner.Id,
                             ShopName = partner.Name,
                             ShopPhoto = partner.Photo,
@@ -149,7 +148,7 @@ namespace Fenviza.AppCore
                                     : item.Value.Data.Price;
                                 basket.Add(new BasketRecyclerItem
                                 {
-                                    BasketRecyclerItemType = BasketRecyclerItemTypes.Product,
+                                    BasketRecyclerItemType = BasketRecyclerItemTypes.BasketProduct,
                                     Id = item.Value.Data.Id,
                                     Name = item.Value.Data.Name,
                                     Weight = item.Value.Model.WeightString,
@@ -230,7 +229,7 @@ namespace Fenviza.AppCore
 
                         basket.Add(new BasketRecyclerItem
                         {
-                            BasketRecyclerItemType = BasketRecyclerItemTypes.ShippingСostInCity,
+                            BasketRecyclerItemType = BasketRecyclerItemTypes.BasketShippingСostInCity,
                             ShippingСostInCity = shippingСostInCity,
                             IsFreeShippingСostInCity = freeDelivery,
                             IsFreeShippingСostInCityPromocode = freeShippingСostInCityPromoCode,
@@ -244,7 +243,7 @@ namespace Fenviza.AppCore
                         {
                             basket.Add(new BasketRecyclerItem
                             {
-                                BasketRecyclerItemType = BasketRecyclerItemTypes.ShippingСostOutsideCity,
+                                BasketRecyclerItemType = BasketRecyclerItemTypes.BasketShippingСostOutsideCity,
                                 ShippingСostOutsideCity = shippingСostOutsideCity,
                                 IsFreeShippingСostOutsideCityPromocode = freeShippingСostOutsideCityPromoCode
                             });
@@ -254,7 +253,7 @@ namespace Fenviza.AppCore
                         {
                             basket.Add(new BasketRecyclerItem
                             {
-                                BasketRecyclerItemType = BasketRecyclerItemTypes.ServiceFee,
+                                BasketRecyclerItemType = BasketRecyclerItemTypes.BasketServiceFee,
                                 ServiceFee = serviceFee
                             });
                         }

@@ -18,7 +18,7 @@ namespace Fenviza.AppCore
         /// <param name="product"></param>
         /// <param name="promocode"></param>
         /// <returns></returns>
-        public async Task<List<BasketRecyclerItem>> GetBasketAsync(AddressItem address, ProductItem product, PromocodeItem promocode)
+        public async Task<List<BasketRecyclerItem>> RemoveProductBasketAsync(ProductItem product, AddressItem address, PromocodeItem promocode)
         {
             await _syncBasket.WaitAsync();
 
@@ -140,7 +140,7 @@ namespace Fenviza.AppCore
                     // Партнер
                     result.Add(new BasketRecyclerItem
                     {
-                        BasketRecyclerItemType = BasketRecyclerItemTypes.Shop,
+                        BasketRecyclerItemType = BasketRecyclerItemTypes.BasketShop,
                         ShopPartnerId = partner.Id,
                         ShopName = partner.Name,
                         ShopPhoto = partner.Photo,
@@ -182,7 +182,7 @@ namespace Fenviza.AppCore
                             // Продукт
                             result.Add(new BasketRecyclerItem
                             {
-                                BasketRecyclerItemType = BasketRecyclerItemTypes.Product,
+                                BasketRecyclerItemType = BasketRecyclerItemTypes.BasketProduct,
                                 Id = basketItem.Value.Data.Id,
                                 Name = basketItem.Value.Data.Name,
                                 Weight = basketItem.Value.Model.WeightString,
@@ -282,7 +282,7 @@ namespace Fenviza.AppCore
                     // Доставка в город
                     result.Add(new BasketRecyclerItem
                     {
-                        BasketRecyclerItemType = BasketRecyclerItemTypes.ShippingСostInCity,
+                        BasketRecyclerItemType = BasketRecyclerItemTypes.BasketShippingСostInCity,
                         ShippingСostInCity = shippingСostInCityPrice,
                         // ----
                         IsFreeShippingСostInCity = isFreeShippinСostInCity,
@@ -297,7 +297,7 @@ namespace Fenviza.AppCore
                         // Доставка вне города
                         result.Add(new BasketRecyclerItem
                         {
-                            BasketRecyclerItemType = BasketRecyclerItemTypes.ShippingСostOutsideCity,
+                            BasketRecyclerItemType = BasketRecyclerItemTypes.BasketShippingСostOutsideCity,
                             ShippingСostOutsideCity = shippingСostOutsideCity,
                             // ----
                             IsFreeShippingСostOutsideCityPromocode = isFreeShippingPriceOutsideCityProduct
@@ -311,7 +311,7 @@ namespace Fenviza.AppCore
                         // has been applied.
                         result.Add(new BasketRecyclerItem
                         {
-                            BasketRecyclerItemType = BasketRecyclerItemTypes.ServiceFee,
+                            BasketRecyclerItemType = BasketRecyclerItemTypes.BasketServiceFee,
                             ServiceFee = partnerBasketServiceFee,
                         });
                     }

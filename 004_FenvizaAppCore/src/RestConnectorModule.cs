@@ -1,4 +1,3 @@
-using Fenviza.AppCore.Extensions;
 using Fenviza.AppCore.Models;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Serialization;
@@ -20,17 +19,21 @@ namespace Fenviza.AppCore
         #endregion
 
         #region Задание констант Uri
-        private const string FENVIZA_URI = "https://store.example/";
-        private const string FENVIZA_DEV_URI = "https://dev.store.example/";
-        private const string FENVIZA_API_ZONES_URI = "https://store.example/api/zones/check";
-        private const string FENVIZA_PUSH_TOKEN_PROD_URI = "https://api.store.example/api/push/legacy-register";
-        private const string FENVIZA_PUSH_TOKEN_DEV_URI = "https://api.store-dev.example/api/push/legacy-register";
-        private const string FENVIZA_CANCEL_TOKEN_PROD_URI = "https://api.store.example/api/push/legacy-unregister";
-        private const string FENVIZA_CANCEL_TOKEN_DEV_URI = "https://api.store-dev.example/api/push/legacy-unregister";
-        private const string FENVIZA_INIT_CONFIG_PROD_URI = "https://api.store.example/api/init/configuration";
-        private const string FENVIZA_INIT_CONFIG_DEV_URI = "https://api.store-dev.example/api/init/configuration";
-        private const string FENVIZA_ORDER_INFO_PROD_URI = "https://api.store.example/api/order/info";
-        private const string FENVIZA_ORDER_INFO_DEV_URI = "https://api.store-dev.example/api/order/info";
+        // Each host is read from its environment variable first (FENVIZA_URI, FENVIZA_DEV_URI,
+        // FENVIZA_API_URI, FENVIZA_API_DEV_URI); the host written here is the default.
+        private static readonly string FENVIZA_URI = Environment.GetEnvironmentVariable("FENVIZA_URI") ?? "https://store.example/";
+        private static readonly string FENVIZA_DEV_URI = Environment.GetEnvironmentVariable("FENVIZA_DEV_URI") ?? "https://dev.store.example/";
+        private static readonly string FENVIZA_API_ZONES_URI = FENVIZA_URI + "api/zones/check";
+        private static readonly string FENVIZA_API_PROD_HOST = Environment.GetEnvironmentVariable("FENVIZA_API_URI") ?? "https://api.store.example/";
+        private static readonly string FENVIZA_API_DEV_HOST = Environment.GetEnvironmentVariable("FENVIZA_API_DEV_URI") ?? "https://api.store-dev.example/";
+        private static readonly string FENVIZA_PUSH_TOKEN_PROD_URI = FENVIZA_API_PROD_HOST + "api/push/legacy-register";
+        private static readonly string FENVIZA_PUSH_TOKEN_DEV_URI = FENVIZA_API_DEV_HOST + "api/push/legacy-register";
+        private static readonly string FENVIZA_CANCEL_TOKEN_PROD_URI = FENVIZA_API_PROD_HOST + "api/push/legacy-unregister";
+        private static readonly string FENVIZA_CANCEL_TOKEN_DEV_URI = FENVIZA_API_DEV_HOST + "api/push/legacy-unregister";
+        private static readonly string FENVIZA_INIT_CONFIG_PROD_URI = FENVIZA_API_PROD_HOST + "api/init/configuration";
+        private static readonly string FENVIZA_INIT_CONFIG_DEV_URI = FENVIZA_API_DEV_HOST + "api/init/configuration";
+        private static readonly string FENVIZA_ORDER_INFO_PROD_URI = FENVIZA_API_PROD_HOST + "api/order/info";
+        private static readonly string FENVIZA_ORDER_INFO_DEV_URI = FENVIZA_API_DEV_HOST + "api/order/info";
         #endregion
 
         #region Задание полей
@@ -270,6 +273,7 @@ namespace Fenviza.AppCore
         #endregion
 
         #region Ресторан
+#if MAIN_CATALOGUE_MODEL // Left out of the build: these copies use item constructors and list-shaped ProductsCategoryItem that this code base does not have. Built instead: GetRestaurantsAsync and GetShopsAsync in .3, the three category lists in .4.
         /// <summary>
         /// Получает список ресторанов
         /// </summary>
@@ -387,7 +391,7 @@ namespace Fenviza.AppCore
                                 productsCategoryItem.Capacity = productsOfCategoryById.Products.Count;
                                 foreach (ProductOfCategoryById productOfCategoryById in productsOfCategoryById.Products)
                                 {
-                                    WeightTypes weightType = productOfCategoryById.WeightType == "weight" ? WeightTypes.Weight : WeightTypes.Unit;
+                                    WeightTypes weightType = productOfCategoryById.WeightType == "weight" ? WeightTypes.Weight : WeightTypes.Piece;
                                     // The product's step is counted in kilograms when its
                                     // InitialWeight is in grams. For example, an InitialWeight of
                                     // 250 gives a step of 0.25, and any non-"weight" type steps by
@@ -421,7 +425,7 @@ namespace Fenviza.AppCore
                         recommendedProductsCategoryItem.Capacity = categoryShopsByIdRecommended.Products.Count;
                         foreach (Product product in categoryShopsByIdRecommended.Products)
                         {
-                            WeightTypes weightType = product.WeightType == "weight" ? WeightTypes.Weight : WeightTypes.Unit;
+                            WeightTypes weightType = product.WeightType == "weight" ? WeightTypes.Weight : WeightTypes.Piece;
                             double stepAmount = weightType == WeightTypes.Weight ? product.InitialWeight / 1000.0 : 1.0;
                             recommendedProductsCategoryItem.Add(new ProductItem
                             {
@@ -471,7 +475,7 @@ namespace Fenviza.AppCore
                         recommendedProductsCategoryItem.Capacity = categoryShopsByIdRecommended.Products.Count;
                         foreach (Product product in categoryShopsByIdRecommended.Products)
                         {
-                            WeightTypes weightType = product.WeightType == "weight" ? WeightTypes.Weight : WeightTypes.Unit;
+                            WeightTypes weightType = product.WeightType == "weight" ? WeightTypes.Weight : WeightTypes.Piece;
                             double stepAmount = weightType == WeightTypes.Weight ? product.InitialWeight / 1000.0 : 1.0;
                             recommendedProductsCategoryItem.Add(new ProductItem
                             {
@@ -497,6 +501,7 @@ namespace Fenviza.AppCore
                 return outCategories;
             });
         }
+#endif
 
         /// <summary>
         /// Получает список продуктов категории
@@ -513,7 +518,7 @@ namespace Fenviza.AppCore
                     outProducts.Capacity = productsOfCategoryById.Products.Count;
                     foreach (ProductOfCategoryById productOfCategoryById in productsOfCategoryById.Products)
                     {
-                        WeightTypes weightType = productOfCategoryById.WeightType == "weight" ? WeightTypes.Weight : WeightTypes.Unit;
+                        WeightTypes weightType = productOfCategoryById.WeightType == "weight" ? WeightTypes.Weight : WeightTypes.Piece;
                         double stepAmount = weightType == WeightTypes.Weight ? productOfCategoryById.InitialWeight / 1000.0 : 1.0;
                         outProducts.Add(new ProductItem
                         {
@@ -591,7 +596,7 @@ namespace Fenviza.AppCore
                     outPromotions.Capacity = productsJson.ListProducts.Count;
                     foreach (Product product in productsJson.ListProducts)
                     {
-                        WeightTypes weightType = product.WeightType == "weight" ? WeightTypes.Weight : WeightTypes.Unit;
+                        WeightTypes weightType = product.WeightType == "weight" ? WeightTypes.Weight : WeightTypes.Piece;
                         double stepAmount = weightType == WeightTypes.Weight ? product.InitialWeight / 1000.0 : 1.0;
                         outPromotions.Add(new ProductItem
                         {
@@ -649,7 +654,7 @@ namespace Fenviza.AppCore
                     outNewProducts.Capacity = productsJson.ListProducts.Count;
                     foreach (Product product in productsJson.ListProducts)
                     {
-                        WeightTypes weightType = product.WeightType == "weight" ? WeightTypes.Weight : WeightTypes.Unit;
+                        WeightTypes weightType = product.WeightType == "weight" ? WeightTypes.Weight : WeightTypes.Piece;
                         double stepAmount = weightType == WeightTypes.Weight ? product.InitialWeight / 1000.0 : 1.0;
                         outNewProducts.Add(new ProductItem
                         {
@@ -688,7 +693,7 @@ namespace Fenviza.AppCore
                     outFavorites.Capacity = favoriteProducts.Count;
                     foreach (FavoriteProduct favoriteProduct in favoriteProducts)
                     {
-                        WeightTypes weightType = favoriteProduct.WeightType == "weight" ? WeightTypes.Weight : WeightTypes.Unit;
+                        WeightTypes weightType = favoriteProduct.WeightType == "weight" ? WeightTypes.Weight : WeightTypes.Piece;
                         double stepAmount = weightType == WeightTypes.Weight ? favoriteProduct.InitialWeight / 1000.0 : 1.0;
                         outFavorites.Add(new ProductItem
                         {
@@ -725,7 +730,7 @@ namespace Fenviza.AppCore
                     outFavorites.Capacity = favoriteProducts.Count;
                     foreach (FavoriteProduct favoriteProduct in favoriteProducts)
                     {
-                        WeightTypes weightType = favoriteProduct.WeightType == "weight" ? WeightTypes.Weight : WeightTypes.Unit;
+                        WeightTypes weightType = favoriteProduct.WeightType == "weight" ? WeightTypes.Weight : WeightTypes.Piece;
                         double stepAmount = weightType == WeightTypes.Weight ? favoriteProduct.InitialWeight / 1000.0 : 1.0;
                         outFavorites.Add(new ProductItem
                         {
@@ -764,7 +769,7 @@ namespace Fenviza.AppCore
                     outFavorites.Capacity = favoriteProducts.Count;
                     foreach (FavoriteProduct favoriteProduct in favoriteProducts)
                     {
-                        WeightTypes weightType = favoriteProduct.WeightType == "weight" ? WeightTypes.Weight : WeightTypes.Unit;
+                        WeightTypes weightType = favoriteProduct.WeightType == "weight" ? WeightTypes.Weight : WeightTypes.Piece;
                         double stepAmount = weightType == WeightTypes.Weight ? favoriteProduct.InitialWeight / 1000.0 : 1.0;
                         outFavorites.Add(new ProductItem
                         {
@@ -815,6 +820,7 @@ namespace Fenviza.AppCore
             });
         }
 
+#if MAIN_CATALOGUE_MODEL // Left out of the build: a stub returning null; GetProductAsync is built from RestConnectorModule.4.cs.
         /// <summary>
         /// Получает продукт
         /// </summary>
@@ -827,6 +833,7 @@ namespace Fenviza.AppCore
                 return product;
             });
         }
+#endif
 
         /// <summary>
         /// Отправляет FCM-токен
@@ -1011,7 +1018,7 @@ namespace Fenviza.AppCore
                         // while id, price and name come from the hit itself.
                         if (searchProducts[i].Type == "product")
                         {
-                            WeightTypes weightType = searchProducts[i].Model.WeightType == "weight" ? WeightTypes.Weight : WeightTypes.Unit;
+                            WeightTypes weightType = searchProducts[i].Model.WeightType == "weight" ? WeightTypes.Weight : WeightTypes.Piece;
                             double stepAmount = weightType == WeightTypes.Weight ? searchProducts[i].Model.InitialWeight / 1000.0 : 1.0;
                             outSearchProducts.Add(new ProductItem
                             {

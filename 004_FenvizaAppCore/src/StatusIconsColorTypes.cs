@@ -6,6 +6,8 @@ namespace Fenviza.AppCore
     public enum StatusIconsColorTypes
     {
         White,
-        Gray
+        Gray,
+        // Dark icons, for a light bar.
+        Dark
     }
 }

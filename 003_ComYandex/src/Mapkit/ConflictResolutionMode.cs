@@ -1,5 +1,6 @@
 using System;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Yandex.Mapkit {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.yandex.mapkit']/class[@name='ConflictResolutionMode']"

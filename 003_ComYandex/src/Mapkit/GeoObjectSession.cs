@@ -193,7 +193,7 @@ namespace Com.Yandex.Mapkit {
 			/// The base constructor gets a zero handle. When Handle is already set, the Java side
 			/// created this peer and the method returns early; in that case sender stays null.
 			/// </summary>
-			public IGeoObjectListenerImplementor (object sender)
+			public unsafe IGeoObjectListenerImplementor (object sender)
 				: base (
 					IntPtr.Zero,
 					JniHandleOwnership.DoNotTransfer)

@@ -197,7 +197,7 @@ public class LocationUpdatedEventArgs : global::System.EventArgs
 		/// A handle already set by the base constructor means a Java peer exists, so no second Java
 		/// instance is created. In that case sender stays unset and events carry a null sender.
 		/// </summary>
-		public ILocationListenerImplementor (object sender) : base (global::System.IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
+		public unsafe ILocationListenerImplementor (object sender) : base (global::System.IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != global::System.IntPtr.Zero)
 				return;

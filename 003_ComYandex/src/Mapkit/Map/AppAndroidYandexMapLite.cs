@@ -217,7 +217,7 @@ namespace Com.Yandex.Mapkit.Map
 		/// produced a handle, the early return leaves sender null, and handlers are then invoked
 		/// with a null sender.
 		/// </summary>
-		public IInertiaMoveListenerImplementor (object sender) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe IInertiaMoveListenerImplementor (object sender) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
             IntPtr handle = base.Handle;
 			// A nonzero handle here means a peer already exists for this instance, so creating a
@@ -572,7 +572,7 @@ namespace Com.Yandex.Mapkit.Map
 		/// produced a handle, the early return leaves sender null, and handlers are then invoked
 		/// with a null sender.
 		/// </summary>
-		public IInputListenerImplementor (object sender) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe IInputListenerImplementor (object sender) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
             IntPtr handle = base.Handle;
 			if (handle != IntPtr.Zero)

@@ -13,7 +13,7 @@ internal sealed class ICameraListenerImplementor : Java.Lang.Object, ICameraList
     /// <summary>
     /// The base gets a null handle. The Java peer is created below only when none is attached yet.
     /// </summary>
-    public ICameraListenerImplementor(object sender) : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+    public unsafe ICameraListenerImplementor(object sender) : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
     {
         if (Handle != IntPtr.Zero)
             return;

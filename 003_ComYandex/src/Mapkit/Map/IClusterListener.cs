@@ -1,16 +1,9 @@
 using System;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Yandex.Mapkit.Map
 {
-	/// <summary>
-	/// Managed view of the Java ClusterListener interface; the SDK calls OnClusterAdded with a
-	/// cluster that may be null on the managed side.
-	/// </summary>
-	interface IClusterListener : global::Android.Runtime.IJavaObject, global::Java.Interop.IJavaPeerable {
-		void OnClusterAdded (global::Com.Yandex.Mapkit.Map.ICluster? p0);
-	}
-
 	[global::Android.Runtime.Register ("com/yandex/mapkit/map/ClusterListener", DoNotGenerateAcw=true)]
 	internal partial class IClusterListenerInvoker : global::Java.Lang.Object, global::Com.Yandex.Mapkit.Map.IClusterListener {
 		static IntPtr java_class_ref {

@@ -1,16 +1,9 @@
 using System;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Yandex.Mapkit.Map
 {
-	/// <summary>
-	/// Managed view of the Java ClusterTapListener; the returned bool reports whether the tap was
-	/// handled.
-	/// </summary>
-	interface IClusterTapListener : global::Android.Runtime.IJavaObject, global::Java.Interop.IJavaPeerable {
-		bool OnClusterTap (global::Com.Yandex.Mapkit.Map.ICluster? p0);
-	}
-
 	[global::Android.Runtime.Register ("com/yandex/mapkit/map/ClusterTapListener", DoNotGenerateAcw = true)]
 	internal partial class IClusterTapListenerInvoker : global::Java.Lang.Object, global::Com.Yandex.Mapkit.Map.IClusterTapListener {
 		static IntPtr java_class_ref {

@@ -1,21 +1,9 @@
 using System;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Yandex.Mapkit.Map
 {
-	/// <summary>
-	/// Managed view of a Java CompositeIcon, an icon built from layers addressed by string names.
-	/// </summary>
-	interface ICompositeIcon : global::Android.Runtime.IJavaObject, global::Java.Interop.IJavaPeerable
-	{
-		bool IsValid { get;}
-		void RemoveAll ();
-		void RemoveIcon (string? p0);
-		void SetIcon (string? p0, Com.Yandex.Runtime.Image.ImageProvider? p1, Com.Yandex.Mapkit.Map.IconStyle? p2);
-		void SetIcon (string? p0, Com.Yandex.Runtime.Image.ImageProvider? p1, Com.Yandex.Mapkit.Map.IconStyle? p2, Com.Yandex.Mapkit.Map.ICallback? p3);
-		void SetIconStyle (string? p0, Com.Yandex.Mapkit.Map.IconStyle? p1);
-	}
-
 	[global::Android.Runtime.Register ("com/yandex/mapkit/map/CompositeIcon", DoNotGenerateAcw=true)]
 	internal partial class ICompositeIconInvoker : global::Java.Lang.Object, global::Com.Yandex.Mapkit.Map.ICompositeIcon {
 		static IntPtr java_class_ref {

@@ -2178,7 +2178,7 @@ namespace Com.Yandex.Mapkit.Map {
 			global::Com.Yandex.Mapkit.Map.IMap __this = global::Java.Lang.Object.GetObject<global::Com.Yandex.Mapkit.Map.IMap> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			global::Com.Yandex.Mapkit.ScreenRect? p0 = global::Java.Lang.Object.GetObject<global::Com.Yandex.Mapkit.ScreenRect> (native_p0, JniHandleOwnership.DoNotTransfer);
 			string? p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
-			return global::Android.Runtime.JavaList<global::Com.Yandex.Mapkit.Map.GeoObject>.ToLocalJniHandle (__this.VisibleObjects (p0!, p1!));
+			return global::Android.Runtime.JavaList<global::Com.Yandex.Mapkit.GeoObject>.ToLocalJniHandle (__this.VisibleObjects (p0!, p1!));
 		}
 #pragma warning restore 0169
 
@@ -2187,7 +2187,7 @@ namespace Com.Yandex.Mapkit.Map {
 		/// Returns the geo objects within the screen rect. The Java list reference is adopted by
 		/// the managed list view, and only the string argument reference is freed here.
 		/// </summary>
-		public unsafe global::System.Collections.Generic.IList<global::Com.Yandex.Mapkit.Map.GeoObject> VisibleObjects (global::Com.Yandex.Mapkit.ScreenRect? p0, string p1)
+		public unsafe global::System.Collections.Generic.IList<global::Com.Yandex.Mapkit.GeoObject> VisibleObjects (global::Com.Yandex.Mapkit.ScreenRect? p0, string p1)
 		{
 			if (id_visibleObjects_Lcom_yandex_mapkit_ScreenRect_Ljava_lang_String_ == IntPtr.Zero)
 				id_visibleObjects_Lcom_yandex_mapkit_ScreenRect_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "visibleObjects", "(Lcom/yandex/mapkit/ScreenRect;Ljava/lang/String;)Ljava/util/List;");
@@ -2195,7 +2195,7 @@ namespace Com.Yandex.Mapkit.Map {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 			__args [1] = new JValue (native_p1);
-			global::System.Collections.Generic.IList<global::Com.Yandex.Mapkit.Map.GeoObject>? __ret = global::Android.Runtime.JavaList<global::Com.Yandex.Mapkit.Map.GeoObject>.FromJniHandle (JNIEnv.CallObjectMethod (Handle, id_visibleObjects_Lcom_yandex_mapkit_ScreenRect_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+			global::System.Collections.Generic.IList<global::Com.Yandex.Mapkit.GeoObject>? __ret = global::Android.Runtime.JavaList<global::Com.Yandex.Mapkit.GeoObject>.FromJniHandle (JNIEnv.CallObjectMethod (Handle, id_visibleObjects_Lcom_yandex_mapkit_ScreenRect_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
 			JNIEnv.DeleteLocalRef (native_p1);
 			return __ret;
 		}

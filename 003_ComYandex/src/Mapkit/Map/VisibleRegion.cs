@@ -1,3 +1,4 @@
+using System;
 using Android.Runtime;
 using Com.Yandex.Mapkit.Geometry;
 using Com.Yandex.Runtime.Bindings;

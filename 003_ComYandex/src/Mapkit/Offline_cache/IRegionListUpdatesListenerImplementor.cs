@@ -16,7 +16,7 @@ namespace Com.Yandex.Mapkit.Offline_cache
 		/// An existing handle means the object is being created from Java, so no second Java
 		/// instance is made.
 		/// </summary>
-		public IRegionListUpdatesListenerImplementor (object sender) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe IRegionListUpdatesListenerImplementor (object sender) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;

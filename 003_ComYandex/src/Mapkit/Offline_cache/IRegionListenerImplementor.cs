@@ -18,7 +18,7 @@ namespace Com.Yandex.Mapkit.Offline_cache
 		/// Builds a Java-side peer with the no-arg constructor. If a handle already exists,
 		/// construction came from Java and the rest is skipped, which also leaves sender unset.
 		/// </summary>
-		public IRegionListenerImplementor (object sender) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe IRegionListenerImplementor (object sender) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;

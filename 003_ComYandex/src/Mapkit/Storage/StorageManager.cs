@@ -172,7 +172,7 @@ namespace Com.Yandex.Mapkit.Storage {
 			/// The early return covers peers that Java constructs itself; sender is then never
 			/// assigned, and Handler receives null as its sender.
 			/// </summary>
-			public IClearListenerImplementor (object sender)
+			public unsafe IClearListenerImplementor (object sender)
 				: base (
 					IntPtr.Zero,
 					JniHandleOwnership.DoNotTransfer)
@@ -382,7 +382,7 @@ namespace Com.Yandex.Mapkit.Storage {
 			/// Skips creating a Java object when the peer already has a handle. Only peers created
 			/// from managed code get a sender.
 			/// </summary>
-			public ISizeListenerImplementor (object sender)
+			public unsafe ISizeListenerImplementor (object sender)
 				: base (
 					IntPtr.Zero,
 					JniHandleOwnership.DoNotTransfer)

@@ -64,7 +64,7 @@ namespace Com.Yandex.Runtime.Bindings
         static IntPtr Validate(IntPtr handle)
         {
             if (!global::Android.Runtime.JNIEnv.IsInstanceOf(handle, java_class_ref))
-                throw new InvalidCastException($"Unable to convert instance of type '{global::Android.Runtime.JNIEnv.GetClassNameFromInstance(handle)}' to type 'com.yandex.runtime.bindings.Archive'.");
+                throw new InvalidCastException($"Unable to convert instance of type '{(global::Android.Runtime.JNIEnv.GetClassNameFromInstance(handle))}' to type 'com.yandex.runtime.bindings.Archive'.");
             return handle;
         }
 

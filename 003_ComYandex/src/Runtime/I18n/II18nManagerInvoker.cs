@@ -57,7 +57,7 @@ namespace Com.Yandex.Runtime.I18n {
 		{
 			if (!global::Android.Runtime.JNIEnv.IsInstanceOf (handle, java_class_ref))
 				throw new InvalidCastException (
-						$"Unable to convert instance of type '{global::Android.Runtime.JNIEnv.GetClassNameFromInstance (handle)}' to type '{"com.yandex.runtime.i18n.I18nManager"}'.");
+						$"Unable to convert instance of type '{(global::Android.Runtime.JNIEnv.GetClassNameFromInstance (handle))}' to type '{"com.yandex.runtime.i18n.I18nManager"}'.");
 			return handle;
 		}
 

@@ -5,7 +5,7 @@ using Java.Interop;
 namespace Com.Yandex.Runtime.Internal {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.yandex.runtime.internal']/class[@name='ErrorBinding']"
 	[global::Android.Runtime.Register ("com/yandex/runtime/internal/ErrorBinding", DoNotGenerateAcw=true)]
-	public class ErrorBinding : global::Java.Lang.Object, global::Com.Yandex.Runtime.Internal.IError {
+	public class ErrorBinding : global::Java.Lang.Object, global::Com.Yandex.Runtime.IError {
 
 		/// <summary>
 		/// Cached delegate for Java-to-managed calls of isValid, created lazily on first

@@ -5,7 +5,7 @@ using Java.Interop;
 namespace Com.Yandex.Runtime.Internal {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.yandex.runtime.internal']/class[@name='LocalErrorBinding']"
 	[global::Android.Runtime.Register ("com/yandex/runtime/internal/LocalErrorBinding", DoNotGenerateAcw=true)]
-	public class LocalErrorBinding : global::Com.Yandex.Runtime.Internal.ErrorBinding, global::Com.Yandex.Runtime.Internal.ILocalError {
+	public class LocalErrorBinding : global::Com.Yandex.Runtime.Internal.ErrorBinding, global::Com.Yandex.Runtime.ILocalError {
 
 		/// <summary>
 		/// Hides ErrorBinding.class_ref so that this type reports the LocalErrorBinding Java class.

@@ -62,14 +62,14 @@ namespace Com.Yandex.Runtime.Model {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.yandex.runtime.model']/class[@name='AnimatedModel']/constructor[@name='AnimatedModel' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='java.util.List&lt;com.yandex.runtime.model.AnimatedModel&amp;Frame&gt;']]"
 		[Register (".ctor", "(ILjava/util/List;)V", "")]
-		public unsafe AnimatedModel (int loopCount, global::System.Collections.Generic.IList<global::Com.Yandex.Runtime.Model.Frame>? frames) : base (IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
+		public unsafe AnimatedModel (int loopCount, global::System.Collections.Generic.IList<global::Com.Yandex.Runtime.Image.Frame>? frames) : base (IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;
 
 			// The managed list is copied into a new Java list, which needs a local reference that
 			// must be freed after the call.
-			IntPtr native_frames = global::Android.Runtime.JavaList<global::Com.Yandex.Runtime.Model.Frame>.ToLocalJniHandle (frames);
+			IntPtr native_frames = global::Android.Runtime.JavaList<global::Com.Yandex.Runtime.Image.Frame>.ToLocalJniHandle (frames);
 			try {
 				var __args = stackalloc global::Java.Interop.JniArgumentValue [2];
 				__args [0] = new global::Java.Interop.JniArgumentValue (loopCount);
@@ -106,12 +106,12 @@ namespace Com.Yandex.Runtime.Model {
 		/// </summary>
 		static IntPtr n_GetFrames (IntPtr jnienv, IntPtr native__this)
 		{
-			return global::Android.Runtime.JavaList<global::Com.Yandex.Runtime.Model.Frame>.ToLocalJniHandle (global::Java.Lang.Object.GetObject<global::Com.Yandex.Runtime.Model.AnimatedModel> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer).Frames);
+			return global::Android.Runtime.JavaList<global::Com.Yandex.Runtime.Image.Frame>.ToLocalJniHandle (global::Java.Lang.Object.GetObject<global::Com.Yandex.Runtime.Model.AnimatedModel> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer).Frames);
 		}
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.yandex.runtime.model']/class[@name='AnimatedModel']/method[@name='getFrames' and count(parameter)=0]"
-		public virtual unsafe global::System.Collections.Generic.IList<global::Com.Yandex.Runtime.Model.Frame>? Frames {
+		public virtual unsafe global::System.Collections.Generic.IList<global::Com.Yandex.Runtime.Image.Frame>? Frames {
 			// The handler name links the Java method to GetGetFramesHandler for managed subclasses
 			// that override this property.
 			[Register ("getFrames", "()Ljava/util/List;", "GetGetFramesHandler")]
@@ -119,7 +119,7 @@ namespace Com.Yandex.Runtime.Model {
 				const string __id = "getFrames.()Ljava/util/List;";
 				// Each read makes a new managed view of the Java list, which takes ownership of
 				// the returned local reference.
-				return (global::System.Collections.Generic.IList<global::Com.Yandex.Runtime.Model.Frame>?) global::Android.Runtime.JavaList<global::Com.Yandex.Runtime.Model.Frame>.FromJniHandle (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, (Java.Interop.IJavaPeerable) this, null).Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return (global::System.Collections.Generic.IList<global::Com.Yandex.Runtime.Image.Frame>?) global::Android.Runtime.JavaList<global::Com.Yandex.Runtime.Image.Frame>.FromJniHandle (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, (Java.Interop.IJavaPeerable) this, null).Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 		}
 

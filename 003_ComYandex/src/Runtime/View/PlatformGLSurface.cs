@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics.CodeAnalysis;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Yandex.Runtime.View {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.yandex.runtime.view']/class[@name='PlatformGLSurface']"

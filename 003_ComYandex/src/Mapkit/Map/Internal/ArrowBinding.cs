@@ -10,7 +10,7 @@ namespace Com.Yandex.Mapkit.Map.Internal;
 /// bound library.
 /// </summary>
 [global::Android.Runtime.Register ("com/yandex/mapkit/map/internal/ArrowBinding", DoNotGenerateAcw=true)]
-public class ArrowBinding : global::Java.Lang.Object, global::Com.Yandex.Mapkit.Map.Internal.IArrow {
+public class ArrowBinding : global::Java.Lang.Object, global::Com.Yandex.Mapkit.Map.IArrow {
 	/// <summary>
 	/// Every JNI method lookup in this class goes through these peer members, keyed by the Java
 	/// class name. Renaming that string breaks every call, because method IDs are resolved against

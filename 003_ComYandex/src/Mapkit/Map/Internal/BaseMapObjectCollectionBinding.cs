@@ -9,7 +9,7 @@ namespace Com.Yandex.Mapkit.Map.Internal;
 /// MapObjectBinding.
 /// </summary>
 [global::Android.Runtime.Register ("com/yandex/mapkit/map/internal/BaseMapObjectCollectionBinding", DoNotGenerateAcw=true)]
-public class BaseMapObjectCollectionBinding : global::Com.Yandex.Mapkit.Map.Internal.MapObjectBinding, global::Com.Yandex.Mapkit.Map.Internal.IBaseMapObjectCollection {
+public class BaseMapObjectCollectionBinding : global::Com.Yandex.Mapkit.Map.Internal.MapObjectBinding, global::Com.Yandex.Mapkit.Map.IBaseMapObjectCollection {
 	/// <summary>
 	/// Kept separate from the base class's members so that method lookups resolve against this Java
 	/// class.

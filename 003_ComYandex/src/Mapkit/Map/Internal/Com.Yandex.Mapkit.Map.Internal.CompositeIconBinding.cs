@@ -6,7 +6,7 @@ namespace Com.Yandex.Mapkit.Map.Internal {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.yandex.mapkit.map.internal']/class[@name='CompositeIconBinding']"
 	[global::Android.Runtime.Register ("com/yandex/mapkit/map/internal/CompositeIconBinding", DoNotGenerateAcw=true)]
-	public class CompositeIconBinding : global::Java.Lang.Object, global::Com.Yandex.Mapkit.Map.Internal.ICompositeIcon {
+	public class CompositeIconBinding : global::Java.Lang.Object, global::Com.Yandex.Mapkit.Map.ICompositeIcon {
 		/// <summary>
 		/// Member lookups go through this cache, so every JNI signature string passed below must
 		/// match the Java method exactly or the lookup fails at run time.

@@ -6,7 +6,7 @@ namespace Com.Yandex.Mapkit.Map.Internal {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.yandex.mapkit.map.internal']/class[@name='IconSetBinding']"
 	[global::Android.Runtime.Register ("com/yandex/mapkit/map/internal/IconSetBinding", DoNotGenerateAcw=true)]
-	public class IconSetBinding : global::Java.Lang.Object, global::Com.Yandex.Mapkit.Map.Internal.IIconSet {
+	public class IconSetBinding : global::Java.Lang.Object, global::Com.Yandex.Mapkit.Map.IIconSet {
 		/// <summary>
 		/// All JNI signature strings in this class are looked up through this cache and must match
 		/// the Java methods exactly.

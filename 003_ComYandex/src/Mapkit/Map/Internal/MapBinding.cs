@@ -2031,12 +2031,12 @@ namespace Com.Yandex.Mapkit.Map.Internal {
 			global::Com.Yandex.Mapkit.ScreenRect p0 = global::Java.Lang.Object.GetObject<global::Com.Yandex.Mapkit.ScreenRect> (native_p0, JniHandleOwnership.DoNotTransfer);
 			string p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
 			// The result goes back to Java as a new local list reference, which Java then owns.
-			return global::Android.Runtime.JavaList<global::Com.Yandex.Mapkit.Map.GeoObject>.ToLocalJniHandle (__this.VisibleObjects (p0, p1));
+			return global::Android.Runtime.JavaList<global::Com.Yandex.Mapkit.GeoObject>.ToLocalJniHandle (__this.VisibleObjects (p0, p1));
 		}
 #pragma warning restore 0169
 
 		[Register ("visibleObjects", "(Lcom/yandex/mapkit/ScreenRect;Ljava/lang/String;)Ljava/util/List;", "GetVisibleObjects_Lcom_yandex_mapkit_ScreenRect_Ljava_lang_String_Handler")]
-		public virtual unsafe global::System.Collections.Generic.IList<global::Com.Yandex.Mapkit.Map.GeoObject> VisibleObjects (global::Com.Yandex.Mapkit.ScreenRect p0, string p1)
+		public virtual unsafe global::System.Collections.Generic.IList<global::Com.Yandex.Mapkit.GeoObject> VisibleObjects (global::Com.Yandex.Mapkit.ScreenRect p0, string p1)
 		{
 			IntPtr native_p1 = JNIEnv.NewString (p1);
 			try {
@@ -2046,7 +2046,7 @@ namespace Com.Yandex.Mapkit.Map.Internal {
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("visibleObjects.(Lcom/yandex/mapkit/ScreenRect;Ljava/lang/String;)Ljava/util/List;", this, __args);
 				// The returned list wraps the Java list and takes over its local reference. Reads
 				// go through JNI instead of a managed copy.
-				return global::Android.Runtime.JavaList<global::Com.Yandex.Mapkit.Map.GeoObject>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JavaList<global::Com.Yandex.Mapkit.GeoObject>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p1);
 				global::System.GC.KeepAlive (p0);

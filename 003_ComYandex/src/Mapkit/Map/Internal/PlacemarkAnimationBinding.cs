@@ -10,7 +10,7 @@ namespace Com.Yandex.Mapkit.Map.Internal;
 /// the Java class name exactly, or the type cannot be resolved at run time.
 /// </summary>
 [global::Android.Runtime.Register ("com/yandex/mapkit/map/internal/PlacemarkAnimationBinding", DoNotGenerateAcw=true)]
-public class PlacemarkAnimationBinding : global::Java.Lang.Object, global::Com.Yandex.Mapkit.Map.Internal.IPlacemarkAnimation
+public class PlacemarkAnimationBinding : global::Java.Lang.Object, global::Com.Yandex.Mapkit.Map.IPlacemarkAnimation
 {
 
 	/// <summary>

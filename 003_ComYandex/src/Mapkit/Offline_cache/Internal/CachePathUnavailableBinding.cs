@@ -6,7 +6,7 @@ using Com.Yandex.Runtime;
 namespace Com.Yandex.Mapkit.Offline_cache.Internal {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.yandex.mapkit.offline_cache.internal']/class[@name='CachePathUnavailableBinding']"
 	[global::Android.Runtime.Register ("com/yandex/mapkit/offline_cache/internal/CachePathUnavailableBinding", DoNotGenerateAcw=true)]
-	public class CachePathUnavailableBinding : global::Com.Yandex.Runtime.Internal.LocalErrorBinding, global::Com.Yandex.Mapkit.Offline_cache.Internal.ICachePathUnavailable {
+	public class CachePathUnavailableBinding : global::Com.Yandex.Runtime.Internal.LocalErrorBinding, global::Com.Yandex.Mapkit.Offline_cache.ICachePathUnavailable {
 		/// <summary>
 		/// Hides LocalErrorBinding's class_ref so this type resolves its own Java class.
 		/// </summary>

@@ -8,7 +8,7 @@ namespace Com.Yandex.Mapkit.User_location.Internal {
 	/// <para>Class provides access to user location results on map, it should not be used directly.</para>
 	/// </summary>
 	[global::Android.Runtime.Register ("com/yandex/mapkit/user_location/internal/UserLocationViewBinding", DoNotGenerateAcw=true)]
-	public class UserLocationViewBinding : global::Java.Lang.Object, global::Com.Yandex.Mapkit.User_location.Internal.IUserLocationView {
+	public class UserLocationViewBinding : global::Java.Lang.Object, global::Com.Yandex.Mapkit.User_location.IUserLocationView {
 		/// <summary>
 		/// Cached so the marshaling delegate is built once and stays reachable; a collected
 		/// delegate would leave Java calling into freed code.

@@ -1,3 +1,4 @@
+using System;
 using Android.Runtime;
 using Com.Evernote.Android.Job.Patched.Internal;
 using Java.Interop;

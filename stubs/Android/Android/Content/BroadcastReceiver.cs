@@ -1,0 +1,13 @@
+// Stand-in of Android.Content.BroadcastReceiver (Mono.Android): the device hands it intents through OnReceive.
+using System;
+using Android.Runtime;
+
+namespace Android.Content
+{
+    public abstract partial class BroadcastReceiver : Java.Lang.Object
+    {
+        public BroadcastReceiver() { }
+        protected BroadcastReceiver(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+        public abstract void OnReceive(Context context, Intent intent);
+    }
+}

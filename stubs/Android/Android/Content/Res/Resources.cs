@@ -1,0 +1,123 @@
+// Stand-in of Android.Content.Res.Resources, DisplayMetrics, ColorStateList, TypedArray and Configuration
+// (Mono.Android): the stand-in screen's size, and the app's resources read through ResourceTable.
+using System;
+using Android.Graphics;
+using Android.Graphics.Drawables;
+using Android.Runtime;
+using Android.Util;
+
+namespace Android.Content.Res
+{
+    public partial class Resources : Java.Lang.Object
+    {
+        public static Resources System { get; } = new Resources();
+
+        public DisplayMetrics DisplayMetrics { get; } = new DisplayMetrics();
+
+        public Configuration Configuration { get; } = new Configuration();
+
+        /// <summary>The id of a named resource: the app's, or the framework's for package "android"; 0 when none.</summary>
+        public int GetIdentifier(string name, string defType, string defPackage)
+            => defPackage == "android" ? ResourceTable.GetFrameworkId(name) : ResourceTable.GetId(defType, name);
+
+        public string GetResourceEntryName(int resid) => ResourceTable.GetName(resid) ?? throw new NotFoundException("Unable to find resource ID #0x" + resid.ToString("x"));
+
+        public string GetResourceName(int resid) => DeviceHost.PackageNameOrDefault + ":" + ResourceTable.GetTypeName(resid) + "/" + GetResourceEntryName(resid);
+
+        public int GetColor(int id) => ResourceTable.GetColor(id);
+
+        public int GetColor(int id, Theme theme) => ResourceTable.GetColor(id);
+
+        public string GetString(int id) => ResourceTable.GetValue("string", ResourceTable.GetName(id) ?? "") ?? string.Empty;
+
+        public Drawable GetDrawable(int id) => ResourceDrawable.Create(id);
+
+        public Drawable GetDrawable(int id, Theme theme) => ResourceDrawable.Create(id);
+
+        public float GetDimension(int id)
+        {
+            var v = ResourceTable.GetValue("dimen", ResourceTable.GetName(id) ?? "");
+            if (v == null) return 0;
+            var digits = v.TrimEnd('d', 'p', 's', 'x', 'i');
+            float.TryParse(digits, global::System.Globalization.NumberStyles.Float, global::System.Globalization.CultureInfo.InvariantCulture, out var f);
+            return v.EndsWith("px") ? f : f * DisplayMetrics.Density;
+        }
+
+        public int GetDimensionPixelSize(int id) => (int)Math.Round(GetDimension(id));
+
+        public ColorStateList GetColorStateList(int id) => ColorStateList.ValueOf(new Color(GetColor(id)));
+
+        public partial class NotFoundException : Exception
+        {
+            public NotFoundException(string message) : base(message) { }
+        }
+
+        public sealed partial class Theme : Java.Lang.Object
+        {
+            public TypedArray ObtainStyledAttributes(int[] attrs) => new TypedArray();
+        }
+    }
+
+    public partial class Configuration : Java.Lang.Object
+    {
+        public Configuration() { }
+        public Configuration(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+        public float FontScale { get; set; } = 1;
+        public int DensityDpi { get; set; } = 420;
+        public int ScreenWidthDp { get; set; } = 411;
+        public int ScreenHeightDp { get; set; } = 891;
+    }
+
+    public partial class TypedArray : Java.Lang.Object
+    {
+        public int GetColor(int index, int defValue) => defValue;
+        public int GetResourceId(int index, int defValue) => defValue;
+        public Drawable GetDrawable(int index) => null;
+        public string GetString(int index) => null;
+        public bool GetBoolean(int index, bool defValue) => defValue;
+        public float GetDimension(int index, float defValue) => defValue;
+        public int GetDimensionPixelSize(int index, int defValue) => defValue;
+        public int GetInt(int index, int defValue) => defValue;
+        public void Recycle() { }
+    }
+
+    public partial class ColorStateList : Java.Lang.Object
+    {
+        public ColorStateList(int[][] states, int[] colors) { States = states; Colors = colors; }
+        public int[][] States { get; }
+        public int[] Colors { get; }
+        public int DefaultColor => Colors?.Length > 0 ? Colors[^1] : 0;
+        public static ColorStateList ValueOf(Color color) => new ColorStateList(new[] { new int[0] }, new[] { color.ToArgb() });
+        public int GetColorForState(int[] stateSet, int defaultColor) => DefaultColor;
+    }
+}
+
+namespace Android.Util
+{
+    public partial class DisplayMetrics : Java.Lang.Object
+    {
+        public int WidthPixels { get; set; } = 1080;
+        public int HeightPixels { get; set; } = 2340;
+        public float Density { get; set; } = 2.625f;
+        public float ScaledDensity { get; set; } = 2.625f;
+        public int DensityDpi { get; set; } = 420;
+        public float Xdpi { get; set; } = 420;
+        public float Ydpi { get; set; } = 420;
+    }
+
+    public enum ComplexUnitType { Px = 0, Dip = 1, Sp = 2, Pt = 3, In = 4, Mm = 5 }
+
+    public static partial class TypedValue
+    {
+        public static float ApplyDimension(ComplexUnitType unit, float value, DisplayMetrics metrics) => unit switch
+        {
+            ComplexUnitType.Px => value,
+            ComplexUnitType.Dip => value * metrics.Density,
+            ComplexUnitType.Sp => value * metrics.ScaledDensity,
+            ComplexUnitType.Pt => value * metrics.Xdpi / 72f,
+            ComplexUnitType.In => value * metrics.Xdpi,
+            ComplexUnitType.Mm => value * metrics.Xdpi / 25.4f,
+            _ => value,
+        };
+    }
+}

@@ -1,0 +1,113 @@
+// Stand-in of Android.Graphics Rect, RectF, Matrix, Canvas, Paint, Typeface and Point (Mono.Android): values kept; drawing is a no-op.
+using System;
+using Android.Runtime;
+
+namespace Android.Graphics
+{
+    public partial class Rect : Java.Lang.Object
+    {
+        public int Left; public int Top; public int Right; public int Bottom;
+        public Rect() { }
+        public Rect(int left, int top, int right, int bottom) { Set(left, top, right, bottom); }
+        public void Set(int left, int top, int right, int bottom) { Left = left; Top = top; Right = right; Bottom = bottom; }
+        public int Width() => Right - Left;
+        public int Height() => Bottom - Top;
+        public int CenterX() => (Left + Right) / 2;
+        public int CenterY() => (Top + Bottom) / 2;
+        public bool Contains(int x, int y) => x >= Left && x < Right && y >= Top && y < Bottom;
+    }
+
+    public partial class RectF : Java.Lang.Object
+    {
+        public float Left; public float Top; public float Right; public float Bottom;
+        public RectF() { }
+        public RectF(float left, float top, float right, float bottom) { Left = left; Top = top; Right = right; Bottom = bottom; }
+    }
+
+    public partial class Point : Java.Lang.Object
+    {
+        public int X; public int Y;
+        public Point() { }
+        public Point(int x, int y) { X = x; Y = y; }
+    }
+
+    public partial class Matrix : Java.Lang.Object
+    {
+        internal float ScaleX { get; private set; } = 1;
+        internal float ScaleY { get; private set; } = 1;
+        public bool PostScale(float sx, float sy) { ScaleX *= sx; ScaleY *= sy; return true; }
+        public bool PreScale(float sx, float sy) => PostScale(sx, sy);
+        public void SetScale(float sx, float sy) { ScaleX = sx; ScaleY = sy; }
+        public bool PostRotate(float degrees) => true;
+        public bool PostTranslate(float dx, float dy) => true;
+    }
+
+    public partial class Canvas : Java.Lang.Object
+    {
+        public Canvas() { }
+        public Canvas(Bitmap bitmap) { Width = bitmap?.Width ?? 0; Height = bitmap?.Height ?? 0; }
+        public int Width { get; }
+        public int Height { get; }
+        public void DrawLine(float startX, float startY, float stopX, float stopY, Paint paint) { }
+        public void DrawRect(RectF rect, Paint paint) { }
+        public void DrawRect(float left, float top, float right, float bottom, Paint paint) { }
+        public void DrawRoundRect(RectF rect, float rx, float ry, Paint paint) { }
+        public void DrawCircle(float cx, float cy, float radius, Paint paint) { }
+        public void DrawColor(Color color) { }
+        public void DrawBitmap(Bitmap bitmap, float left, float top, Paint paint) { }
+        public void DrawText(string text, float x, float y, Paint paint) { }
+        public int Save() => 1;
+        public void Restore() { }
+        public void Translate(float dx, float dy) { }
+    }
+
+    public partial class Paint : Java.Lang.Object
+    {
+        public Paint() { }
+        public Paint(PaintFlags flags) { AntiAlias = flags.HasFlag(PaintFlags.AntiAlias); }
+        public Color Color { get; set; }
+        public float StrokeWidth { get; set; }
+        public bool AntiAlias { get; set; }
+        public Cap StrokeCap { get; set; }
+        public Style PaintStyle { get; private set; }
+        public float TextSize { get; set; }
+        public Typeface Typeface { get; set; }
+        public bool UnderlineText { get; set; }
+        public void SetStyle(Style style) { PaintStyle = style; }
+        public Typeface SetTypeface(Typeface typeface) { Typeface = typeface; return typeface; }
+
+        public sealed partial class Style : Java.Lang.Object
+        {
+            private Style(string name) { Name = name; }
+            public string Name { get; }
+            public static Style Fill { get; } = new Style("FILL");
+            public static Style Stroke { get; } = new Style("STROKE");
+            public static Style FillAndStroke { get; } = new Style("FILL_AND_STROKE");
+        }
+
+        public sealed partial class Cap : Java.Lang.Object
+        {
+            private Cap(string name) { Name = name; }
+            public string Name { get; }
+            public static Cap Butt { get; } = new Cap("BUTT");
+            public static Cap Round { get; } = new Cap("ROUND");
+            public static Cap Square { get; } = new Cap("SQUARE");
+        }
+    }
+
+    [Flags]
+    public enum PaintFlags { AntiAlias = 1, FilterBitmap = 2, UnderlineText = 8 }
+
+    public enum TypefaceStyle { Normal = 0, Bold = 1, Italic = 2, BoldItalic = 3 }
+
+    public partial class Typeface : Java.Lang.Object
+    {
+        internal Typeface(string name, TypefaceStyle style) { Name = name; Style = style; }
+        public string Name { get; }
+        public TypefaceStyle Style { get; }
+        public static Typeface Default { get; } = new Typeface("sans-serif", TypefaceStyle.Normal);
+        public static Typeface DefaultBold { get; } = new Typeface("sans-serif", TypefaceStyle.Bold);
+        public static Typeface Create(Typeface family, TypefaceStyle style) => new Typeface(family?.Name, style);
+        public static Typeface Create(string familyName, TypefaceStyle style) => new Typeface(familyName, style);
+    }
+}

@@ -1,0 +1,13 @@
+// Stand-in of Android.Util.IAttributeSet (Mono.Android): the attributes of a layout element, by name.
+using Android.Runtime;
+
+namespace Android.Util
+{
+    public partial interface IAttributeSet : IJavaObject
+    {
+        int AttributeCount { get; }
+        string GetAttributeName(int index);
+        string GetAttributeValue(int index);
+        string GetAttributeValue(string namespaceUri, string name);
+    }
+}

@@ -1,0 +1,54 @@
+// Stand-in of Java.IO.File (Mono.Android): a path on the stand-in device's disk (a folder of the run), with the
+// java.io.File calls the app makes handed on to System.IO.
+using System;
+using System.IO;
+
+namespace Java.IO
+{
+    public partial class File : Java.Lang.Object
+    {
+        private readonly string _path;
+
+        public File(string pathname) { _path = pathname ?? throw new ArgumentNullException(nameof(pathname)); }
+        public File(File parent, string child) : this(System.IO.Path.Combine(parent?.Path ?? "", child)) { }
+        public File(string parent, string child) : this(System.IO.Path.Combine(parent ?? "", child)) { }
+
+        public string Path => _path;
+        public string Name => System.IO.Path.GetFileName(_path.TrimEnd('/'));
+        public string AbsolutePath => System.IO.Path.GetFullPath(_path);
+        public string CanonicalPath => System.IO.Path.GetFullPath(_path);
+        public File AbsoluteFile => new File(AbsolutePath);
+        public File ParentFile => System.IO.Path.GetDirectoryName(AbsolutePath) is string p ? new File(p) : null;
+        public string Parent => System.IO.Path.GetDirectoryName(AbsolutePath);
+        public bool IsDirectory => Directory.Exists(_path);
+        public bool IsFile => System.IO.File.Exists(_path);
+
+        public bool Exists() => System.IO.File.Exists(_path) || Directory.Exists(_path);
+        public bool Mkdirs() { if (Directory.Exists(_path)) return false; Directory.CreateDirectory(_path); return true; }
+        public bool Mkdir() => Mkdirs();
+        public long Length() => System.IO.File.Exists(_path) ? new FileInfo(_path).Length : 0;
+        public long LastModified() => Exists() ? new DateTimeOffset(System.IO.File.GetLastWriteTimeUtc(_path)).ToUnixTimeMilliseconds() : 0;
+        public bool CreateNewFile() { if (Exists()) return false; System.IO.File.WriteAllBytes(_path, Array.Empty<byte>()); return true; }
+
+        public bool Delete()
+        {
+            if (System.IO.File.Exists(_path)) { System.IO.File.Delete(_path); return true; }
+            if (Directory.Exists(_path) && Directory.GetFileSystemEntries(_path).Length == 0) { Directory.Delete(_path); return true; }
+            return false;
+        }
+
+        public string[] List() => Directory.Exists(_path) ? Array.ConvertAll(Directory.GetFileSystemEntries(_path), System.IO.Path.GetFileName) : null;
+        public File[] ListFiles() => Directory.Exists(_path) ? Array.ConvertAll(Directory.GetFileSystemEntries(_path), p => new File(p)) : null;
+
+        public static File CreateTempFile(string prefix, string suffix, File directory)
+        {
+            var dir = directory?.Path ?? System.IO.Path.GetTempPath();
+            Directory.CreateDirectory(dir);
+            var path = System.IO.Path.Combine(dir, prefix + Guid.NewGuid().ToString("N").Substring(0, 12) + (suffix ?? ".tmp"));
+            System.IO.File.WriteAllBytes(path, Array.Empty<byte>());
+            return new File(path);
+        }
+
+        public override string ToString() => _path;
+    }
+}

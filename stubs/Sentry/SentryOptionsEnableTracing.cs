@@ -1,0 +1,13 @@
+// Stand-in of SentryOptions.EnableTracing (Sentry for .NET before 5.0), which the served Sentry 7 no
+// longer has: true turns tracing on by sampling every transaction, false turns it off.
+public static class SentryOptionsEnableTracing
+{
+    extension(Sentry.SentryOptions options)
+    {
+        public bool EnableTracing
+        {
+            get => options.TracesSampleRate > 0;
+            set => options.TracesSampleRate = value ? options.TracesSampleRate ?? 1.0 : 0.0;
+        }
+    }
+}
