@@ -4,7 +4,7 @@ using Java.Lang;
 
 namespace Fenviza.AppAndroid
 {
-    public class JavaScriptInterface : Object
+    public class JavaScriptInterface : Java.Lang.Object
     {
         public System.Action<string> ProcessHTML { get; set; }
 

@@ -5,7 +5,7 @@ namespace JavaVM
 {
     // setX(value[, ...])V keeps value as "x"; getX()/isX() give it back (null, i.e. the default, if never set);
     // isValid() is true. Constructor arguments are kept under the names a class gives them (Keep).
-    public class JavaBean : JavaObject
+    public partial class JavaBean : JavaObject
     {
         protected void Keep(object[] args, params string[] names)
         {

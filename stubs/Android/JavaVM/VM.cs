@@ -16,7 +16,7 @@ namespace JavaVM
 {
     // Names the Java class (and its superclasses and interfaces) that a Java-side class answers for.
     [AttributeUsage(AttributeTargets.Class, AllowMultiple = false, Inherited = false)]
-    public sealed class JavaClassAttribute : Attribute
+    public sealed partial class JavaClassAttribute : Attribute
     {
         public JavaClassAttribute(string name, params string[] supers) { Name = name; Supers = supers; }
         public string Name { get; }
@@ -25,7 +25,7 @@ namespace JavaVM
 
     // A Java object of the stand-in VM. A class written for a JNI name answers its constructors
     // (Init) and methods (Invoke, by encoded member "name.(sig)ret"); anything else gets the default.
-    public class JavaObject
+    public partial class JavaObject
     {
         public JavaClass Class { get; internal set; }
         internal IntPtr Handle;
@@ -49,7 +49,7 @@ namespace JavaVM
     }
 
     // A Java enum constant of a class no Java-side class is written for.
-    public sealed class JavaEnumConstant : JavaObject
+    public sealed partial class JavaEnumConstant : JavaObject
     {
         public JavaEnumConstant(string name, int ordinal) { Name = name; Ordinal = ordinal; }
         public string Name { get; }
@@ -65,7 +65,7 @@ namespace JavaVM
         public override string ToString() => Name;
     }
 
-    public sealed class JavaClass
+    public sealed partial class JavaClass
     {
         internal IntPtr Handle;
         readonly Type impl;
@@ -106,7 +106,7 @@ namespace JavaVM
         public override string ToString() => "class " + Name.Replace('/', '.');
     }
 
-    public static class VM
+    public static partial class VM
     {
         public static readonly IntPtr JniEnv = new IntPtr(0x7e57);
 
@@ -142,6 +142,10 @@ namespace JavaVM
             {
                 var h = new IntPtr(next += 8);
                 table[h] = e;
+                // Now and then forget the handles of managed objects that have been collected.
+                if ((next & 0x7fff) == 0)
+                    foreach (var dead in table.Where(x => x.Value.Self != null && x.Value.Target == null).Select(x => x.Key).ToList())
+                        table.Remove(dead);
                 return h;
             }
         }
@@ -505,18 +509,20 @@ namespace JavaVM
                 return type.IsInstanceOfType(self) ? self : throw new InvalidCastException($"Unable to convert instance of type '{self.GetType()}' to type '{type}'.");
             if (target == null)
                 return null;
-            object result;
+            // A string or boxed number gets a peer of its own; the local reference is then done with.
             if (target is not (JavaObject or JavaClass) && Java.Lang.Object.Box(target) is Java.Lang.Object boxed && type.IsInstanceOfType(boxed))
-                result = boxed;
-            else
             {
-                var peerType = ManagedTypeFor(target, type);
-                if (peerType == null)
-                    throw new InvalidCastException($"No managed type for '{ClassNameOf(target)}' as '{type}'.");
-                result = Activator.CreateInstance(peerType, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object[] { handle, JniHandleOwnership.DoNotTransfer }, null);
+                Release(handle, transfer);
+                return boxed;
             }
-            Release(handle, transfer);
-            return result;
+            // Anything else is wrapped on this handle, which the wrapper keeps.
+            var peerType = ManagedTypeFor(target, type);
+            if (peerType == null)
+                throw new InvalidCastException($"No managed type for '{ClassNameOf(target)}' as '{type}'.");
+            lock (sync)
+                if (table.TryGetValue(handle, out var e))
+                    e.Value = false;
+            return Activator.CreateInstance(peerType, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object[] { handle, JniHandleOwnership.DoNotTransfer }, null);
         }
 
         // The managed type to wrap a Java-side value in: the one registered for its Java class (or

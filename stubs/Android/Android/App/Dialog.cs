@@ -54,9 +54,16 @@ namespace Android.App
             OnCreate(null);
         }
 
+        private bool _hidden;
+
         public virtual void Show()
         {
-            if (IsShowing) return;
+            if (IsShowing)
+            {
+                if (_hidden) { _hidden = false; DeviceHost.AddDialog(this); }
+                return;
+            }
+            _hidden = false;
             EnsureCreated();
             OnStart();
             IsShowing = true;
@@ -71,7 +78,7 @@ namespace Android.App
             });
         }
 
-        public void Hide() { DeviceHost.RemoveDialog(this); }
+        public void Hide() { if (IsShowing) { _hidden = true; DeviceHost.RemoveDialog(this); } }
 
         public virtual void Dismiss()
         {

@@ -62,6 +62,8 @@ namespace Android.Content
         public TypedArray ObtainStyledAttributes(Android.Util.IAttributeSet set, int[] attrs) => new TypedArray();
 
         public TypedArray ObtainStyledAttributes(int resid, int[] attrs) => new TypedArray();
+
+        public TypedArray ObtainStyledAttributes(Android.Util.IAttributeSet set, int[] attrs, int defStyleAttr, int defStyleRes) => new TypedArray();
     }
 
     public partial class ContextWrapper : Context

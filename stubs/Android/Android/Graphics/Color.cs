@@ -9,9 +9,9 @@ namespace Android.Graphics
         private readonly int _argb;
 
         public Color(int argb) { _argb = argb; }
-        public Color(byte r, byte g, byte b) : this(r, g, b, 255) { }
+        public Color(byte r, byte g, byte b) : this(r, g, b, (byte)255) { }
         public Color(byte r, byte g, byte b, byte a) { _argb = (a << 24) | (r << 16) | (g << 8) | b; }
-        public Color(int r, int g, int b) : this((byte)r, (byte)g, (byte)b, 255) { }
+        public Color(int r, int g, int b) : this((byte)r, (byte)g, (byte)b, (byte)255) { }
         public Color(int r, int g, int b, int a) : this((byte)r, (byte)g, (byte)b, (byte)a) { }
 
         public byte A => (byte)(_argb >> 24);

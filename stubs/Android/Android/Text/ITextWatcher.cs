@@ -64,10 +64,10 @@ namespace Android.Text
     /// <summary>Text with spans (the base of SpannableString and the editable text).</summary>
     public abstract partial class SpannedText : Java.Lang.Object, ISpannable
     {
-        protected readonly StringBuilder Chars;
+        protected readonly System.Text.StringBuilder Chars;
         private readonly List<(Java.Lang.Object What, int Start, int End, SpanTypes Flags)> _spans = new();
 
-        protected SpannedText(string text) { Chars = new StringBuilder(text ?? string.Empty); }
+        protected SpannedText(string text) { Chars = new System.Text.StringBuilder(text ?? string.Empty); }
 
         public char CharAt(int index) => Chars[index];
         public int Length() => Chars.Length;

@@ -21,9 +21,10 @@ namespace Android.Views
         public Window(Context context)
         {
             Context = context;
-            DecorView = new DecorViewGroup(context, this);
+            var decor = new DecorViewGroup(context, this);
+            DecorView = decor;
             var content = new FrameLayout(context) { Id = Android.Resource.Id.Content };
-            DecorView.AddView(content);
+            decor.AddView(content);
             Content = content;
         }
 

@@ -37,9 +37,9 @@ namespace AndroidX.Core.App
     public partial class ActivityCompat : AndroidX.Core.Content.ContextCompat
     {
         /// <summary>Asks the device for the permissions; the answer comes to the activity's OnRequestPermissionsResult on the main looper.</summary>
-        public static void RequestPermissions(Activity activity, string[] permissions, int requestCode) => DeviceHost.RequestPermissions(activity, permissions, requestCode);
-        public static bool ShouldShowRequestPermissionRationale(Activity activity, string permission) => false;
-        public static void FinishAffinity(Activity activity) => activity.Finish();
+        public static void RequestPermissions(Android.App.Activity activity, string[] permissions, int requestCode) => DeviceHost.RequestPermissions(activity, permissions, requestCode);
+        public static bool ShouldShowRequestPermissionRationale(Android.App.Activity activity, string permission) => false;
+        public static void FinishAffinity(Android.App.Activity activity) => activity.Finish();
     }
 
     public sealed partial class NotificationManagerCompat : Java.Lang.Object

@@ -75,7 +75,7 @@ namespace Java.Lang
 
         public override string ToString()
         {
-            var target = VM.Deref(Handle);
+            var target = handle == IntPtr.Zero ? null : VM.Deref(handle);
             return target == null || target == this ? base.ToString() : target.ToString();
         }
 

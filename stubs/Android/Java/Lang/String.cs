@@ -35,7 +35,7 @@ namespace Java.Lang
         IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
     }
 
-    public static partial class StringExtensions
+    public static partial class ICharSequenceExtensions
     {
         public static ICharSequence ToCharSequence(this string s) => s == null ? null : new String(s);
     }

@@ -7,7 +7,7 @@ using System.Linq;
 namespace JavaVM.Yandex
 {
     [JavaClass("com/yandex/mapkit/geometry/Point", "com/yandex/runtime/bindings/Serializable")]
-    public class Point : JavaBean
+    public partial class Point : JavaBean
     {
         public override void Init(string signature, object[] args) { base.Init(signature, args); Keep(args, "latitude", "longitude"); }
         public double Latitude => Get<double>("latitude");
@@ -16,25 +16,25 @@ namespace JavaVM.Yandex
     }
 
     [JavaClass("com/yandex/mapkit/geometry/Polyline", "com/yandex/runtime/bindings/Serializable")]
-    public class Polyline : JavaBean
+    public partial class Polyline : JavaBean
     {
         public override void Init(string signature, object[] args) { base.Init(signature, args); Keep(args, "points"); }
     }
 
     [JavaClass("com/yandex/mapkit/geometry/LinearRing", "com/yandex/runtime/bindings/Serializable")]
-    public class LinearRing : JavaBean
+    public partial class LinearRing : JavaBean
     {
         public override void Init(string signature, object[] args) { base.Init(signature, args); Keep(args, "points"); }
     }
 
     [JavaClass("com/yandex/mapkit/geometry/Polygon", "com/yandex/runtime/bindings/Serializable")]
-    public class Polygon : JavaBean
+    public partial class Polygon : JavaBean
     {
         public override void Init(string signature, object[] args) { base.Init(signature, args); Keep(args, "outerRing", "innerRings"); }
     }
 
     [JavaClass("com/yandex/mapkit/geometry/BoundingBox", "com/yandex/runtime/bindings/Serializable")]
-    public class BoundingBox : JavaBean
+    public partial class BoundingBox : JavaBean
     {
         public override void Init(string signature, object[] args) { base.Init(signature, args); Keep(args, "southWest", "northEast"); }
         public Point SouthWest => GetField("southWest") as Point;
@@ -43,7 +43,7 @@ namespace JavaVM.Yandex
 
     // The smallest box holding a geometry's points.
     [JavaClass("com/yandex/mapkit/geometry/BoundingBoxHelper")]
-    public class BoundingBoxHelper : JavaObject
+    public partial class BoundingBoxHelper : JavaObject
     {
         public static object InvokeStatic(string member, object[] args)
         {

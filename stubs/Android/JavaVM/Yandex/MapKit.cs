@@ -5,7 +5,7 @@ using System;
 namespace JavaVM.Yandex
 {
     [JavaClass("com/yandex/mapkit/MapKitFactory")]
-    public class MapKitFactory : JavaObject
+    public partial class MapKitFactory : JavaObject
     {
         static readonly object sync = new object();
         static MapKit instance;
@@ -42,7 +42,7 @@ namespace JavaVM.Yandex
 
     // onStart/onStop keep "started"; setApiKey keeps the key.
     [JavaClass("com/yandex/mapkit/internal/MapKitBinding", "com/yandex/mapkit/MapKit")]
-    public class MapKit : JavaBean
+    public partial class MapKit : JavaBean
     {
         public bool Started { get; private set; }
 
@@ -58,14 +58,14 @@ namespace JavaVM.Yandex
     }
 
     [JavaClass("com/yandex/mapkit/Animation", "com/yandex/runtime/bindings/Serializable")]
-    public class Animation : JavaBean
+    public partial class Animation : JavaBean
     {
         public override void Init(string signature, object[] args) { base.Init(signature, args); Keep(args, "type", "duration"); }
     }
 
     // The image providers made from a bitmap, a resource, a file or an asset keep their source; getImage gives back a bitmap given.
     [JavaClass("com/yandex/runtime/image/internal/SourceImageProvider", "com/yandex/runtime/image/ImageProvider")]
-    public class ImageProvider : JavaBean
+    public partial class ImageProvider : JavaBean
     {
         public static object InvokeStatic(string member, object[] args)
         {
@@ -81,7 +81,7 @@ namespace JavaVM.Yandex
 
     // Static calls on com.yandex.runtime.image.ImageProvider (fromBitmap, fromResource ...).
     [JavaClass("com/yandex/runtime/image/ImageProvider")]
-    public abstract class ImageProviderClass : JavaObject
+    public abstract partial class ImageProviderClass : JavaObject
     {
         public static object InvokeStatic(string member, object[] args) => ImageProvider.InvokeStatic(member, args);
     }

@@ -1,6 +1,7 @@
 // Stand-in of Android.Content.Res.Resources, DisplayMetrics, ColorStateList, TypedArray and Configuration
 // (Mono.Android): the stand-in screen's size, and the app's resources read through ResourceTable.
 using System;
+using Android.App;
 using Android.Graphics;
 using Android.Graphics.Drawables;
 using Android.Runtime;
