@@ -64,7 +64,7 @@ public class BasketAdapter : RecyclerView.Adapter
 
         var itemView = inflater.Inflate(layoutId, parent, false);
 
-        var viewHolder = (BasketRecyclerItemTypes)viewType switch
+        RecyclerView.ViewHolder viewHolder = (BasketRecyclerItemTypes)viewType switch
         {
             BasketRecyclerItemTypes.BasketShop => new BasketShopViewHolder(itemView),
             BasketRecyclerItemTypes.BasketProduct => new BasketProductViewHolder(itemView),

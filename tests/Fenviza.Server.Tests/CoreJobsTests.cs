@@ -123,6 +123,8 @@ public class CoreJobsTests(ServerFixture server)
         var amount = await Connector.CheckPromocodeAsync("MINUS200");
         var unknown = await Connector.CheckPromocodeAsync("NOSUCHCODE");
 
+        foreach (var kind in new[] { "SALE10", "FREECITY", "FREEOUT" })
+            Assert.Equal(CheckPromocodeResultTypes.Access, (await Connector.CheckPromocodeAsync(kind)).CheckPromocodeResultType);
         Assert.Equal(CheckPromocodeResultTypes.Access, amount.CheckPromocodeResultType);
         Assert.Equal(200, amount.DiscountPercentage);
         Assert.Equal(CheckPromocodeResultTypes.Error, unknown.CheckPromocodeResultType);

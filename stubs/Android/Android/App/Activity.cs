@@ -22,7 +22,7 @@ namespace Android.App
         protected Application(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
         /// <summary>The process's application object (the device makes a plain one when the app declares none).</summary>
-        public static Application Instance { get => _instance ??= new Application(); internal set => _instance = value; }
+        public static Application Instance { get { lock (typeof(Application)) return _instance ??= new Application(); } internal set { lock (typeof(Application)) _instance = value; } }
 
         public static Context Context => Instance;
 

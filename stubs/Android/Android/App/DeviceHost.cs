@@ -103,8 +103,8 @@ namespace Android.App
         /// <summary>The device's disk for the app (cache/, files/): a fresh temp folder per run unless set.</summary>
         public static string DataFolder
         {
-            get => _dataFolder ??= Path.Combine(Path.GetTempPath(), "standin-device-" + System.Environment.ProcessId + "-" + Guid.NewGuid().ToString("N").Substring(0, 6));
-            set => _dataFolder = value;
+            get { lock (_sync) return _dataFolder ??= Path.Combine(Path.GetTempPath(), "standin-device-" + System.Environment.ProcessId + "-" + Guid.NewGuid().ToString("N").Substring(0, 6)); }
+            set { lock (_sync) _dataFolder = value; }
         }
 
         internal static Java.IO.File Folder(string name)

@@ -19,7 +19,11 @@ namespace Firebase.Messaging
         public static FirebaseMessaging Instance { get; } = new FirebaseMessaging();
 
         /// <summary>This install's registration token (made on the device, kept for the run unless set).</summary>
-        public static string Token { get => _token ??= Guid.NewGuid().ToString("N") + ":" + Guid.NewGuid().ToString("N"); set => _token = value; }
+        public static string Token
+        {
+            get { lock (Instance) return _token ??= Guid.NewGuid().ToString("N") + ":" + Guid.NewGuid().ToString("N"); }
+            set { lock (Instance) _token = value; }
+        }
 
         public bool AutoInitEnabled { get; set; } = true;
 

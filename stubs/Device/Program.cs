@@ -1,0 +1,118 @@
+// Stand-in of the phone (the host that installs and runs the app; no counterpart in the app): a console program that
+// starts the app's MainLauncher activity on the Android stand-in (stubs/Android, DeviceHost), answers its permission
+// requests "granted", runs the main looper, and after each input, once the app is idle, prints the screen as text.
+// Input, one command a line on standard input (a file of such lines replays a session; blank lines and # lines are skipped):
+//   tap ID | tap LIST POS ID | touch ID X Y | type ID TEXT | back | map ID LAT LON | location LAT LON
+//   push TITLE|BODY|DATA   (DATA as k=v&k=v, e.g. id=5&imageUrl=http://...) | quit
+using System.Globalization;
+using System.Text;
+using Android.App;
+using Android.Content.Res;
+using Android.Views;
+using AndroidX.RecyclerView.Widget;
+
+namespace Fenviza.Device;
+
+public static class Phone
+{
+    static int _intentsSeen, _notificationsSeen;
+
+    public static void Main()
+    {
+        Console.OutputEncoding = Encoding.UTF8;
+        Console.WriteLine(Start());
+        string line;
+        while ((line = Console.ReadLine()) != null)
+        {
+            line = line.Trim();
+            if (line.Length == 0 || line.StartsWith('#')) continue;
+            if (line == "quit") break;
+            Console.WriteLine("> " + line);
+            Console.WriteLine(Run(line));
+        }
+    }
+
+    /// <summary>Installs and launches the app, runs it until idle and returns the screen.</summary>
+    public static string Start()
+    {
+        DeviceHost.Prepare();
+        DeviceHost.PermissionAnswer = _ => true;
+        DeviceHost.StartMainActivity(typeof(Fenviza.AppAndroid.MainActivity).Assembly);
+        DeviceHost.RunUntilIdle();
+        return Screen();
+    }
+
+    /// <summary>Does one input, runs the app until idle and returns the screen (or what was wrong with the input).</summary>
+    public static string Run(string command)
+    {
+        var words = command.Split(' ', StringSplitOptions.RemoveEmptyEntries);
+        string Rest(int from) => string.Join(' ', words.Skip(from));
+        double Number(int i) => double.Parse(words[i], CultureInfo.InvariantCulture);
+        View Find(string id) => DeviceHost.FindView(id) ?? throw new ArgumentException("no visible view " + id);
+        try
+        {
+            switch (words[0])
+            {
+                case "tap" when words.Length >= 3:
+                    var list = Find(words[1]) as RecyclerView ?? throw new ArgumentException(words[1] + " is no list");
+                    var item = list.Holders.FirstOrDefault(h => h.AdapterPosition == int.Parse(words[2]))?.ItemView ?? throw new ArgumentException("no item " + words[2]);
+                    DeviceHost.Tap(words.Length > 3 ? DeviceHost.Walk(item).FirstOrDefault(v => v.IsShown && ResourceTable.GetName(v.Id) == words[3]) ?? throw new ArgumentException("no " + words[3] + " in item") : item);
+                    break;
+                case "tap": DeviceHost.Tap(Find(words[1])); break;
+                case "touch": DeviceHost.Tap(Find(words[1]), (float)Number(2), (float)Number(3)); break;
+                case "type": DeviceHost.Type(Find(words[1]), Rest(2)); break;
+                case "back": DeviceHost.Back(); break;
+                case "map":
+                    var map = JavaVM.Yandex.MapView.Of(Find(words[1])) ?? throw new ArgumentException(words[1] + " is no map");
+                    map.Map.Drag(Number(2), Number(3));
+                    break;
+                case "location": DeviceHost.SetLocation(Number(1), Number(2)); break;
+                case "push":
+                    var parts = Rest(1).Split('|');
+                    var data = parts.Length > 2 ? parts[2].Split('&', StringSplitOptions.RemoveEmptyEntries).Select(kv => kv.Split('=', 2)).ToDictionary(kv => kv[0], kv => kv.Length > 1 ? Uri.UnescapeDataString(kv[1]) : "") : null;
+                    DeviceHost.DeliverPush(parts[0], parts.Length > 1 ? parts[1] : null, data);
+                    break;
+                default: return "? commands: tap ID | tap LIST POS [ID] | touch ID X Y | type ID TEXT | back | map ID LAT LON | location LAT LON | push TITLE|BODY|k=v&k=v | quit";
+            }
+        }
+        catch (Exception e) when (e is ArgumentException or FormatException or IndexOutOfRangeException)
+        {
+            return "? " + e.Message;
+        }
+        DeviceHost.RunUntilIdle();
+        return Screen();
+    }
+
+    /// <summary>The visible views of the top activity and of each dialog, one a line, then what the app handed the phone since the last input.</summary>
+    public static string Screen()
+    {
+        var sb = new StringBuilder();
+        foreach (var root in DeviceHost.Roots)
+        {
+            sb.AppendLine(root == DeviceHost.TopActivity?.Window.DecorView ? "[activity " + DeviceHost.TopActivity.GetType().Name + "]" : "[dialog]");
+            Append(sb, root, 0);
+        }
+        foreach (var toast in DeviceHost.TakeToasts()) sb.AppendLine("toast: " + toast);
+        var notifications = DeviceHost.Notifications;
+        foreach (var n in notifications.Skip(Math.Min(_notificationsSeen, notifications.Count))) sb.AppendLine("notification: " + n);
+        _notificationsSeen = notifications.Count;
+        var intents = DeviceHost.StartedIntents;
+        foreach (var i in intents.Skip(Math.Min(_intentsSeen, intents.Count))) sb.AppendLine("intent: " + i);
+        _intentsSeen = intents.Count;
+        return sb.ToString();
+    }
+
+    static void Append(StringBuilder sb, View v, int depth)
+    {
+        if (v.Visibility != ViewStates.Visible) return;
+        sb.Append(' ', depth * 2).AppendLine(DeviceHost.Describe(v));
+        if (v is RecyclerView list)
+            foreach (var holder in list.Holders.ToList())
+            {
+                sb.Append(' ', depth * 2 + 2).AppendLine("#" + holder.AdapterPosition);
+                Append(sb, holder.ItemView, depth + 2);
+            }
+        else if (v is ViewGroup g)
+            foreach (var c in g.Children.ToList()) Append(sb, c, depth + 1);
+    }
+}
