@@ -34,7 +34,8 @@ namespace Fenviza.AppAndroid
             // Init runs on every StartModule call; only the instance itself is created once.
             Sentry.SentrySdk.Init(options =>
             {
-                options.Dsn = SENTRY_DNS;
+                // SENTRY_DSN, when set, stands before the placeholder; with neither a DSN (empty), Sentry is off.
+                options.Dsn = Environment.GetEnvironmentVariable("SENTRY_DSN") ?? (SENTRY_DNS.StartsWith('<') ? "" : SENTRY_DNS);
                 options.StackTraceMode = Sentry.StackTraceMode.Enhanced;
                 // A sample rate of 1.0 traces every transaction.
                 options.TracesSampleRate = 1.0;

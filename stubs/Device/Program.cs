@@ -1,6 +1,7 @@
 // Stand-in of the phone (the host that installs and runs the app; no counterpart in the app): a console program that
 // starts the app's MainLauncher activity on the Android stand-in (stubs/Android, DeviceHost), answers its permission
 // requests "granted", runs the main looper, and after each input, once the app is idle, prints the screen as text.
+// Arguments: --location LAT LON gives the phone a location fix before the app starts (else the app waits for one).
 // Input, one command a line on standard input (a file of such lines replays a session; blank lines and # lines are skipped):
 //   tap ID | tap LIST POS ID | touch ID X Y | type ID TEXT | back | map ID LAT LON | location LAT LON
 //   push TITLE|BODY|DATA   (DATA as k=v&k=v, e.g. id=5&imageUrl=http://...) | quit
@@ -17,9 +18,11 @@ public static class Phone
 {
     static int _intentsSeen, _notificationsSeen;
 
-    public static void Main()
+    public static void Main(string[] args)
     {
         Console.OutputEncoding = Encoding.UTF8;
+        if (args.Length == 3 && args[0] == "--location")
+            DeviceHost.SetLocation(double.Parse(args[1], CultureInfo.InvariantCulture), double.Parse(args[2], CultureInfo.InvariantCulture));
         Console.WriteLine(Start());
         string line;
         while ((line = Console.ReadLine()) != null)
@@ -32,15 +35,30 @@ public static class Phone
         }
     }
 
-    /// <summary>Installs and launches the app, runs it until idle and returns the screen.</summary>
+    /// <summary>
+    /// Installs and launches the app and runs it until idle. Returns each screen the app showed while it started (the
+    /// preloader), as it last stood before another screen took its place, then the screen once idle.
+    /// </summary>
     public static string Start()
     {
         DeviceHost.Prepare();
         DeviceHost.PermissionAnswer = _ => true;
         DeviceHost.StartMainActivity(typeof(Fenviza.AppAndroid.MainActivity).Assembly);
-        DeviceHost.RunUntilIdle();
-        return Screen();
+        var frames = new StringBuilder();
+        string last = DeviceHost.DescribeScreen();
+        DeviceHost.RunUntilIdle(() =>
+        {
+            var views = DeviceHost.DescribeScreen();
+            if (Shape(views) != Shape(last)) frames.Append(last).AppendLine("(starting)");
+            last = views;
+        });
+        var screen = Screen();
+        if (Shape(DeviceHost.DescribeScreen()) != Shape(last)) frames.Append(last).AppendLine("(starting)");
+        return frames + screen;
     }
+
+    // The screen's views without their texts: a new screen, not new text on the same one.
+    static string Shape(string views) => string.Join('\n', views.Split('\n').Select(l => l.Split(" \"")[0]));
 
     /// <summary>Does one input, runs the app until idle and returns the screen (or what was wrong with the input).</summary>
     public static string Run(string command)
@@ -55,8 +73,7 @@ public static class Phone
             {
                 case "tap" when words.Length >= 3:
                     var list = Find(words[1]) as RecyclerView ?? throw new ArgumentException(words[1] + " is no list");
-                    var item = list.Holders.FirstOrDefault(h => h.AdapterPosition == int.Parse(words[2]))?.ItemView ?? throw new ArgumentException("no item " + words[2]);
-                    DeviceHost.Tap(words.Length > 3 ? DeviceHost.Walk(item).FirstOrDefault(v => v.IsShown && ResourceTable.GetName(v.Id) == words[3]) ?? throw new ArgumentException("no " + words[3] + " in item") : item);
+                    DeviceHost.Tap(DeviceHost.FindInItem(list, int.Parse(words[2]), words.ElementAtOrDefault(3)) ?? throw new ArgumentException("no " + Rest(2) + " in " + words[1]));
                     break;
                 case "tap": DeviceHost.Tap(Find(words[1])); break;
                 case "touch": DeviceHost.Tap(Find(words[1]), (float)Number(2), (float)Number(3)); break;
@@ -86,12 +103,7 @@ public static class Phone
     /// <summary>The visible views of the top activity and of each dialog, one a line, then what the app handed the phone since the last input.</summary>
     public static string Screen()
     {
-        var sb = new StringBuilder();
-        foreach (var root in DeviceHost.Roots)
-        {
-            sb.AppendLine(root == DeviceHost.TopActivity?.Window.DecorView ? "[activity " + DeviceHost.TopActivity.GetType().Name + "]" : "[dialog]");
-            Append(sb, root, 0);
-        }
+        var sb = new StringBuilder(DeviceHost.DescribeScreen());
         foreach (var toast in DeviceHost.TakeToasts()) sb.AppendLine("toast: " + toast);
         var notifications = DeviceHost.Notifications;
         foreach (var n in notifications.Skip(Math.Min(_notificationsSeen, notifications.Count))) sb.AppendLine("notification: " + n);
@@ -102,17 +114,4 @@ public static class Phone
         return sb.ToString();
     }
 
-    static void Append(StringBuilder sb, View v, int depth)
-    {
-        if (v.Visibility != ViewStates.Visible) return;
-        sb.Append(' ', depth * 2).AppendLine(DeviceHost.Describe(v));
-        if (v is RecyclerView list)
-            foreach (var holder in list.Holders.ToList())
-            {
-                sb.Append(' ', depth * 2 + 2).AppendLine("#" + holder.AdapterPosition);
-                Append(sb, holder.ItemView, depth + 2);
-            }
-        else if (v is ViewGroup g)
-            foreach (var c in g.Children.ToList()) Append(sb, c, depth + 1);
-    }
 }

@@ -139,7 +139,7 @@ namespace Android.App
         }
 
         /// <summary>Runs the main looper until the app is idle (see Looper.RunUntilIdle).</summary>
-        public static bool RunUntilIdle(int quietMs = 1500, int timeoutMs = 60000) { Prepare(); return Looper.RunUntilIdle(quietMs, timeoutMs); }
+        public static bool RunUntilIdle(int quietMs = 2500, int timeoutMs = 60000, int settleMs = 600) { Prepare(); return Looper.RunUntilIdle(quietMs, timeoutMs, settleMs); }
 
         #endregion
 
@@ -456,6 +456,14 @@ namespace Android.App
             return null;
         }
 
+        /// <summary>The view with the id's name inside the item at a position of a list (the item's own view when idName is null), or null.</summary>
+        public static View FindInItem(AndroidX.RecyclerView.Widget.RecyclerView list, int position, string idName = null)
+        {
+            var item = list?.FindViewHolderForAdapterPosition(position)?.ItemView;
+            if (item == null || idName == null) return item;
+            return Walk(item).FirstOrDefault(v => Android.Content.Res.ResourceTable.GetName(v.Id) == idName);
+        }
+
         /// <summary>A view and its descendants, depth first.</summary>
         public static IEnumerable<View> Walk(View view)
         {
@@ -498,7 +506,9 @@ namespace Android.App
         private static void Append(StringBuilder sb, View v, int depth)
         {
             if (v.Visibility != ViewStates.Visible) return;
-            sb.Append(' ', depth * 2).AppendLine(Describe(v));
+            sb.Append(' ', depth * 2);
+            if (v.Parent is AndroidX.RecyclerView.Widget.RecyclerView list) sb.Append('#').Append(list.GetChildAdapterPosition(v)).Append(' ');
+            sb.AppendLine(Describe(v));
             if (v is ViewGroup g) foreach (var c in g.Children.ToList()) Append(sb, c, depth + 1);
         }
 
@@ -528,6 +538,7 @@ namespace Android.App
         /// <summary>Types text as the soft keyboard does: the view is tapped (focused), then each character goes in at the cursor of the focused text field.</summary>
         public static void Type(View view, string text)
         {
+            ArgumentNullException.ThrowIfNull(view);
             if (view is DatePicker dp && DateTime.TryParse(text, out var date)) { dp.UpdateDate(date.Year, date.Month - 1, date.Day); return; }
             if (view is TimePicker tp && TimeSpan.TryParse(text, out var time)) { tp.Hour = time.Hours; tp.Minute = time.Minutes; return; }
             if (view is NumberPicker np && int.TryParse(text, out int n)) { np.Value = n; return; }

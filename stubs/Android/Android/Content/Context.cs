@@ -53,7 +53,7 @@ namespace Android.Content
 
         public virtual ComponentName StartService(Intent service) => DeviceHost.StartService(this, service);
 
-        public virtual string GetString(int resId) => ResourceTable.GetValue("string", ResourceTable.GetName(resId) ?? "") ?? string.Empty;
+        public virtual string GetString(int resId) => ResourceTable.GetText(resId);
 
         public virtual string GetString(int resId, params Java.Lang.Object[] formatArgs) => string.Format(GetString(resId), formatArgs);
 

@@ -115,11 +115,13 @@ namespace Android.OS
         }
 
         /// <summary>
-        /// Runs queued work on the calling (main) thread until the app is idle: nothing is due, nothing is due within
-        /// settleMs, and no async void method of the app is still running; or, while one still runs (a loop that waits
-        /// forever, a slow request), until no work has arrived for quietMs. Returns false when timeoutMs passes first.
+        /// Runs queued work on the calling (main) thread until the app is idle: no work has come for settleMs, none is
+        /// due within quietMs, and no async void method of the app is still running; or, while one still runs (a loop
+        /// that waits forever, a slow request), until no work has come for quietMs. Returns false when timeoutMs passes
+        /// first. Work that an awaited delay or request will post later is not seen: settleMs is the wait for it (a
+        /// debounce longer than settleMs needs a longer one).
         /// </summary>
-        public static bool RunUntilIdle(int quietMs = 1500, int timeoutMs = 60000, int settleMs = 50)
+        public static bool RunUntilIdle(int quietMs = 2500, int timeoutMs = 60000, int settleMs = 600)
         {
             var looper = _main;
             if (looper.Thread == null) PrepareMainLooper();

@@ -37,9 +37,12 @@ namespace Android.Views
             var file = ResourceTable.LayoutFile(resource);
             if (file == null)
                 throw new InflateException($"Resource ID #0x{resource:x} ({ResourceTable.GetName(resource) ?? "unknown"}): no layout file in {Path.Combine(ResourceTable.ResourcesFolder, "layout")}");
-            var doc = XDocument.Load(file);
-            return Inflate(doc.Root, root, attachToRoot);
+            return Inflate(Load(file).Root, root, attachToRoot);
         }
+
+        private static readonly ConcurrentDictionary<string, XDocument> _files = new();
+
+        private static XDocument Load(string file) => _files.GetOrAdd(file, f => XDocument.Load(f));
 
         private View Inflate(XElement element, ViewGroup root, bool attachToRoot)
         {
@@ -69,7 +72,7 @@ namespace Android.Views
                     int layout = ResourceTable.Resolve((string)child.Attribute("layout"));
                     var file = ResourceTable.LayoutFile(layout);
                     if (file == null) throw new InflateException($"<include layout=\"{(string)child.Attribute("layout")}\"/>: no layout file");
-                    var included = XDocument.Load(file).Root;
+                    var included = Load(file).Root;
                     if (included.Name.LocalName == "merge") { InflateChildren(included, group); continue; }
                     var v = CreateView(included, group);
                     int id = ResourceTable.Resolve((string)child.Attribute(AndroidNs + "id"));

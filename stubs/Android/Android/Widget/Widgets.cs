@@ -263,8 +263,8 @@ namespace Android.Widget
 
         public partial interface IOnTimeChangedListener : IJavaObject { void OnTimeChanged(TimePicker view, int hourOfDay, int minute); }
 
-        public int Hour { get => _hour.Value; set { _hour.Value = value; _listener?.OnTimeChanged(this, _hour.Value, _minute.Value); } }
-        public int Minute { get => _minute.Value; set { _minute.Value = value; _listener?.OnTimeChanged(this, _hour.Value, _minute.Value); } }
+        public int Hour { get => _hour.Value; set { if (_hour.Value == value) return; _hour.Value = value; _listener?.OnTimeChanged(this, _hour.Value, _minute.Value); } }
+        public int Minute { get => _minute.Value; set { if (_minute.Value == value) return; _minute.Value = value; _listener?.OnTimeChanged(this, _hour.Value, _minute.Value); } }
         public bool Is24HourView { get; private set; }
         public void SetIs24HourView(Java.Lang.Boolean is24HourView) { Is24HourView = is24HourView?.BooleanValue() ?? false; }
         public void SetOnTimeChangedListener(IOnTimeChangedListener listener) { _listener = listener; }

@@ -189,6 +189,19 @@ namespace Android.Content.Res
             return value;
         }
 
+        /// <summary>
+        /// A resource's value as text, as Resources.getText coerces it: a string as it is, a colour as "#aarrggbb", other
+        /// values as written; throws NotFoundException when the app has no such resource.
+        /// </summary>
+        public static string GetText(int id)
+        {
+            var name = GetName(id);
+            var type = GetTypeName(id);
+            var v = name == null || type == null ? null : GetValue(type, name);
+            if (v == null) throw new Resources.NotFoundException("String resource ID #0x" + id.ToString("x"));
+            return type == "color" && v.StartsWith("#") ? "#" + ((uint)ParseColor(v)).ToString("x8") : v;
+        }
+
         /// <summary>The ARGB of a colour resource (values/colors.xml), 0 when unknown.</summary>
         public static int GetColor(int id)
         {

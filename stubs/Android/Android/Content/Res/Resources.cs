@@ -29,7 +29,7 @@ namespace Android.Content.Res
 
         public int GetColor(int id, Theme theme) => ResourceTable.GetColor(id);
 
-        public string GetString(int id) => ResourceTable.GetValue("string", ResourceTable.GetName(id) ?? "") ?? string.Empty;
+        public string GetString(int id) => ResourceTable.GetText(id);
 
         public Drawable GetDrawable(int id) => ResourceDrawable.Create(id);
 
