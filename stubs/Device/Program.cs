@@ -3,12 +3,11 @@
 // requests "granted", runs the main looper, and after each input, once the app is idle, prints the screen as text.
 // Arguments: --location LAT LON gives the phone a location fix before the app starts (else the app waits for one).
 // Input, one command a line on standard input (a file of such lines replays a session; blank lines and # lines are skipped):
-//   tap ID | tap LIST POS ID | touch ID X Y | type ID TEXT | back | map ID LAT LON | location LAT LON
+//   tap ID | tap LIST POS [ID] (an item, or a view in it) | touch ID X Y | type ID TEXT | back | map ID LAT LON | location LAT LON
 //   push TITLE|BODY|DATA   (DATA as k=v&k=v, e.g. id=5&imageUrl=http://...) | quit
 using System.Globalization;
 using System.Text;
 using Android.App;
-using Android.Content.Res;
 using Android.Views;
 using AndroidX.RecyclerView.Widget;
 

@@ -524,12 +524,27 @@ namespace Android.App
         {
             var window = WindowOf(view);
             if (window != null && !window.IsTouchable) return false;
+            if (!view.IsShown) return false;
             long t = SystemClock.UptimeMillis();
             float px = x ?? view.X + view.Width / 2f, py = y ?? view.Y + view.Height / 2f;
-            for (var v = view; v != null; v = v.Parent as View)
+            var down = MotionEvent.Obtain(t, t, MotionEventActions.Down, px, py, MetaKeyStates.None);
+            var up = MotionEvent.Obtain(t, t + 80, MotionEventActions.Up, px, py, MetaKeyStates.None);
+            // A parent that intercepts the touch (from the top down) takes it instead.
+            var chain = new List<View>();
+            for (var v = view.Parent as View; v != null; v = v.Parent as View) chain.Insert(0, v);
+            foreach (var g in chain.OfType<ViewGroup>())
             {
-                if (!v.DispatchTouchEvent(MotionEvent.Obtain(t, t, MotionEventActions.Down, px, py, MetaKeyStates.None))) continue;
-                v.DispatchTouchEvent(MotionEvent.Obtain(t, t + 80, MotionEventActions.Up, px, py, MetaKeyStates.None));
+                if (g.DisallowIntercept || !g.OnInterceptTouchEvent(down)) continue;
+                if (!g.DispatchToSelf(down)) return false;
+                g.DispatchToSelf(up);
+                return true;
+            }
+            if (view.DispatchTouchEvent(down)) { view.DispatchTouchEvent(up); return true; }
+            // Else the nearest parent that takes it, as its own touch.
+            for (var v = view.Parent as View; v != null; v = v.Parent as View)
+            {
+                if (!v.DispatchToSelf(down)) continue;
+                v.DispatchToSelf(up);
                 return true;
             }
             return false;

@@ -66,6 +66,45 @@ namespace Android.Views
 
         public virtual bool OnInterceptTouchEvent(MotionEvent ev) => false;
 
+        private View _touchTarget;
+
+        /// <summary>
+        /// Hands a touch on to the child that takes it (Down picks it, the rest of the gesture follows it) unless this
+        /// group intercepts it; with no layout, points hit no child, so only groups that know their child on screen
+        /// (a RecyclerView's current item) offer candidates.
+        /// </summary>
+        public override bool DispatchTouchEvent(MotionEvent e)
+        {
+            if (e.Action == MotionEventActions.Down)
+            {
+                _touchTarget = null;
+                if (!DisallowIntercept && OnInterceptTouchEvent(e)) return DispatchToSelf(e);
+                foreach (var child in TouchCandidates(e))
+                {
+                    if (child.Visibility != ViewStates.Visible || !child.DispatchTouchEvent(e)) continue;
+                    _touchTarget = child;
+                    return true;
+                }
+                return DispatchToSelf(e);
+            }
+            if (_touchTarget != null)
+            {
+                var target = _touchTarget;
+                if (e.Action == MotionEventActions.Up || e.Action == MotionEventActions.Cancel) _touchTarget = null;
+                if (!DisallowIntercept && OnInterceptTouchEvent(e))
+                {
+                    _touchTarget = null;
+                    target.DispatchTouchEvent(MotionEvent.Obtain(e.DownTime, e.EventTime, MotionEventActions.Cancel, e.X, e.Y, MetaKeyStates.None));
+                    return DispatchToSelf(e);
+                }
+                return target.DispatchTouchEvent(e);
+            }
+            return DispatchToSelf(e);
+        }
+
+        /// <summary>The children a touch at the event's point may go to, topmost first (none: the stand-in lays nothing out).</summary>
+        protected internal virtual IEnumerable<View> TouchCandidates(MotionEvent e) => System.Array.Empty<View>();
+
         protected internal override View FindViewTraversal(int id)
         {
             if (id == Id && id != -1) return this;

@@ -144,6 +144,16 @@ namespace AndroidX.RecyclerView.Widget
             foreach (var l in _scrollListeners.ToArray()) l.OnScrolled(this, dx, dy);
         }
 
+        /// <summary>A touch on the list goes to its current item (the first visible one): the views in it that take touches, in layout order, then the item itself.</summary>
+        protected internal override IEnumerable<View> TouchCandidates(MotionEvent e)
+        {
+            var item = _layout is LinearLayoutManager lm ? FindViewHolderForAdapterPosition(lm.FindFirstVisibleItemPosition())?.ItemView : _holders.FirstOrDefault()?.ItemView;
+            if (item == null) yield break;
+            foreach (var v in Android.App.DeviceHost.Walk(item).Skip(1))
+                if (v.IsShown && v.HasTouchHandlers) yield return v;
+            yield return item;
+        }
+
         public int GetChildAdapterPosition(View child) => GetChildViewHolder(child)?.AdapterPosition ?? NoPosition;
         public int GetChildLayoutPosition(View child) => GetChildViewHolder(child)?.LayoutPosition ?? NoPosition;
         public ViewHolder GetChildViewHolder(View child) => _holders.FirstOrDefault(h => h.ItemView == child);
