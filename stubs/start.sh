@@ -18,4 +18,4 @@ server=$!
 trap 'kill $server 2>/dev/null; wait $server 2>/dev/null || true' EXIT
 for _ in $(seq 200); do (echo >"/dev/tcp/127.0.0.1/$port") 2>/dev/null && break; sleep 0.1; done
 [ $# -gt 0 ] || set -- --location 54.9862 73.3751
-FENVIZA_URI=$url FENVIZA_API_URI=$url FENVIZA_YANDEX_SEARCH_URI=${url}v1/ dotnet "$art/bin/Device/debug/Fenviza.Device.dll" "$@"
+FENVIZA_URI=$url FENVIZA_API_URI=$url FENVIZA_YANDEX_SEARCH_URI=${url}v1/ FENVIZA_CLOUDPAYMENTS_URI=$url dotnet "$art/bin/Device/debug/Fenviza.Device.dll" "$@"

@@ -523,10 +523,11 @@ namespace Fenviza.AppAndroid
             _promocodeDescriptionTextView.Text = Localize.Instance.CurrentLanguage.Basket_Promocode;
             _promocodeTextView.Text = promocode.IsExistPromocode ? textPromocode : Localize.Instance.CurrentLanguage.Basket_WhatPromocodeUse;
 
+            // The total is the sum of the shops' total rows (goods, delivery and service fee).
             double AllPrice = 0;
             foreach (BasketRecyclerItem item in basket)
             {
-                if (item.BasketRecyclerItemType == BasketRecyclerItemTypes.BasketProduct)
+                if (item.BasketRecyclerItemType == BasketRecyclerItemTypes.BasketPrice)
                 {
                     AllPrice += item.BasketPrice;
                 }
@@ -1057,13 +1058,13 @@ namespace Fenviza.AppAndroid
                 return;
             }
 
-            // The purchase sum for analytics is the sum of item prices before promo and balance.
-            // It is read from the cached basket, which still holds the ordered items.
+            // The purchase sum for analytics is the sum of the shops' totals before a type-1 promo
+            // and balance. It is read from the cached basket, which still holds the ordered items.
             double allPrice = 0;
             List<BasketRecyclerItem> basket = await AndroidState.Instance.BasketModule.GetBasketAsync();
             foreach (BasketRecyclerItem item in basket)
             {
-                if (item.BasketRecyclerItemType == BasketRecyclerItemTypes.BasketProduct)
+                if (item.BasketRecyclerItemType == BasketRecyclerItemTypes.BasketPrice)
                 {
                     allPrice += item.BasketPrice;
                 }

@@ -279,6 +279,14 @@ namespace Fenviza.AppAndroid
             await AndroidState.Instance.FavoritesModule.SetFavoritesAsync(favorites);
             AndroidState.Instance.FragmentModule.OnFavoritesUpdate();
 
+            // A further address (added from the address list) is completed in the edit sheet:
+            // no saved address has id 0, so it saves the stored street with the details entered.
+            if (!isFirstTempAddress)
+            {
+                FragmentAddressEdit.Instance.AddressItemId = 0;
+                await AndroidState.Instance.FragmentModule.CommitFragmentAsync(FragmentsTypes.AddressEdit);
+            }
+
             // This release happens only if every awaited call above succeeds. An exception leaves
             // the semaphore taken, and later accepts are then ignored.
             _syncAcceptAddress.Release();

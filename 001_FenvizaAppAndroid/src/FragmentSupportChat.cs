@@ -203,10 +203,10 @@ namespace Fenviza.AppAndroid
                 ShowProgressIndicator();
 
                 AccountInfoItem accountInfo = await AndroidState.Instance.AccountInfoModule.GetAccountInfoAsync();
-                // The server returns the whole chat, which replaces the stored chat and is then
-                // diffed into the list.
+                // The connector returns only the sent message (echoed locally, or nothing on a
+                // failure); it is added to a copy of the stored chat, which is then diffed into the list.
                 List<ChatMessageItem> chatMessage = await AndroidState.Instance.ConnectorModule.SendMessageSupportChatAsync(accountInfo.Id, message);
-                await AndroidState.Instance.SupportChatModule.SetSupportChatAsync(chatMessage);
+                await AndroidState.Instance.SupportChatModule.SetSupportChatAsync([.. await AndroidState.Instance.SupportChatModule.GetSupportChatAsync(), .. chatMessage]);
                 AndroidState.Instance.FragmentModule.OnSupportChatUpdate();
 
                 // If any awaited call throws, these two lines are skipped and the semaphore stays

@@ -26,9 +26,10 @@ namespace Fenviza.AppAndroid
 	{
 		/// <summary>
 		/// The issuer page posts its result here as TermUrl; a page finishing at this address,
-		/// compared case-insensitively, means the check is over.
+		/// compared case-insensitively, means the check is over. Its host is read from
+		/// FENVIZA_CLOUDPAYMENTS_URI first (with its trailing /).
 		/// </summary>
-		private const String POST_BACK_URL = "https://demo.cloudpayments.ru/WebFormPost/GetWebViewData";
+		private static readonly String POST_BACK_URL = (System.Environment.GetEnvironmentVariable("FENVIZA_CLOUDPAYMENTS_URI") ?? "https://demo.cloudpayments.ru/") + "WebFormPost/GetWebViewData";
 		/// <summary>
 		/// Sends the finished page's markup to the JavaScript interface registered under
 		/// JAVA_SCRIPT_THREE_DS, which must match the window property named here.

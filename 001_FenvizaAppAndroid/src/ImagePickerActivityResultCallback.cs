@@ -61,7 +61,8 @@ namespace Fenviza.AppAndroid
             var accountInfo = await AndroidState.Instance.AccountInfoModule.GetAccountInfoAsync();
             var chat = await AndroidState.Instance.ConnectorModule.SendImageSupportChatAsync(accountInfo.Id, byteArray);
 
-            await AndroidState.Instance.SupportChatModule.SetSupportChatAsync(chat);
+            // The connector returns only the sent picture; it is added to a copy of the stored chat.
+            await AndroidState.Instance.SupportChatModule.SetSupportChatAsync([.. await AndroidState.Instance.SupportChatModule.GetSupportChatAsync(), .. chat]);
             AndroidState.Instance.FragmentModule.OnSupportChatUpdate();
 
             FragmentSupportChat.Instance.HideProgressIndicator();

@@ -450,7 +450,7 @@ namespace Fenviza.AppAndroid
         }
 
         /// <summary>
-        /// Sums only product rows, then subtracts DiscountPercentage as a flat amount when
+        /// Sums the shops' total rows, then subtracts DiscountPercentage as a flat amount when
         /// PromocodeType is 1. The total is clamped at 0 and rounded half away from zero, so 10.005
         /// shows as 10.01.
         /// </summary>
@@ -461,7 +461,7 @@ namespace Fenviza.AppAndroid
             
             foreach (var basketItem in basket)
             {
-                if (basketItem.BasketRecyclerItemType == BasketRecyclerItemTypes.BasketProduct)
+                if (basketItem.BasketRecyclerItemType == BasketRecyclerItemTypes.BasketPrice)
                 {
                     allPrice = allPrice + basketItem.BasketPrice;
                 }

@@ -126,6 +126,7 @@ namespace Fenviza.AppCore
                             result.Add(new BasketRecyclerItem
                             {
                                 BasketRecyclerItemType = BasketRecyclerItemTypes.BasketProduct,
+                                ShopPartnerId = par.Id,
                                 Id = pb.Value.Data.Id,
                                 Name = pb.Value.Data.Name,
                                 Weight = pb.Value.Model.WeightString,

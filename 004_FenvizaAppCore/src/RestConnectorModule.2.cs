@@ -113,8 +113,19 @@ namespace Fenviza.AppCore
 
 					result.Capacity = getSupportChat.Dialog.Count;
 
+					// A date divider goes before the first message of each day; a message shows its time.
+					var lastMessageDay = string.Empty;
+
 					foreach (var item in getSupportChat.Dialog)
 					{
+						var messageDateTime = DateTime.Parse(item.Date, CultureInfo.InvariantCulture);
+						var messageDay = messageDateTime.ToString("d MMMM yyyy");
+						if (lastMessageDay != messageDay)
+						{
+							lastMessageDay = messageDay;
+							result.Add(new ChatMessageItem { SupportChatItemType = SupportChatItemTypes.ChatDateDivider, Date = messageDay });
+						}
+
 						result.Add(new ChatMessageItem
 						{
 							Id = item.Id,
@@ -130,7 +141,8 @@ namespace Fenviza.AppCore
 							SupportChatItemType = item.Type == "system_form" || item.Type == "system_message"
 								? (item.Files?.Count > 0 ? SupportChatItemTypes.IncomingImageMessage : SupportChatItemTypes.IncomingTextMessage)
 								: (item.Files?.Count > 0 ? SupportChatItemTypes.OutgoingImageMessage : SupportChatItemTypes.OutgoingTextMessage),
-							ImageUrl = item.Files?.FirstOrDefault()
+							ImageUrl = item.Files?.FirstOrDefault(),
+							Timestamp = messageDateTime.ToString("HH:mm")
 						});
 					}
 

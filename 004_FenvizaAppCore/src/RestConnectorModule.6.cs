@@ -130,6 +130,7 @@ namespace Fenviza.AppCore
 							basketRecyclerItems.Add(new BasketRecyclerItem()
 							{
 								BasketRecyclerItemType = BasketRecyclerItemTypes.BasketProduct,
+								ShopPartnerId = partner.Id,
 								Id = basket.Value.Data.Id,
 								Name = basket.Value.Data.Name,
 								Weight = basket.Value.Model.WeightString,

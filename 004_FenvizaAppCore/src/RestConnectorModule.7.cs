@@ -149,6 +149,7 @@ namespace Fenviza.AppCore
                                 basket.Add(new BasketRecyclerItem
                                 {
                                     BasketRecyclerItemType = BasketRecyclerItemTypes.BasketProduct,
+                                    ShopPartnerId = partner.Id,
                                     Id = item.Value.Data.Id,
                                     Name = item.Value.Data.Name,
                                     Weight = item.Value.Model.WeightString,

@@ -183,6 +183,7 @@ namespace Fenviza.AppCore
                             result.Add(new BasketRecyclerItem
                             {
                                 BasketRecyclerItemType = BasketRecyclerItemTypes.BasketProduct,
+                                ShopPartnerId = partner.Id,
                                 Id = basketItem.Value.Data.Id,
                                 Name = basketItem.Value.Data.Name,
                                 Weight = basketItem.Value.Model.WeightString,

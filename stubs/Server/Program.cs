@@ -475,25 +475,26 @@ public static class ServerApp
                 return Results.Json(new { order.Id, OrderNumber = $"F-{order.Id:D5}" }, statusCode: 201);
             }
         });
-        object OrderJson(Order o)
+        // A delivered order has its receipt (a page of this server); each line carries the unit price it was charged at.
+        object OrderJson(Order o, HttpContext ctx)
         {
             var (status, _) = s.Status(o);
             return new
             {
                 o.Id, OrderNumber = $"F-{o.Id:D5}", o.CreatedAt, o.DeliveryAt, DeliveredAt = status == 6 ? o.CreatedAt.AddSeconds(5 * s.StatusStepSeconds) : default,
-                o.TotalAmount, o.DeliveryPrice, o.ServiceFee, o.Comment, ReceiptUrl = (string)null,
+                o.TotalAmount, o.DeliveryPrice, o.ServiceFee, o.Comment, ReceiptUrl = status == 6 ? $"{ctx.Request.Scheme}://{ctx.Request.Host}/receipt/{o.Id}" : null,
                 StatusModel = new { Id = status, DisplayName = Store.StatusNames[status] },
                 Address = new { o.Address.Street, o.Address.Apartment, o.Address.Floor, o.Address.Entrance, o.Address.Intercom, Coords = o.Coords },
                 CartItems = o.Lines.Select(l => new
                 {
-                    l.Product.Id, l.Product.Name, l.Product.WeightString, l.Product.Price, l.Product.Photo, l.Product.Details, l.Product.WeightType, l.Product.InitialWeight, l.TotalPrice, l.Quantity
+                    l.Product.Id, l.Product.Name, l.Product.WeightString, Price = Math.Round(l.TotalPrice / l.Quantity, 2), l.Product.Photo, l.Product.Details, l.Product.WeightType, l.Product.InitialWeight, l.TotalPrice, l.Quantity
                 })
             };
         }
         app.MapGet("/api/v2/user/orders", (HttpContext ctx) =>
         {
             lock (s)
-                return AccountOf(ctx) is { } a ? Results.Json(s.Orders.Where(o => o.AccountId == a.Id).OrderByDescending(o => o.Id).Select(OrderJson)) : Unauthorized();
+                return AccountOf(ctx) is { } a ? Results.Json(s.Orders.Where(o => o.AccountId == a.Id).OrderByDescending(o => o.Id).Select(o => OrderJson(o, ctx))) : Unauthorized();
         });
         app.MapGet("/api/v2/user/orders/{id:int}", (HttpContext ctx, int id) =>
         {
@@ -501,7 +502,18 @@ public static class ServerApp
             {
                 if (AccountOf(ctx) is not { } a)
                     return Unauthorized();
-                return s.Orders.FirstOrDefault(o => o.Id == id && o.AccountId == a.Id) is { } o ? Results.Json(OrderJson(o)) : Error("Order not found", 404);
+                return s.Orders.FirstOrDefault(o => o.Id == id && o.AccountId == a.Id) is { } o ? Results.Json(OrderJson(o, ctx)) : Error("Order not found", 404);
+            }
+        });
+        app.MapGet("/receipt/{id:int}", (int id) =>
+        {
+            lock (s)
+            {
+                if (s.Orders.FirstOrDefault(o => o.Id == id) is not { } o || s.Status(o).Status != 6)
+                    return Results.Content("<html><body>Чек не найден</body></html>", "text/html; charset=utf-8", Encoding.UTF8, 404);
+                var lines = string.Concat(o.Lines.Select(l => $"<tr><td>{WebUtility.HtmlEncode(l.Product.Name)}</td><td>{l.Quantity}</td><td>{l.TotalPrice}</td></tr>"));
+                return Results.Content($"<html><body><h1>Чек F-{o.Id:D5}</h1><table>{lines}<tr><td>Доставка</td><td></td><td>{o.DeliveryPrice}</td></tr>" +
+                    $"<tr><td>Сервисный сбор</td><td></td><td>{o.ServiceFee}</td></tr><tr><td>Итого</td><td></td><td>{o.TotalAmount}</td></tr></table></body></html>", "text/html; charset=utf-8");
             }
         });
         app.MapPost("/api/user/orders/{id:int}/repeat", (HttpContext ctx, int id) =>

@@ -484,6 +484,7 @@ namespace Android.App
                 else if (!string.IsNullOrEmpty(t.Hint)) sb.Append(" hint=\"").Append(t.Hint).Append('"');
             }
             if (v is CompoundButton cb) sb.Append(cb.Checked ? " [x]" : " [ ]");
+            if (JavaVM.Yandex.MapView.Of(v) is { } map) sb.Append(map.Describe());
             if (v is ImageView iv && iv.Drawable != null) sb.Append(" image=").Append(iv.Bitmap != null ? $"bitmap {iv.Bitmap.Width}x{iv.Bitmap.Height}" : iv.Drawable.ToString());
             if (v is ProgressBar pb && !pb.Indeterminate) sb.Append(" progress=").Append(pb.Progress).Append('/').Append(pb.Max);
             if (!v.Enabled) sb.Append(" (disabled)");
@@ -519,10 +520,18 @@ namespace Android.App
         /// <summary>
         /// A tap (Down then Up) on a view, at (x, y) or its middle. The touch goes to the view, else to the nearest parent
         /// that takes it, as on Android. False when the window takes no touches (NotTouchable) or nothing took the tap.
+        /// A dialog on top is modal: a tap on a window below it lands outside the dialog, which cancels it when it is
+        /// cancelable and canceled on touch outside (a bottom sheet is), and reaches nothing else.
         /// </summary>
         public static bool Tap(View view, float? x = null, float? y = null)
         {
             var window = WindowOf(view);
+            var top = Dialogs.LastOrDefault();
+            if (top != null && window != top.Window)
+            {
+                if (top.Cancelable && top.CanceledOnTouchOutside) top.Cancel();
+                return false;
+            }
             if (window != null && !window.IsTouchable) return false;
             if (!view.IsShown) return false;
             long t = SystemClock.UptimeMillis();
@@ -593,6 +602,7 @@ namespace Android.App
         /// <summary>The back key: the top dialog gets it, else the top activity (its OnBackPressedDispatcher).</summary>
         public static void Back()
         {
+            if (InBackground) return;
             var dialog = Dialogs.LastOrDefault();
             if (dialog != null) { dialog.OnBackPressed(); return; }
             TopActivity?.PerformBackPressed();

@@ -23,7 +23,7 @@ namespace Android.App
         public PendingIntent ContentIntent { get; set; }
         public int Priority { get; set; }
         public long When { get; set; } = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds();
-        public override string ToString() => $"{Title}: {Text}";
+        public override string ToString() => $"{Title}: {Text}" + (BigPicture != null ? $" [picture {BigPicture.Width}x{BigPicture.Height}]" : "");
     }
 
     public partial class NotificationChannel : Java.Lang.Object

@@ -1,4 +1,4 @@
-// Stand-in of Android.Graphics Rect, RectF, Matrix, Canvas, Paint, Typeface and Point (Mono.Android): values kept; drawing is a no-op.
+// Stand-in of Android.Graphics Rect, Matrix, Canvas, Paint and Typeface (Mono.Android): values kept; drawing is a no-op.
 using System;
 using Android.Runtime;
 
@@ -15,20 +15,6 @@ namespace Android.Graphics
         public int CenterX() => (Left + Right) / 2;
         public int CenterY() => (Top + Bottom) / 2;
         public bool Contains(int x, int y) => x >= Left && x < Right && y >= Top && y < Bottom;
-    }
-
-    public partial class RectF : Java.Lang.Object
-    {
-        public float Left; public float Top; public float Right; public float Bottom;
-        public RectF() { }
-        public RectF(float left, float top, float right, float bottom) { Left = left; Top = top; Right = right; Bottom = bottom; }
-    }
-
-    public partial class Point : Java.Lang.Object
-    {
-        public int X; public int Y;
-        public Point() { }
-        public Point(int x, int y) { X = x; Y = y; }
     }
 
     public partial class Matrix : Java.Lang.Object
@@ -49,9 +35,7 @@ namespace Android.Graphics
         public int Width { get; }
         public int Height { get; }
         public void DrawLine(float startX, float startY, float stopX, float stopY, Paint paint) { }
-        public void DrawRect(RectF rect, Paint paint) { }
         public void DrawRect(float left, float top, float right, float bottom, Paint paint) { }
-        public void DrawRoundRect(RectF rect, float rx, float ry, Paint paint) { }
         public void DrawCircle(float cx, float cy, float radius, Paint paint) { }
         public void DrawColor(Color color) { }
         public void DrawBitmap(Bitmap bitmap, float left, float top, Paint paint) { }

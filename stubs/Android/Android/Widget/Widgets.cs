@@ -1,5 +1,5 @@
-// Stand-in of the Android.Widget layouts and controls (Mono.Android): FrameLayout, LinearLayout, ScrollView,
-// ImageView, CompoundButton/CheckBox/Switch, ProgressBar, pickers, Space and Toast. They hold their state; layout and
+// Stand-in of the Android.Widget layouts and controls (Mono.Android): FrameLayout, LinearLayout,
+// ImageView, ImageButton, CompoundButton, ProgressBar, pickers and Toast. They hold their state; layout and
 // drawing are no-ops; a compound button's tap toggles it and raises CheckedChange.
 using System;
 using System.Collections.Generic;
@@ -53,27 +53,6 @@ namespace Android.Widget
         }
     }
 
-    public partial class ScrollView : FrameLayout
-    {
-        public ScrollView(Context context) : base(context) { }
-        public ScrollView(Context context, IAttributeSet attrs) : base(context, attrs) { }
-        public void ScrollTo(int x, int y) { ScrollX = x; ScrollY = y; }
-        public void SmoothScrollTo(int x, int y) { ScrollX = x; ScrollY = y; }
-        public bool FullScroll(FocusSearchDirection direction) => true;
-    }
-
-    public partial class HorizontalScrollView : FrameLayout
-    {
-        public HorizontalScrollView(Context context) : base(context) { }
-        public HorizontalScrollView(Context context, IAttributeSet attrs) : base(context, attrs) { }
-    }
-
-    public sealed partial class Space : View
-    {
-        public Space(Context context) : base(context) { }
-        public Space(Context context, IAttributeSet attrs) : base(context, attrs) { }
-    }
-
     public partial class ImageView : View
     {
         public ImageView(Context context) : base(context) { }
@@ -99,7 +78,6 @@ namespace Android.Widget
         public void SetImageURI(Android.Net.Uri uri) { Drawable = uri == null ? null : BitmapFactory.DecodeStream(DeviceHost.OpenContent(uri)) is Bitmap b ? new BitmapDrawable(Resources, b) : null; }
         public void SetScaleType(ScaleType scaleType) { ImageScaleType = scaleType; }
         public void SetColorFilter(Color color) { }
-        public void SetColorFilter(Color color, PorterDuff.Mode mode) { }
         public void SetColorFilter(ColorFilter cf) { }
         public void ClearColorFilter() { }
     }
@@ -161,25 +139,6 @@ namespace Android.Widget
     {
         bool Checked { get; set; }
         void Toggle();
-    }
-
-    public partial class CheckBox : CompoundButton
-    {
-        public CheckBox(Context context) : base(context) { }
-        public CheckBox(Context context, IAttributeSet attrs) : base(context, attrs) { }
-    }
-
-    public partial class RadioButton : CompoundButton
-    {
-        public RadioButton(Context context) : base(context) { }
-        public RadioButton(Context context, IAttributeSet attrs) : base(context, attrs) { }
-        public override void Toggle() { if (!Checked) Checked = true; }
-    }
-
-    public partial class Switch : CompoundButton
-    {
-        public Switch(Context context) : base(context) { }
-        public Switch(Context context, IAttributeSet attrs) : base(context, attrs) { }
     }
 
     public partial class ProgressBar : View

@@ -12,22 +12,6 @@ namespace AndroidX.AppCompat.App
     {
         public AppCompatActivity() { }
         protected AppCompatActivity(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
-        public ActionBar SupportActionBar => null;
-        public AppCompatDelegate Delegate { get; } = new AppCompatDelegate();
-    }
-
-    public abstract partial class ActionBar : Java.Lang.Object
-    {
-        public abstract void Hide();
-        public abstract void Show();
-    }
-
-    public partial class AppCompatDelegate : Java.Lang.Object
-    {
-        public const int ModeNightNo = 1;
-        public const int ModeNightYes = 2;
-        public const int ModeNightFollowSystem = -1;
-        public static int DefaultNightMode { get; set; } = ModeNightFollowSystem;
     }
 
     public partial class AppCompatDialog : AndroidX.Activity.ComponentDialog
@@ -70,34 +54,9 @@ namespace AndroidX.AppCompat.Widget
         protected AppCompatImageView(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
     }
 
-    public partial class AppCompatImageButton : ImageButton
-    {
-        public AppCompatImageButton(Context context) : base(context) { }
-        public AppCompatImageButton(Context context, IAttributeSet attrs) : base(context, attrs) { }
-    }
-
-    public partial class AppCompatCheckBox : CheckBox
-    {
-        public AppCompatCheckBox(Context context) : base(context) { }
-        public AppCompatCheckBox(Context context, IAttributeSet attrs) : base(context, attrs) { }
-    }
-
     public partial class SwitchCompat : CompoundButton
     {
         public SwitchCompat(Context context) : base(context) { }
         public SwitchCompat(Context context, IAttributeSet attrs) : base(context, attrs) { }
-    }
-
-    public partial class LinearLayoutCompat : LinearLayout
-    {
-        public LinearLayoutCompat(Context context) : base(context) { }
-        public LinearLayoutCompat(Context context, IAttributeSet attrs) : base(context, attrs) { }
-    }
-
-    public partial class Toolbar : Android.Views.ViewGroup
-    {
-        public Toolbar(Context context) : base(context) { }
-        public Toolbar(Context context, IAttributeSet attrs) : base(context, attrs) { }
-        public string Title { get; set; }
     }
 }

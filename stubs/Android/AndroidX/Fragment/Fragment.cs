@@ -327,8 +327,6 @@ namespace AndroidX.Fragment.App
         public string Tag;
     }
 
-    public abstract partial class FragmentTransactionBase : Java.Lang.Object { }
-
     public partial class FragmentTransaction : Java.Lang.Object
     {
         private readonly FragmentManager _manager;

@@ -3,6 +3,7 @@
 // when it moves; nothing is drawn.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 
 namespace JavaVM.Yandex
 {
@@ -14,6 +15,14 @@ namespace JavaVM.Yandex
 
         // The Java side of a managed MapView (or subclass), if it has one.
         public static MapView Of(Java.Lang.Object view) => view == null ? null : VM.Deref(view.Handle) as MapView;
+
+        // What the map shows, for the device's screen (quoted, as a view's text): the camera and the placemarks on it.
+        public string Describe()
+        {
+            var c = Map.CameraPosition;
+            var marks = string.Join(", ", Map.MapObjects.Children.OfType<PlacemarkMapObject>().Select(p => FormattableString.Invariant($"({p.Geometry?.Latitude:0.#####}, {p.Geometry?.Longitude:0.#####})")));
+            return FormattableString.Invariant($" \"camera ({c.Target?.Latitude:0.#####}, {c.Target?.Longitude:0.#####}) zoom {c.Zoom:0.##}") + (marks.Length > 0 ? ", marks " + marks : "") + "\"";
+        }
 
         public override void Init(string signature, object[] args)
         {

@@ -76,13 +76,6 @@ namespace Android.Graphics.Drawables
         public override int IntrinsicHeight => Bitmap?.Height ?? -1;
     }
 
-    public partial class GradientDrawable : Drawable
-    {
-        public void SetColor(int argb) { }
-        public void SetCornerRadius(float radius) { }
-        public void SetStroke(int width, int color) { }
-    }
-
     public partial class AnimationDrawable : ResourceDrawable
     {
         public AnimationDrawable() : base(0) { }
@@ -94,32 +87,9 @@ namespace Android.Graphics.Drawables
         public void SetEnterFadeDuration(int ms) { }
         public void SetExitFadeDuration(int ms) { }
     }
-
-    public partial interface IAnimatable : Android.Runtime.IJavaObject
-    {
-        bool IsRunning { get; }
-        void Start();
-        void Stop();
-    }
 }
 
 namespace Android.Graphics
 {
     public partial class ColorFilter : Java.Lang.Object { }
-
-    public partial class PorterDuffColorFilter : ColorFilter
-    {
-        public PorterDuffColorFilter(Color color, PorterDuff.Mode mode) { }
-    }
-
-    public partial class PorterDuff : Java.Lang.Object
-    {
-        public sealed partial class Mode : Java.Lang.Object
-        {
-            private Mode() { }
-            public static Mode SrcIn { get; } = new Mode();
-            public static Mode SrcAtop { get; } = new Mode();
-            public static Mode Multiply { get; } = new Mode();
-        }
-    }
 }

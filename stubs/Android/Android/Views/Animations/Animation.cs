@@ -25,16 +25,6 @@ namespace Android.Views.Animations
         public override float GetInterpolation(float input) => (float)(Math.Cos((input + 1) * Math.PI) / 2.0 + 0.5);
     }
 
-    public partial class DecelerateInterpolator : BaseInterpolator
-    {
-        public override float GetInterpolation(float input) => 1f - (1f - input) * (1f - input);
-    }
-
-    public partial class AccelerateInterpolator : BaseInterpolator
-    {
-        public override float GetInterpolation(float input) => input * input;
-    }
-
     public abstract partial class Animation : Java.Lang.Object
     {
         private IAnimationListener _listener;
@@ -94,21 +84,5 @@ namespace Android.Views.Animations
         public RotateAnimation(float fromDegrees, float toDegrees, Dimension pivotXType, float pivotXValue, Dimension pivotYType, float pivotYValue) : this(fromDegrees, toDegrees) { }
         public float FromDegrees { get; }
         public float ToDegrees { get; }
-    }
-
-    public partial class AlphaAnimation : Animation
-    {
-        public AlphaAnimation(float fromAlpha, float toAlpha) { }
-    }
-
-    public partial class ScaleAnimation : Animation
-    {
-        public ScaleAnimation(float fromX, float toX, float fromY, float toY) { }
-        public ScaleAnimation(float fromX, float toX, float fromY, float toY, Dimension pivotXType, float pivotXValue, Dimension pivotYType, float pivotYValue) { }
-    }
-
-    public partial class TranslateAnimation : Animation
-    {
-        public TranslateAnimation(float fromXDelta, float toXDelta, float fromYDelta, float toYDelta) { }
     }
 }

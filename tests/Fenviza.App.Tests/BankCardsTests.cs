@@ -1,0 +1,153 @@
+using Android.App;
+using AndroidX.Core.Content;
+using AndroidX.RecyclerView.Widget;
+using Android.Widget;
+using Fenviza.AppAndroid;
+using Fenviza.Device;
+using Xunit;
+
+namespace Fenviza.App.Tests;
+
+/// <summary>Payment cards as stubs/Device drives them: the list and its default, a new card through 3-D Secure, deleting one.</summary>
+[Collection("app")]
+public class BankCardsTests
+{
+    const string Phone10 = "9123450012";
+    readonly ServerFixture _server;
+
+    public BankCardsTests(ServerFixture server)
+    {
+        _server = server;
+        // The TermUrl's host (README "Settings"): the server's stand-in serves /WebFormPost/GetWebViewData.
+        Environment.SetEnvironmentVariable("FENVIZA_CLOUDPAYMENTS_URI", Environment.GetEnvironmentVariable("FENVIZA_URI"));
+    }
+
+    /// <summary>Opens the card list from the account screen, logging in through the login screen first if needed.</summary>
+    string Cards()
+    {
+        if (DeviceHost.TopActivity == null)
+        {
+            DeviceHost.SetLocation(54.9862, 73.3751);
+            Phone.Start();
+        }
+        for (int i = 0; i < 8 && DeviceHost.FindView("constraintLayout_CardsButton") == null; i++)
+        {
+            if (DeviceHost.Dialogs.Count > 0) Phone.Run("back");
+            else if (DeviceHost.FindView("doneButton") != null) Phone.Run("tap doneButton");
+            else if (DeviceHost.FindView("layout_fragment_login_phone_edittext") is TextView phone)
+            {
+                if (phone.Text.Length < 18) Phone.Run("type layout_fragment_login_phone_edittext " + Phone10);
+                Phone.Run("tap layout_fragment_login_send_code_button");
+                string code;
+                lock (_server.Store) code = _server.Store.PendingCodes["+7" + Phone10];
+                Phone.Run("type layout_fragment_login_code_edittext_1 " + code);
+            }
+            else Phone.Run("tap accountFloatingButton");
+        }
+        return Phone.Run("tap constraintLayout_CardsButton");
+    }
+
+    /// <summary>Types a card on the new-card sheet (opened from the list) and taps "add".</summary>
+    static string Add(string number, string monthYear, string cvc)
+    {
+        Phone.Run("tap addNewBankCardsButton");
+        Phone.Run("type FragmentBankCardsNew_CardNumberInputText " + number);
+        Phone.Run("type FragmentBankCardsNew_MonthYearInputText " + monthYear);
+        Phone.Run("type FragmentBankCardsNew_CvcInputText " + cvc);
+        return Phone.Run("tap FragmentBankCardsNew_AddBankCardButton");
+    }
+
+    /// <summary>The list position of the card whose number ends so, or -1.</summary>
+    static int Position(string last4)
+    {
+        var list = (RecyclerView)DeviceHost.FindView("bankCardsRecyclerView");
+        for (int i = 0; i < list.GetAdapter().ItemCount; i++)
+            if (((TextView)DeviceHost.FindInItem(list, i, "bankCardText")).Text.EndsWith(last4)) return i;
+        return -1;
+    }
+
+    static bool IsDefault(string last4) =>
+        DeviceHost.FindInItem((RecyclerView)DeviceHost.FindView("bankCardsRecyclerView"), Position(last4), "isDefaultBankCardLayout").Visibility == Android.Views.ViewStates.Visible;
+
+    List<Fenviza.Server.Card> ServerCards()
+    {
+        lock (_server.Store) return _server.Store.AccountsByPhone["+7" + Phone10].Cards.ToList();
+    }
+
+    void AddConfirmed(string number, string monthYear, string cvc)
+    {
+        Cards();
+        Assert.Contains("android:alertTitle TextView \"Подтверждение карты\"", Add(number, monthYear, cvc));
+        Assert.Contains("toast: Карта добавлена", Phone.Run("tap android:button1")); // the WebView passes the ACS page and the TermUrl
+    }
+
+    [Fact]
+    public void ANewCardPassesThreeDSecureAndIsListedAsTheDefault()
+    {
+        AddConfirmed("5555555555554444", "1129", "321");
+
+        var list = Cards();
+        Assert.Contains("bankCardText AppCompatTextView \"···· ···· ···· 4444\"", list);
+        Assert.True(IsDefault("4444"));
+        Assert.Contains(ServerCards(), c => c.Mask == "5555 55** **** 4444" && c.Type == "MasterCard");
+    }
+
+    [Fact]
+    public void ATapMakesACardTheDefaultTheBasketUses()
+    {
+        AddConfirmed("2200000000000004", "0528", "111");
+        AddConfirmed("4111111111111111", "0927", "222");
+        Cards();
+        Assert.True(IsDefault("1111"));
+
+        Phone.Run($"tap bankCardsRecyclerView {Position("0004")}");
+        Cards();
+        Assert.True(IsDefault("0004"));
+        Assert.False(IsDefault("1111"));
+        Assert.EndsWith("0004", SupportModules.GetCurrentBankCardAsync().Result.Mask);
+    }
+
+    [Fact]
+    public void AHeldCardIsDeletedOnceConfirmed()
+    {
+        AddConfirmed("4012888888881881", "0830", "333");
+        Cards();
+
+        var ask = Phone.Run($"hold bankCardsRecyclerView {Position("1881")}");
+        Assert.Contains("android:alertTitle TextView \"Удаляем эту карту?\"", ask);
+        Phone.Run("tap android:button1");
+
+        Cards();
+        Assert.Equal(-1, Position("1881"));
+        Assert.DoesNotContain(ServerCards(), c => c.Mask.EndsWith("1881"));
+    }
+
+    [Fact]
+    public void AWrongNumberIsRefusedOnThePhoneAndAPastDateByTheServer()
+    {
+        Cards();
+        var wrong = Add("4242424242424241", "1230", "123"); // fails the Luhn check
+        Assert.DoesNotContain("Подтверждение карты", wrong);
+        var label = (TextView)DeviceHost.FindView("FragmentBankCardsNew_CardNumberText");
+        Assert.Equal(ContextCompat.GetColor(Application.Context, Resource.Color.GrayDark), label.CurrentTextColor);
+        lock (_server.Store) Assert.Empty(_server.Store.PendingCards.Values.Where(p => p.Mask.EndsWith("4241")));
+
+        Cards();
+        var past = Add("4242424242424242", "0120", "123");
+        Assert.Contains("toast: Карта не добавлена, попробуйте снова", past);
+        Assert.DoesNotContain("Подтверждение карты", past);
+    }
+
+    [Fact]
+    public void TheCryptogramCarriesTheOpenDigitsAndAnRsaBlock()
+    {
+        var module = AndroidCloudPaymentsModule.Instance;
+        var first = module.GetCardCryptogram("4242424242424242", "1230", "123", "pk_test");
+        var second = module.GetCardCryptogram("4242424242424242", "1230", "123", "pk_test");
+
+        Assert.StartsWith("01" + "424242" + "4242" + "3012" + "04", first);
+        Assert.Equal(256, Convert.FromBase64String(first.Substring(18)).Length); // one block of the 2048-bit key, no line breaks
+        Assert.NotEqual(first, second); // PKCS#1 padding is random
+        Assert.Equal("", module.GetCardCryptogram("4242", "1230", "123", "pk_test")); // a failed encryption gives nothing to send
+    }
+}
