@@ -337,6 +337,8 @@ namespace Fenviza.AppAndroid
 
             await AndroidState.Instance.ConnectorModule.DisableNearestStockIdAsync();
 
+            // The stored login token goes too, so the account button opens the login screen again.
+            await AndroidState.Instance.DataModule.ClearDataValueAsync(DataTypes.Token);
             await AndroidState.Instance.DataModule.ClearDataValueAsync(DataTypes.SessionId);
             await AndroidState.Instance.DataModule.ClearDataValueAsync(DataTypes.AccountCode);
             await AndroidState.Instance.DataModule.ClearDataValueAsync(DataTypes.AccountCodeDateTime);

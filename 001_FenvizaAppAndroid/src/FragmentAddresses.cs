@@ -203,6 +203,7 @@ namespace Fenviza.AppAndroid
         private async Task OnNewAddress()
         {
             await DismissAsync();
+            FragmentMap.Instance.IsNewAddress = true;
             await AndroidState.Instance.FragmentModule.CommitFragmentAsync(FragmentsTypes.Map);
         }
 

@@ -1001,14 +1001,14 @@ namespace Fenviza.AppAndroid
             if (promocode.IsExistPromocode)
             {
                 // The promo code is checked on the server just before ordering. A rejected code is
-                // cleared and the basket is reloaded through OnPromocodeUpdate.
+                // cleared, its error shown, and the basket is reloaded through OnPromocodeUpdate.
                 CheckPromocodeResultItem promocodeResult = await AndroidState.Instance.ConnectorModule.CheckPromocodeAsync(promocode: promocode.Code);
                 if (promocodeResult.CheckPromocodeResultType == CheckPromocodeResultTypes.Error)
                 {
                     new AlertDialogFenviza()
                     {
                         Title = Localize.Instance.CurrentLanguage.PromocodeOrder,
-                        Message = promocodeResult.Message,
+                        Message = promocodeResult.Error,
                         IsSetPositiveButton = true,
                         PositiveButtonText = Localize.Instance.CurrentLanguage.PromocodeOrder_Yes
                     }.Show(AndroidState.Instance.AppContext);

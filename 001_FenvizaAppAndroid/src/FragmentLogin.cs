@@ -516,6 +516,8 @@ namespace Fenviza.AppAndroid
             _animateVisible.HideView(_сodeEditText3, 100);
             _animateVisible.HideView(_сodeEditText4, 100);
             _animateVisible.HideView(_repeatPhoneButton, 100);
+            // A countdown that has already ended no longer hides the resend button on cancel.
+            _animateVisible.HideView(_repeatCodeButton, 100);
 
             _timerResendCodeToken?.Cancel();
 

@@ -68,6 +68,8 @@ namespace Fenviza.AppAndroid
         private FloatingActionButton _locationFinderButton;
 
         public GeoCoderAddressItem AddressFromMapManually { get; set; } = null;
+        /// <summary>Set by the address list's "add address": the accepted point is then completed in the edit sheet.</summary>
+        public bool IsNewAddress { get; set; }
         private string _acceptedStreet;
         private string _acceptedLatitude;
         private string _acceptedLongitude;
@@ -189,6 +191,7 @@ namespace Fenviza.AppAndroid
             _acceptedStreet = string.Empty;
             _acceptedLatitude = string.Empty;
             _acceptedLongitude = string.Empty;
+            IsNewAddress = false;
 
             await AndroidState.Instance.FragmentModule.CommitBackFragmentAsync();
         }
@@ -279,10 +282,11 @@ namespace Fenviza.AppAndroid
             await AndroidState.Instance.FavoritesModule.SetFavoritesAsync(favorites);
             AndroidState.Instance.FragmentModule.OnFavoritesUpdate();
 
-            // A further address (added from the address list) is completed in the edit sheet:
-            // no saved address has id 0, so it saves the stored street with the details entered.
-            if (!isFirstTempAddress)
+            // An address added from the address list is completed in the edit sheet: no saved
+            // address has id 0, so it saves the stored street with the details entered.
+            if (IsNewAddress)
             {
+                IsNewAddress = false;
                 FragmentAddressEdit.Instance.AddressItemId = 0;
                 await AndroidState.Instance.FragmentModule.CommitFragmentAsync(FragmentsTypes.AddressEdit);
             }

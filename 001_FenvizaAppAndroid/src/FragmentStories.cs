@@ -132,6 +132,9 @@ namespace Fenviza.AppAndroid
             
             _metrics = AndroidState.Instance.AppContext.Resources.DisplayMetrics;
             _density = global::Android.Content.Res.Resources.System.DisplayMetrics.Density;
+            // Taps right of this x move forward; the simulated tap uses it to land on the right
+            // half, so it is set before the first slide's bar runs out.
+            _screenCenter = _metrics.WidthPixels / 2;
 
             FragmentCreateState = FragmentCreateStateTypes.Created;
         }
@@ -161,7 +164,7 @@ namespace Fenviza.AppAndroid
                 await StartProgress(0);
             });
 
-            // The snap helper and screen center are set up only on the first commit; attaching the
+            // The snap helper is set up only on the first commit; attaching the
             // helper twice would throw.
             if (CommitState is CommitStateTypes.Committed or CommitStateTypes.Committing)
             {
@@ -178,10 +181,6 @@ namespace Fenviza.AppAndroid
         {
             PagerSnapHelper snapHelper = new PagerSnapHelper();
             snapHelper.AttachToRecyclerView(_storiesRecyclerView); 
-            
-            // Taps right of this x move forward; the simulated tap uses it to land on the right
-            // half.
-            _screenCenter = _metrics.WidthPixels / 2;
 
             CommitState = CommitStateTypes.Committed;
         }

@@ -6,7 +6,7 @@
 //   tap ID | tap LIST POS [ID] (an item, or a view in it) | hold ID | hold LIST POS [ID] (a long press) | touch ID X Y | type ID TEXT | enter [ID] | back | map ID LAT LON | location LAT LON
 //   location off | location on (the phone's location service) | location deny (location permission taken away and denied)
 //   push TITLE|BODY|DATA   (DATA as k=v&k=v, e.g. id=5&imageUrl=http://...) | open N (taps notification #N)
-//   pick PATH (the next picker the app opens answers with this file) | quit
+//   pick PATH (the next picker the app opens answers with this file) | pull ID (pull to refresh) | link ID [N] (taps the N-th link of a text) | quit
 using System.Globalization;
 using System.Text;
 using Android.App;
@@ -65,6 +65,7 @@ public static class Phone
     /// <summary>Does one input, runs the app until idle and returns the screen (or what was wrong with the input).</summary>
     public static string Run(string command)
     {
+        DeviceHost.Prepare(); // the input comes on the main thread (a test may call from another thread than the last)
         var words = command.Split(' ', StringSplitOptions.RemoveEmptyEntries);
         string Rest(int from) => string.Join(' ', words.Skip(from));
         double Number(int i) => double.Parse(words[i], CultureInfo.InvariantCulture);
@@ -83,6 +84,8 @@ public static class Phone
                     (held ?? throw new ArgumentException("no " + Rest(2) + " in " + words[1])).PerformLongClick();
                     break;
                 case "touch": DeviceHost.Tap(Find(words[1]), (float)Number(2), (float)Number(3)); break;
+                case "pull": (Find(words[1]) as AndroidX.SwipeRefreshLayout.Widget.SwipeRefreshLayout ?? throw new ArgumentException(words[1] + " is no pull-to-refresh")).PullToRefresh(); break;
+                case "link": if (!DeviceHost.TapSpan(Find(words[1]) as Android.Widget.TextView ?? throw new ArgumentException(words[1] + " is no text"), words.Length > 2 ? int.Parse(words[2]) : 0)) throw new ArgumentException("no link " + Rest(2) + " in " + words[1]); break;
                 case "type": DeviceHost.Type(Find(words[1]), Rest(2)); break;
                 case "enter": DeviceHost.PressKey(Keycode.Enter, words.Length > 1 ? Find(words[1]) : null); break; // the keyboard's action key (search, done ...)
                 case "back": DeviceHost.Back(); break;
@@ -109,7 +112,7 @@ public static class Phone
                     var file = Rest(1);
                     DeviceHost.AnswerActivityForResult = _ => { DeviceHost.AnswerActivityForResult = _ => (Result.Canceled, null); return (Result.Ok, new Android.Content.Intent().SetData(Android.Net.Uri.FromFile(new Java.IO.File(file)))); };
                     break;
-                default: return "? commands: tap ID | tap LIST POS [ID] | hold ID | hold LIST POS [ID] | touch ID X Y | type ID TEXT | enter [ID] | back | map ID LAT LON | location LAT LON|on|off|deny | push TITLE|BODY|k=v&k=v | open N | pick PATH | quit";
+                default: return "? commands: tap ID | tap LIST POS [ID] | hold ID | hold LIST POS [ID] | touch ID X Y | type ID TEXT | enter [ID] | back | map ID LAT LON | location LAT LON|on|off|deny | push TITLE|BODY|k=v&k=v | open N | pick PATH | pull ID | link ID [N] | quit";
             }
         }
         catch (Exception e) when (e is ArgumentException or FormatException or IndexOutOfRangeException)

@@ -18,8 +18,6 @@ public class BankCardsTests
     public BankCardsTests(ServerFixture server)
     {
         _server = server;
-        // The TermUrl's host (README "Settings"): the server's stand-in serves /WebFormPost/GetWebViewData.
-        Environment.SetEnvironmentVariable("FENVIZA_CLOUDPAYMENTS_URI", Environment.GetEnvironmentVariable("FENVIZA_URI"));
     }
 
     /// <summary>Opens the card list from the account screen, logging in through the login screen first if needed.</summary>
@@ -30,7 +28,7 @@ public class BankCardsTests
             DeviceHost.SetLocation(54.9862, 73.3751);
             Phone.Start();
         }
-        for (int i = 0; i < 8 && DeviceHost.FindView("constraintLayout_CardsButton") == null; i++)
+        for (int i = 0; i < 8 && (DeviceHost.Dialogs.Count > 0 || DeviceHost.FindView("constraintLayout_CardsButton") == null); i++)
         {
             if (DeviceHost.Dialogs.Count > 0) Phone.Run("back");
             else if (DeviceHost.FindView("doneButton") != null) Phone.Run("tap doneButton");
@@ -39,7 +37,7 @@ public class BankCardsTests
                 if (phone.Text.Length < 18) Phone.Run("type layout_fragment_login_phone_edittext " + Phone10);
                 Phone.Run("tap layout_fragment_login_send_code_button");
                 string code;
-                lock (_server.Store) code = _server.Store.PendingCodes["+7" + Phone10];
+                lock (_server.Store) code = _server.Store.PendingCodes["7" + Phone10];
                 Phone.Run("type layout_fragment_login_code_edittext_1 " + code);
             }
             else Phone.Run("tap accountFloatingButton");
@@ -71,7 +69,8 @@ public class BankCardsTests
 
     List<Fenviza.Server.Card> ServerCards()
     {
-        lock (_server.Store) return _server.Store.AccountsByPhone["+7" + Phone10].Cards.ToList();
+        int id = Task.Run(AndroidState.Instance.AccountInfoModule.GetAccountInfoAsync).Result.Id; // whoever the app is logged in as
+        lock (_server.Store) return _server.Store.AccountsByPhone.Values.Single(a => a.Id == id).Cards.ToList();
     }
 
     void AddConfirmed(string number, string monthYear, string cvc)
@@ -104,7 +103,7 @@ public class BankCardsTests
         Cards();
         Assert.True(IsDefault("0004"));
         Assert.False(IsDefault("1111"));
-        Assert.EndsWith("0004", SupportModules.GetCurrentBankCardAsync().Result.Mask);
+        Assert.EndsWith("0004", Task.Run(SupportModules.GetCurrentBankCardAsync).Result.Mask); // the card the basket pays with
     }
 
     [Fact]

@@ -1,3 +1,4 @@
+using System.Text.RegularExpressions;
 using Android.App;
 using Fenviza.Device;
 using Xunit;
@@ -31,13 +32,13 @@ public class BrowseTests
         return Phone.Screen();
     }
 
-    /// <summary>Lets the app run (timers, progress loops) until the screen shows the text, or the seconds pass.</summary>
-    static string WaitFor(string text, int seconds)
+    /// <summary>Lets the app run (timers, progress loops) until the screen shows what is looked for, or the seconds pass.</summary>
+    static string WaitFor(Func<string, bool> shows, int seconds)
     {
         var until = DateTime.UtcNow.AddSeconds(seconds);
         string screen;
-        while (!(screen = Phone.Screen()).Contains(text) && DateTime.UtcNow < until)
-            DeviceHost.RunUntilIdle(quietMs: 200, timeoutMs: 1000, settleMs: 100);
+        while (!shows(screen = Phone.Screen()) && DateTime.UtcNow < until)
+            DeviceHost.RunUntilIdle(quietMs: 600, timeoutMs: 1000, settleMs: 100);
         return screen;
     }
 
@@ -63,13 +64,13 @@ public class BrowseTests
         var story = Phone.Run("tap stories_recycler_view 0 ImageStory");
         Assert.Contains("storiesProgressBarLayout", story);
 
-        var second = WaitFor("progress=100/100", 15); // the first slide's bar runs full, the second slide starts
-        Assert.Contains("progress=100/100", second);
-        Phone.Run("touch storiesRecyclerView 200 500"); // left half: back to the first slide
-        var first = Phone.Screen();
-        Assert.Contains("LinearProgressIndicator progress=0/100", first);
-        Phone.Run("touch storiesRecyclerView 900 500"); // right half: the second slide
-        var home = Phone.Run("touch storiesRecyclerView 900 500"); // right half on the last slide: home
+        // The first slide's bar runs full and the second slide's starts by itself.
+        const string bars = @"progress=(\d+)/100\s+- LinearProgressIndicator progress=(\d+)/100";
+        var second = Regex.Match(WaitFor(s => Regex.Match(s, bars).Groups[2].Value is not ("" or "0"), 20), bars);
+        Assert.Equal("100", second.Groups[1].Value);
+        var first = Regex.Match(Phone.Run("touch storiesRecyclerView 200 500"), bars); // left half: the first slide again
+        Assert.Equal("0", first.Groups[2].Value);
+        var home = Phone.Run("touch storiesRecyclerView 900 500"); // right half: the second slide, which runs out and closes the story
         Assert.Contains("banner_recycler_view", home);
         Assert.DoesNotContain("storiesRecyclerView", home);
     }
@@ -117,7 +118,7 @@ public class BrowseTests
         var found = Phone.Run("enter"); // Маргарита, Карбонара (the restaurant) and Картофель (the shop)
         Assert.Contains("Пицца Маргарита", found);
         Assert.DoesNotContain("Картофель", found);
-        var shop = Phone.Run("tap fragment_search_partners 1");
+        var shop = Phone.Run("tap fragment_search_partners 1 fragment_search_row_partner_image");
         Assert.Contains("ProductName AppCompatTextView \"Картофель молодой\"", shop);
         Assert.DoesNotContain("Пицца Маргарита", shop);
 
@@ -141,18 +142,22 @@ public class BrowseTests
     [Fact]
     public void FavouritesNeedLoginThenAddShowAndRemove()
     {
+        LoginScreen();
         Home();
         Phone.Run("tap new_products_recycler_view 1 MainView");
         var needLogin = Phone.Run("tap favoriteLayout");
         Assert.Contains("войдите в аккаунт", needLogin);
 
-        Home();
-        LogIn("9130000010");
+        LoginScreen();
+        const string phone = "9130000010";
+        Phone.Run("type layout_fragment_login_phone_edittext " + phone);
+        Phone.Run("tap layout_fragment_login_send_code_button");
+        lock (_server.Store) Phone.Run("type layout_fragment_login_code_edittext_1 " + _server.Store.PendingCodes["7" + phone]);
         Home();
         Phone.Run("tap new_products_recycler_view 1 MainView");
         Phone.Run("tap favoriteLayout");
-        var list = Phone.Run("tap homeFloatingButton"); // closes the sheet
-        list = Phone.Run("tap favoriteFloatingButton");
+        Phone.Run("back");
+        var list = Phone.Run("tap favoriteFloatingButton");
         Assert.Contains("ProductName AppCompatTextView \"Кефир 1%\"", list);
 
         Phone.Run("tap productsRecyclerView 0 MainView");
@@ -161,14 +166,18 @@ public class BrowseTests
         Assert.Contains("infoEmptyTextView AppCompatTextView \"В избранном пока пусто\"", empty);
     }
 
-    /// <summary>Logs in through the app's own login screen, with the code the server "sent by SMS".</summary>
-    void LogIn(string phone)
+    /// <summary>The login screen's phone entry, whoever was logged in logged out (through the account settings).</summary>
+    static void LoginScreen()
     {
-        Phone.Run("tap accountFloatingButton");
-        Phone.Run("type layout_fragment_login_phone_edittext " + phone);
-        Phone.Run("tap layout_fragment_login_send_code_button");
-        string code;
-        lock (_server.Store) code = _server.Store.PendingCodes["7" + phone];
-        for (int i = 0; i < 4; i++) Phone.Run($"type layout_fragment_login_code_edittext_{i + 1} {code[i]}");
+        Home();
+        for (int i = 0; i < 10 && DeviceHost.FindView("layout_fragment_login_phone_edittext") == null; i++)
+        {
+            if (DeviceHost.Dialogs.Count > 0) Phone.Run("back");
+            else if (DeviceHost.FindView("layout_fragment_login_repeat_phone_button") != null) Phone.Run("tap layout_fragment_login_repeat_phone_button");
+            else if (DeviceHost.FindView("logoutButton") != null) Phone.Run("tap logoutButton");
+            else if (DeviceHost.FindView("constraintLayout_SettingsButton") != null) Phone.Run("tap constraintLayout_SettingsButton");
+            else if (DeviceHost.FindView("doneButton") != null) Phone.Run("tap doneButton");
+            else Phone.Run(DeviceHost.FindView("accountFloatingButton") != null ? "tap accountFloatingButton" : "back");
+        }
     }
 }

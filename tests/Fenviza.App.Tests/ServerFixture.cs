@@ -22,6 +22,7 @@ public class ServerFixture : IDisposable
         Environment.SetEnvironmentVariable("FENVIZA_URI", url);
         Environment.SetEnvironmentVariable("FENVIZA_API_URI", url);
         Environment.SetEnvironmentVariable("FENVIZA_YANDEX_SEARCH_URI", url + "v1/");
+        Environment.SetEnvironmentVariable("FENVIZA_CLOUDPAYMENTS_URI", url);
     }
 
     public void Dispose() => _app.StopAsync().GetAwaiter().GetResult();

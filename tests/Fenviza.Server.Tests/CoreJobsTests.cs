@@ -194,8 +194,9 @@ public class CoreJobsTests(ServerFixture server)
         using var stored = new MemoryStream();
         await (await Connector.GetImagesStreamAsync(sent.Files[0])).CopyToAsync(stored);
 
-        Assert.Equal("Где мой заказ?", dialog[0].Message);
-        Assert.Equal(sent.Files, dialog[1].Files);
+        Assert.Equal(SupportChatItemTypes.ChatDateDivider, dialog[0].SupportChatItemType); // today's date before the day's first message
+        Assert.Equal("Где мой заказ?", dialog[1].Message);
+        Assert.Equal(sent.Files, dialog[2].Files);
         Assert.Equal(picture, stored.ToArray());
     }
 

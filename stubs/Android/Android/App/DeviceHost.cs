@@ -135,7 +135,8 @@ namespace Android.App
         /// <summary>Makes the calling thread the app's main thread (its looper and SynchronizationContext).</summary>
         public static void Prepare()
         {
-            if (Looper.MainLooper.Thread != System.Threading.Thread.CurrentThread) Looper.PrepareMainLooper();
+            // Also when another SynchronizationContext was put on the thread (a test framework does, per test).
+            if (Looper.MainLooper.Thread != System.Threading.Thread.CurrentThread || System.Threading.SynchronizationContext.Current != Looper.MainLooper.SynchronizationContext) Looper.PrepareMainLooper();
         }
 
         /// <summary>Runs the main looper until the app is idle (see Looper.RunUntilIdle).</summary>
@@ -564,7 +565,14 @@ namespace Android.App
         {
             ArgumentNullException.ThrowIfNull(view);
             if (view is DatePicker dp && DateTime.TryParse(text, out var date)) { dp.UpdateDate(date.Year, date.Month - 1, date.Day); return; }
-            if (view is TimePicker tp && TimeSpan.TryParse(text, out var time)) { tp.Hour = time.Hours; tp.Minute = time.Minutes; return; }
+            if (view is TimePicker tp && TimeSpan.TryParse(text, out var time))
+            {
+                // A minute spinner with labels (e.g. 00, 10 ... 50) takes the index of the last label not after the minute.
+                var labels = (tp.FindViewById(Android.Resource.Id.Minute) as NumberPicker)?.DisplayedValues;
+                tp.Hour = time.Hours;
+                tp.Minute = labels == null ? time.Minutes : Math.Max(0, Array.FindLastIndex(labels, l => int.TryParse(l, out int m) && m <= time.Minutes));
+                return;
+            }
             if (view is NumberPicker np && int.TryParse(text, out int n)) { np.Value = n; return; }
             if (!view.IsFocused) { Tap(view); view.RequestFocus(); }
             foreach (char c in text)
@@ -573,7 +581,10 @@ namespace Android.App
                 if (target == null) return;
                 var e = target.EditableText;
                 int at = Math.Clamp(target.SelectionEnd, 0, e.Length());
-                e.Insert(at, c.ToString());
+                // The typed character goes through the field's input filters first (e.g. a length limit), as on Android.
+                Java.Lang.ICharSequence typed = new Java.Lang.String(c.ToString());
+                foreach (var f in target.GetFilters()) typed = f.FilterFormatted(typed, 0, typed.Length(), e, at, at) ?? typed;
+                e.Insert(at, typed.ToString());
                 Looper.RunUntilIdle(quietMs: 50, timeoutMs: 2000, settleMs: 0);
             }
         }

@@ -241,7 +241,7 @@ namespace Android.App
         public DatePickerDialog(Context context, int themeResId, IOnDateSetListener listener, int year, int monthOfYear, int dayOfMonth) : base(context, themeResId)
         {
             _listener = listener;
-            DatePicker = new DatePicker(context);
+            DatePicker = new DatePicker(context) { Id = Android.Resource.Id.DatePicker };
             DatePicker.UpdateDate(year, monthOfYear, dayOfMonth);
             SetButton((int)DialogButtonType.Positive, "OK", null);
             SetButton((int)DialogButtonType.Negative, "Cancel", null);

@@ -15,6 +15,7 @@ namespace Android
             /// <summary>com.android.internal.R.id.alertTitle, found with GetIdentifier("alertTitle", "id", "android").</summary>
             internal const int AlertTitle = 16909089;
             internal const int TimePicker = 16909490;
+            internal const int DatePicker = 16908996;
             internal const int Minute = 16909198;
             internal const int Hour = 16909094;
             internal const int AmPm = 16908861;

@@ -66,7 +66,8 @@ namespace AndroidX.RecyclerView.Widget
 
         public void SetAdapter(Adapter adapter)
         {
-            if (_adapter == adapter) return;
+            // The same adapter set again: its data is taken as new, every item is bound again (as Android does).
+            if (_adapter == adapter) { RequestItemsLayout(); return; }
             if (_adapter != null)
             {
                 _adapter.Detach(this);

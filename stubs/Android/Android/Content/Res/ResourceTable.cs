@@ -24,7 +24,7 @@ namespace Android.Content.Res
         {
             ["content"] = Android.Resource.Id.Content, ["message"] = Android.Resource.Id.Message, ["title"] = Android.Resource.Id.Title,
             ["button1"] = Android.Resource.Id.Button1, ["button2"] = Android.Resource.Id.Button2, ["button3"] = Android.Resource.Id.Button3,
-            ["alertTitle"] = Android.Resource.Id.AlertTitle, ["timePicker"] = Android.Resource.Id.TimePicker, ["minute"] = Android.Resource.Id.Minute,
+            ["alertTitle"] = Android.Resource.Id.AlertTitle, ["timePicker"] = Android.Resource.Id.TimePicker, ["datePicker"] = Android.Resource.Id.DatePicker, ["minute"] = Android.Resource.Id.Minute,
             ["hour"] = Android.Resource.Id.Hour, ["amPm"] = Android.Resource.Id.AmPm, ["home"] = Android.Resource.Id.Home,
         };
 
