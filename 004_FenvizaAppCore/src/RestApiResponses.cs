@@ -21,28 +21,8 @@ namespace Fenviza.AppCore.RestApiResponses
     /// Reply of api/products/{id}. InitialWeight is in grams; Galleries holds one list of image
     /// sizes per photo.
     /// </summary>
-    public class Product
+    public class Product : Models.Product
     {
-        public int Id { get; set; }
-
-        public string? Name { get; set; }
-
-        public string? WeightString { get; set; }
-
-        public double DiscountPrice { get; set; }
-
-        public double Price { get; set; }
-
-        public string? Photo { get; set; }
-
-        public string? Details { get; set; }
-
-        public string? Ingredients { get; set; }
-
-        public string? WeightType { get; set; }
-
-        public double InitialWeight { get; set; }
-
         public ProductGallery[][]? Galleries { get; set; }
     }
 

@@ -23,25 +23,7 @@ public class BankCardsTests
     /// <summary>Opens the card list from the account screen, logging in through the login screen first if needed.</summary>
     string Cards()
     {
-        if (DeviceHost.TopActivity == null)
-        {
-            DeviceHost.SetLocation(54.9862, 73.3751);
-            Phone.Start();
-        }
-        for (int i = 0; i < 8 && (DeviceHost.Dialogs.Count > 0 || DeviceHost.FindView("constraintLayout_CardsButton") == null); i++)
-        {
-            if (DeviceHost.Dialogs.Count > 0) Phone.Run("back");
-            else if (DeviceHost.FindView("doneButton") != null) Phone.Run("tap doneButton");
-            else if (DeviceHost.FindView("layout_fragment_login_phone_edittext") is TextView phone)
-            {
-                if (phone.Text.Length < 18) Phone.Run("type layout_fragment_login_phone_edittext " + Phone10);
-                Phone.Run("tap layout_fragment_login_send_code_button");
-                string code;
-                lock (_server.Store) code = _server.Store.PendingCodes["7" + Phone10];
-                Phone.Run("type layout_fragment_login_code_edittext_1 " + code);
-            }
-            else Phone.Run("tap accountFloatingButton");
-        }
+        _server.ReachAccount(Phone10, "constraintLayout_CardsButton");
         return Phone.Run("tap constraintLayout_CardsButton");
     }
 

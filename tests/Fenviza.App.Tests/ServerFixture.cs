@@ -1,3 +1,6 @@
+using Android.App;
+using Android.Widget;
+using Fenviza.Device;
 using Fenviza.Server;
 using Microsoft.AspNetCore.Builder;
 using Xunit;
@@ -23,6 +26,33 @@ public class ServerFixture : IDisposable
         Environment.SetEnvironmentVariable("FENVIZA_API_URI", url);
         Environment.SetEnvironmentVariable("FENVIZA_YANDEX_SEARCH_URI", url + "v1/");
         Environment.SetEnvironmentVariable("FENVIZA_CLOUDPAYMENTS_URI", url);
+    }
+
+    /// <summary>
+    /// Starts the app if it isn't running, then goes to the account screen (until the view `until` shows), logging in
+    /// through the login screen with phone10 if needed.
+    /// </summary>
+    public void ReachAccount(string phone10, string until)
+    {
+        if (DeviceHost.TopActivity == null)
+        {
+            DeviceHost.SetLocation(54.9862, 73.3751);
+            Phone.Start();
+        }
+        for (int i = 0; i < 10 && (DeviceHost.Dialogs.Count > 0 || DeviceHost.FindView(until) == null); i++)
+        {
+            if (DeviceHost.Dialogs.Count > 0) Phone.Run("back");
+            else if (DeviceHost.FindView("doneButton") != null) Phone.Run("tap doneButton");
+            else if (DeviceHost.FindView("layout_fragment_login_phone_edittext") is TextView phone)
+            {
+                if (phone.Text.Length < 18) Phone.Run("type layout_fragment_login_phone_edittext " + phone10);
+                Phone.Run("tap layout_fragment_login_send_code_button");
+                string code;
+                lock (Store) code = Store.PendingCodes["7" + phone10];
+                Phone.Run("type layout_fragment_login_code_edittext_1 " + code);
+            }
+            else Phone.Run(DeviceHost.FindView("accountFloatingButton") != null ? "tap accountFloatingButton" : "back");
+        }
     }
 
     public void Dispose() => _app.StopAsync().GetAwaiter().GetResult();

@@ -22,25 +22,7 @@ public class SupportTests
     /// <summary>The account screen, logging in through the login screen first if needed; returns the signed-in account.</summary>
     Account LogIn()
     {
-        if (DeviceHost.TopActivity == null)
-        {
-            DeviceHost.SetLocation(54.9862, 73.3751);
-            Phone.Start();
-        }
-        for (int i = 0; i < 10 && (DeviceHost.Dialogs.Count > 0 || DeviceHost.FindView("constraintLayout_SupportButton") == null); i++)
-        {
-            if (DeviceHost.Dialogs.Count > 0) Phone.Run("back");
-            else if (DeviceHost.FindView("doneButton") != null) Phone.Run("tap doneButton");
-            else if (DeviceHost.FindView("layout_fragment_login_phone_edittext") is TextView phone)
-            {
-                if (phone.Text.Length < 18) Phone.Run("type layout_fragment_login_phone_edittext " + Phone10);
-                Phone.Run("tap layout_fragment_login_send_code_button");
-                string code;
-                lock (_server.Store) code = _server.Store.PendingCodes["7" + Phone10];
-                Phone.Run("type layout_fragment_login_code_edittext_1 " + code);
-            }
-            else Phone.Run(DeviceHost.FindView("accountFloatingButton") != null ? "tap accountFloatingButton" : "back");
-        }
+        _server.ReachAccount(Phone10, "constraintLayout_SupportButton");
         var id = AndroidState.Instance.AccountInfoModule.GetAccountInfoAsync().GetAwaiter().GetResult().Id;
         lock (_server.Store) return _server.Store.AccountsByPhone.Values.Single(a => a.Id == id);
     }
