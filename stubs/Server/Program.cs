@@ -193,7 +193,7 @@ public static class ServerApp
             var signature = request.Headers["X-Signature"].ToString();
             using var hmac = new HMACSHA256(Encoding.UTF8.GetBytes(s.Seed.SignatureKey));
             var now = DateTimeOffset.UtcNow;
-            if (!Enumerable.Range(-30, 36).Any(d => Convert.ToBase64String(hmac.ComputeHash(Encoding.UTF8.GetBytes($"{phone}:{now.AddSeconds(-d + 5).ToString("r", CultureInfo.InvariantCulture)}"))) == signature))
+            if (!Enumerable.Range(-30, 36).Any(d => Convert.ToBase64String(hmac.ComputeHash(Encoding.UTF8.GetBytes($"{phone}:{now.AddSeconds(d).ToString("r", CultureInfo.InvariantCulture)}"))) == signature))
                 return Error("Bad signature", 403);
             var code = RandomNumberGenerator.GetInt32(0, 10000).ToString("D4");
             lock (s)
