@@ -1,11 +1,10 @@
 namespace Fenviza.AppAndroid
 {
     /// <summary>
-    /// Account state stored under DataTypes.State by its name. None means no state is stored.
+    /// Account state stored under DataTypes.State by its name; nothing is stored otherwise.
     /// </summary>
     public enum AccountStateTypes
     {
-        None,
         Banned
     }
 }

@@ -10,7 +10,5 @@ namespace Fenviza.AppCore
     public sealed class PreserveAttribute : Attribute
     {
         public bool AllMembers;
-
-        public bool Conditional;
     }
 }

@@ -6,7 +6,6 @@ public static class SentryOptionsEnableTracing
     {
         public bool EnableTracing
         {
-            get => options.TracesSampleRate > 0;
             set => options.TracesSampleRate = value ? options.TracesSampleRate ?? 1.0 : 0.0;
         }
     }

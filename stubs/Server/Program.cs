@@ -42,15 +42,15 @@ public static class ServerApp
             return auth.StartsWith("Bearer ") && s.AccountsByToken.TryGetValue(auth[7..], out var account) ? account : null;
         }
         IResult Unauthorized() => Results.Json(new { error = "Unauthenticated." }, statusCode: 401);
-        IResult Error(string message, int status = 422) => Results.Json(new { error = message, message }, statusCode: status);
+        IResult Error(string message, int status = 422) => Results.Json(new { error = message }, statusCode: status);
 
         object ProductJson(Product p) => new
         {
-            p.Id, p.PartnerId, p.Name, p.WeightString, p.DiscountPrice, p.Price, p.Photo, p.Details, p.Ingredients, p.WeightType, p.InitialWeight
+            p.Id, p.Name, p.WeightString, p.DiscountPrice, p.Price, p.Photo, p.Details, p.Ingredients, p.WeightType, p.InitialWeight
         };
         object CategoryJson(Category c) => new
         {
-            c.Id, c.ParentId, c.Name, c.Photo, Image = c.Photo,
+            c.Id, c.ParentId, c.Name, c.Photo,
             Children = s.Seed.Categories.Where(x => x.ParentId == c.Id).Select(CategoryJson).ToList()
         };
         IEnumerable<int> Subtree(int id) => s.Seed.Categories.Where(c => c.ParentId == id).SelectMany(c => Subtree(c.Id)).Prepend(id);
@@ -123,15 +123,15 @@ public static class ServerApp
         app.MapPost("/api/search", async (HttpRequest request) =>
         {
             var body = await ReadJson(request);
-            var query = Store.Text(body, "query") ?? "";
+            var query = (Store.Text(body, "query") ?? "").Trim();
             var limit = (int)(Store.Number(body, "limit") ?? 50);
             lock (s)
             {
-                if (query.Trim().Length == 0)
+                if (query.Length == 0)
                     return Results.Json(Array.Empty<object>());
-                var hits = s.Seed.Categories.Where(c => c.Name.Contains(query.Trim(), StringComparison.OrdinalIgnoreCase))
+                var hits = s.Seed.Categories.Where(c => c.Name.Contains(query, StringComparison.OrdinalIgnoreCase))
                     .Select(c => (object)new { Type = "category", c.Id, c.Name })
-                    .Concat(s.Seed.Products.Where(p => p.Name.Contains(query.Trim(), StringComparison.OrdinalIgnoreCase)).Select(p => (object)new
+                    .Concat(s.Seed.Products.Where(p => p.Name.Contains(query, StringComparison.OrdinalIgnoreCase)).Select(p => (object)new
                     {
                         Type = "product", p.Id, p.PartnerId, p.Name, p.DiscountPrice, p.Price,
                         Model = new { p.WeightType, p.InitialWeight, p.WeightString, p.Photo, p.Details }
@@ -148,12 +148,12 @@ public static class ServerApp
                 return images.Contains("/img/" + path) ? Results.Bytes(Png("/img/" + path), "image/png") : Results.NotFound();
             }
         });
-        app.MapGet("/api/init/configuration", () => Results.Json(new { YandexMapKey = new { Android = s.Seed.YandexMapKey["android"], Ios = s.Seed.YandexMapKey["ios"] } }));
+        app.MapGet("/api/init/configuration", () => Results.Json(new { s.Seed.YandexMapKey }));
         app.MapPost("/api/push/legacy-register", async (HttpRequest request) =>
         {
             var body = await ReadJson(request);
             lock (s)
-                s.PushTokens[Store.Text(body, "device_id") ?? ""] = new { token = Store.Text(body, "fcm_token"), os = Store.Number(body, "os"), customer = Store.Number(body, "customer_id") };
+                s.PushTokens[Store.Text(body, "device_id") ?? ""] = Store.Text(body, "fcm_token");
             return Results.Json(new { success = true });
         });
         app.MapPost("/api/push/legacy-unregister", async (HttpRequest request) =>
@@ -167,7 +167,7 @@ public static class ServerApp
         app.MapPost("/api/zones/check", async (HttpRequest request) =>
         {
             var body = await ReadJson(request);
-            var (lat, lon) = (Store.Number(body, "latitude", "lat"), Store.Number(body, "longitude", "lng", "lon"));
+            var (lat, lon) = (Store.Number(body, "latitude"), Store.Number(body, "longitude"));
             lock (s)
                 return Results.Json(new { Inside = lat != null && lon != null && s.InZone(lat.Value, lon.Value) });
         });
@@ -178,7 +178,7 @@ public static class ServerApp
             lock (s)
             {
                 var stock = lat != null && lon != null ? s.NearestStock(lat.Value, lon.Value) : null;
-                return stock == null ? Results.Json(new { Stock = (Stock)null, error = "Адрес вне зоны доставки" }, statusCode: 422) : Results.Json(new { Stock = stock });
+                return stock == null ? Error("Адрес вне зоны доставки") : Results.Json(new { Stock = stock });
             }
         });
 
@@ -208,7 +208,7 @@ public static class ServerApp
             lock (s)
             {
                 if (!s.PendingCodes.TryGetValue(phone, out var sent) || sent != code)
-                    return Results.Json(new { status = "error", message = "Неверный код" }, statusCode: 422);
+                    return Error("Неверный код");
                 s.PendingCodes.Remove(phone);
                 if (!s.AccountsByPhone.TryGetValue(phone, out var account))
                     s.AccountsByPhone[phone] = account = new Account { Id = s.NextId(), Phone = phone, Balance = s.Seed.NewAccountBalance };
@@ -342,7 +342,7 @@ public static class ServerApp
         app.MapPost("/api/cart/delivery", async (HttpContext ctx) =>
         {
             var body = await ReadJson(ctx.Request);
-            var (lat, lon) = (Store.Number(body, "latitude", "CityPointLatitude", "lat"), Store.Number(body, "longitude", "CityPointLongitude", "lon"));
+            var (lat, lon) = (Store.Number(body, "latitude", "CityPointLatitude"), Store.Number(body, "longitude", "CityPointLongitude"));
             lock (s)
             {
                 if (lat == null || lon == null || !s.InZone(lat.Value, lon.Value))
@@ -364,7 +364,7 @@ public static class ServerApp
             {
                 if (s.Seed.Promocodes.FirstOrDefault(p => string.Equals(p.Code, code.Trim(), StringComparison.OrdinalIgnoreCase)) is not { } p)
                     return Error("Промокод не найден", 404);
-                return Results.Json(new { p.Id, p.Code, p.Type, p.DiscountPercentage, p.PartnerTypeId, p.PartnerIds, PartnerId = 0, p.Message });
+                return Results.Json(new { p.Code, p.Type, p.DiscountPercentage, p.PartnerTypeId, p.PartnerIds, p.Message });
             }
         });
 
@@ -378,7 +378,7 @@ public static class ServerApp
             {
                 if (AccountOf(ctx) is not { } a)
                     return Unauthorized();
-                var failed = Results.Json(new { IsSuccess = false, Model = new { TransactionId = 0 }, message = "Неверные данные карты" });
+                var failed = Results.Json(new { IsSuccess = false, Model = new { TransactionId = 0 } });
                 if (!Regex.IsMatch(cryptogram, "^01[0-9]{14}[0-9]{2}.+") ||
                     !DateTime.TryParseExact(cryptogram[12..16], "yyMM", CultureInfo.InvariantCulture, DateTimeStyles.None, out var expiry) ||
                     expiry.AddMonths(1) <= DateTime.UtcNow)
@@ -611,13 +611,10 @@ public static class ServerApp
             }
             return Results.Json(new
             {
-                type = "FeatureCollection",
-                properties = new { ResponseMetaData = new { SearchRequest = new { request = text, results = results ?? 10, skip = 0 }, SearchResponse = new { found = features.Count, display = "multiple" } } },
                 features = features.Select(f => new
                 {
-                    type = "Feature",
-                    geometry = new { type = "Point", coordinates = new[] { f.Lon, f.Lat } },
-                    properties = new { name = f.Name, description = f.Description, GeocoderMetaData = new { kind = f.Kind, text = $"{f.Description}, {f.Name}", precision = f.Kind == "house" ? "exact" : "street" } }
+                    geometry = new { coordinates = new[] { f.Lon, f.Lat } },
+                    properties = new { name = f.Name, description = f.Description, GeocoderMetaData = new { kind = f.Kind } }
                 })
             }, new JsonSerializerOptions());
         });
@@ -629,9 +626,8 @@ public static class ServerApp
     {
         try
         {
-            using var reader = new StreamReader(request.Body);
-            var text = await reader.ReadToEndAsync();
-            return string.IsNullOrWhiteSpace(text) ? default : JsonDocument.Parse(text).RootElement.Clone();
+            using var document = await JsonDocument.ParseAsync(request.Body);
+            return document.RootElement.Clone();
         }
         catch (JsonException)
         {

@@ -11,7 +11,6 @@ public class Seed
 {
     public string SignatureKey { get; set; }
     public double NewAccountBalance { get; set; }
-    public double StatusStepSeconds { get; set; } = 60;
     public Dictionary<string, string> YandexMapKey { get; set; }
     public List<double[]> Zone { get; set; }
     public List<Stock> Stocks { get; set; }
@@ -78,7 +77,6 @@ public class Product
     public string WeightType { get; set; }
     public int InitialWeight { get; set; }
     public bool IsNew { get; set; }
-    public bool IsRecommended { get; set; }
 
     public bool IsWeight => WeightType == "weight";
     /// <summary>Quantity step: kilograms of one InitialWeight for weight goods, else one piece.</summary>
@@ -91,7 +89,6 @@ public class Product
 /// DiscountPercentage), 3 free delivery in the city, 4 free delivery outside it.</summary>
 public class Promocode
 {
-    public int Id { get; set; }
     public string Code { get; set; }
     public int Type { get; set; }
     public int DiscountPercentage { get; set; }
@@ -157,13 +154,13 @@ public class Store
     public static readonly string[] StatusNames = { "", "Принят", "Собирается", "Собран", "Передан курьеру", "В пути", "Выполнен" };
 
     public Seed Seed { get; }
-    public double StatusStepSeconds { get; set; }
+    public double StatusStepSeconds { get; set; } = 60;
     public Dictionary<string, string> PendingCodes { get; } = new();
     public Dictionary<string, Account> AccountsByPhone { get; } = new();
     public Dictionary<string, Account> AccountsByToken { get; } = new();
     public Dictionary<string, Dictionary<int, double>> GuestCarts { get; } = new();
     public Dictionary<int, PendingCard> PendingCards { get; } = new();
-    public Dictionary<string, object> PushTokens { get; } = new();
+    public Dictionary<string, string> PushTokens { get; } = new();
     public Dictionary<string, byte[]> Uploads { get; } = new();
     public List<Order> Orders { get; } = new();
     int _nextId = 1;
@@ -171,7 +168,6 @@ public class Store
     public Store(string seedPath)
     {
         Seed = JsonSerializer.Deserialize<Seed>(File.ReadAllText(seedPath), new JsonSerializerOptions { PropertyNameCaseInsensitive = true });
-        StatusStepSeconds = Seed.StatusStepSeconds;
     }
 
     public int NextId() => _nextId++;

@@ -5,6 +5,7 @@ using Fenviza.AppLocalize;
 using Fenviza.Device;
 using Fenviza.Server;
 using Xunit;
+using static Fenviza.App.Tests.ServerFixture;
 
 namespace Fenviza.App.Tests;
 
@@ -20,8 +21,6 @@ public class AccountTests
 
     static ITranslate Text => Localize.Instance.CurrentLanguage;
 
-    static string Stored(DataTypes key) => Task.Run(() => AndroidState.Instance.DataModule.GetDataValueAsync(key)).Result;
-
     static string Masked(string phone10) => $"+7 ({phone10[..3]}) {phone10[3..6]}-{phone10[6..8]}-{phone10[8..]}";
 
     string Code(string phone10) { lock (_server.Store) return _server.Store.PendingCodes.GetValueOrDefault("7" + phone10); }
@@ -31,37 +30,25 @@ public class AccountTests
     /// <summary>The phone-entry stage of the login screen, logging out whoever is logged in (the app is started if no test started it yet).</summary>
     static void LoginScreen()
     {
-        if (DeviceHost.TopActivity == null)
-        {
-            DeviceHost.SetLocation(54.9862, 73.3751);
-            Phone.Start();
-        }
+        Started();
         for (int i = 0; i < 10 && DeviceHost.FindView("layout_fragment_login_phone_edittext") == null; i++)
         {
             if (DeviceHost.Dialogs.Count > 0) Phone.Run("back");
             else if (DeviceHost.FindView("layout_fragment_login_repeat_phone_button") != null) Phone.Run("tap layout_fragment_login_repeat_phone_button");
             else if (DeviceHost.FindView("logoutButton") != null) Phone.Run("tap logoutButton");
             else if (DeviceHost.FindView("constraintLayout_SettingsButton") != null) Phone.Run("tap constraintLayout_SettingsButton");
-            else if (DeviceHost.FindView("doneButton") != null && Stored(DataTypes.TempStreet) == "") Phone.Run("tap doneButton");
+            else if (DeviceHost.FindView("doneButton") != null && Data(DataTypes.TempStreet) == "") Phone.Run("tap doneButton");
             else Phone.Run(DeviceHost.FindView("accountFloatingButton") != null ? "tap accountFloatingButton" : "back");
         }
-    }
-
-    /// <summary>Logs in on the login screen with the code the server "sent by SMS"; returns the screen after the code.</summary>
-    string LogIn(string phone10)
-    {
-        Phone.Run("type layout_fragment_login_phone_edittext " + phone10);
-        Phone.Run("tap layout_fragment_login_send_code_button");
-        return Phone.Run("type layout_fragment_login_code_edittext_1 " + Code(phone10));
     }
 
     /// <summary>The settings screen of the given account (logged in afresh unless it is the one logged in).</summary>
     string Settings(string phone10)
     {
-        if (DeviceHost.TopActivity != null && (Stored(DataTypes.Token) != "" ? Phone.Run("tap accountFloatingButton") : "").Contains(Masked(phone10)))
+        if (DeviceHost.TopActivity != null && (Data(DataTypes.Token) != "" ? Phone.Run("tap accountFloatingButton") : "").Contains(Masked(phone10)))
             return Phone.Run("tap constraintLayout_SettingsButton");
         LoginScreen();
-        return LogIn(phone10);
+        return _server.LogIn(phone10);
     }
 
     [Fact]
@@ -87,11 +74,11 @@ public class AccountTests
         var refused = Phone.Run("type layout_fragment_login_code_edittext_1 " + wrong);
         Assert.Contains("toast: " + Text.Login_WrongCode, refused);
         Assert.Contains("layout_fragment_login_code_edittext_1", refused);
-        Assert.Equal("", Stored(DataTypes.Token));
+        Assert.Equal("", Data(DataTypes.Token));
 
         Assert.Contains("phoneText AppCompatTextView \"" + Masked(phone) + "\"", Phone.Run("type layout_fragment_login_code_edittext_1 " + Code(phone)));
         Assert.Contains("textView_Phone AppCompatTextView \"" + Masked(phone) + "\"", Phone.Run("tap accountFloatingButton"));
-        lock (_server.Store) Assert.Contains(Account(phone).Addresses, a => a.Street == Stored(DataTypes.TempStreet) && a.Id.ToString() == Stored(DataTypes.BaseAddressId));
+        lock (_server.Store) Assert.Contains(Account(phone).Addresses, a => a.Street == Data(DataTypes.TempStreet) && a.Id.ToString() == Data(DataTypes.BaseAddressId));
     }
 
     [Fact]
@@ -122,11 +109,11 @@ public class AccountTests
     {
         Settings(Shared);
         Assert.Contains("pushSwitchButton SwitchMaterial [ ]", Phone.Run("tap pushButton"));
-        Assert.Equal(nameof(PushStatusTypes.Disable), Stored(DataTypes.PushStatus));
+        Assert.Equal(nameof(PushStatusTypes.Disable), Data(DataTypes.PushStatus));
         Assert.DoesNotContain("notification: ", Phone.Run("push Скидки|Сегодня"));
 
         Assert.Contains("pushSwitchButton SwitchMaterial [x]", Phone.Run("tap pushButton"));
-        Assert.Equal(nameof(PushStatusTypes.Enable), Stored(DataTypes.PushStatus));
+        Assert.Equal(nameof(PushStatusTypes.Enable), Data(DataTypes.PushStatus));
         Assert.Contains("Скидки: Сегодня", Phone.Run("push Скидки|Сегодня"));
     }
 
@@ -136,19 +123,19 @@ public class AccountTests
         const string phone = "9001112204";
         Settings(phone);
         Assert.Contains("map MapView", Phone.Run("tap logoutButton"));
-        Assert.Equal("", Stored(DataTypes.Token));
+        Assert.Equal("", Data(DataTypes.Token));
         Assert.Contains("layout_fragment_login_phone_edittext", Phone.Run("tap accountFloatingButton"));
 
-        LogIn(phone);
+        _server.LogIn(phone);
         Assert.Contains("android:message TextView \"" + Text.AccountSettings_CanBeRestored + "\"", Phone.Run("tap deleteButton"));
         Assert.Contains("map MapView", Phone.Run("tap android:button1"));
         Assert.True(Account(phone).DeleteRequested);
-        Assert.Equal("", Stored(DataTypes.Token));
+        Assert.Equal("", Data(DataTypes.Token));
 
         LoginScreen();
-        var refused = LogIn(phone);
+        var refused = _server.LogIn(phone);
         Assert.Contains("android:message TextView \"" + Text.Login_CanRestore + "\"", refused);
-        Assert.Equal("", Stored(DataTypes.Token));
+        Assert.Equal("", Data(DataTypes.Token));
         Assert.Contains("intent: Intent { act=android.intent.action.DIAL", Phone.Run("tap android:button2"));
     }
 
@@ -159,14 +146,14 @@ public class AccountTests
         var version = DeviceHost.FindView("versionText");
         for (int i = 0; i < 14; i++) DeviceHost.Tap(version);
         Assert.Contains("dat=https://legal.app.example/LicenseAgreement", Phone.Run("tap politicsTextView")); // 14 taps: the licence
-        Assert.Equal(nameof(ServerTypes.Production), Stored(DataTypes.Server));
+        Assert.Equal(nameof(ServerTypes.Production), Data(DataTypes.Server));
 
         DeviceHost.Tap(version);
         Assert.Contains("toast: App is ready for Development mode", Phone.Run("tap politicsTextView"));
-        Assert.Equal(nameof(ServerTypes.Development), Stored(DataTypes.Server));
+        Assert.Equal(nameof(ServerTypes.Development), Data(DataTypes.Server));
 
         for (int i = 0; i < 15; i++) DeviceHost.Tap(version);
         Assert.Contains("toast: App is ready for Production mode", Phone.Run("tap politicsTextView"));
-        Assert.Equal(nameof(ServerTypes.Production), Stored(DataTypes.Server));
+        Assert.Equal(nameof(ServerTypes.Production), Data(DataTypes.Server));
     }
 }

@@ -6,6 +6,7 @@ using Fenviza.AppCore;
 using Fenviza.Device;
 using Fenviza.Server;
 using Xunit;
+using static Fenviza.App.Tests.ServerFixture;
 
 namespace Fenviza.App.Tests;
 
@@ -18,35 +19,20 @@ public class AddressTests
 
     public AddressTests(ServerFixture server) => _server = server;
 
-    static string Data(DataTypes type) => Task.Run(() => AndroidState.Instance.DataModule.GetDataValueAsync(type)).Result;
-
     /// <summary>The phone holds no login token (as after logging out).</summary>
     static void LoggedOut() => Task.Run(() => AndroidState.Instance.DataModule.ClearDataValueAsync(DataTypes.Token)).Wait();
 
     Account Account { get { lock (_server.Store) return _server.Store.AccountsByToken[Data(DataTypes.Token)]; } }
 
-    void LogIn(string phone10)
-    {
-        Phone.Run("type layout_fragment_login_phone_edittext " + phone10);
-        Phone.Run("tap layout_fragment_login_send_code_button");
-        string code;
-        lock (_server.Store) code = _server.Store.PendingCodes["7" + phone10];
-        Phone.Run("type layout_fragment_login_code_edittext_1 " + code);
-    }
-
     /// <summary>The address list from the top bar of the home screen, signed in (through the login screen when no one is).</summary>
     string Addresses()
     {
-        if (DeviceHost.TopActivity == null)
-        {
-            DeviceHost.SetLocation(54.9862, 73.3751);
-            Phone.Start();
-        }
+        Started();
         for (int i = 0; i < 10; i++)
         {
             if (DeviceHost.Dialogs.Count > 0) Phone.Run("back");
             else if (DeviceHost.FindView("doneButton") != null) Phone.Run("tap doneButton");
-            else if (DeviceHost.FindView("layout_fragment_login_phone_edittext") != null) LogIn(Phone10);
+            else if (DeviceHost.FindView("layout_fragment_login_phone_edittext") != null) _server.LogIn(Phone10);
             else if (string.IsNullOrEmpty(Data(DataTypes.Token))) Phone.Run("tap accountFloatingButton");
             else if (DeviceHost.FindView("banner_recycler_view") == null) Phone.Run(DeviceHost.FindView("homeFloatingButton") != null ? "tap homeFloatingButton" : "back");
             else break;
@@ -178,7 +164,7 @@ public class AddressTests
         Assert.Equal(("Береговая улица, 3", "7"), (Data(DataTypes.TempStreet), Data(DataTypes.TempApartment)));
 
         Phone.Run("tap accountFloatingButton");
-        LogIn("9123450020");
+        _server.LogIn("9123450020");
         Assert.Contains(Account.Addresses, a => a.Street == "Береговая улица, 3" && a.Apartment == "7");
     }
 }

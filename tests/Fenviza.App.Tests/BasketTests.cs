@@ -4,6 +4,7 @@ using Fenviza.AppCore;
 using Fenviza.Device;
 using Fenviza.Server;
 using Xunit;
+using static Fenviza.App.Tests.ServerFixture;
 
 namespace Fenviza.App.Tests;
 
@@ -19,31 +20,17 @@ public class BasketTests
         _server = server;
     }
 
-    static string Token => Task.Run(() => AndroidState.Instance.DataModule.GetDataValueAsync(DataTypes.Token)).Result;
+    static string Token => Data(DataTypes.Token);
 
     Account Account { get { lock (_server.Store) return _server.Store.AccountsByToken[Token]; } }
 
     /// <summary>The home screen: the app is started if no test started it yet, else brought back home.</summary>
     static string Home()
     {
-        if (DeviceHost.TopActivity == null)
-        {
-            DeviceHost.SetLocation(54.9862, 73.3751);
-            Phone.Start();
-        }
+        Started();
         for (int i = 0; i < 8 && DeviceHost.FindView("banner_recycler_view") == null; i++)
             Run(DeviceHost.Dialogs.Count == 0 && DeviceHost.FindView("doneButton") != null ? "tap doneButton" : DeviceHost.Dialogs.Count == 0 && DeviceHost.FindView("homeFloatingButton") != null ? "tap homeFloatingButton" : "back");
         return Phone.Screen().Replace('\u202F', ' ');
-    }
-
-    /// <summary>Logs in through the login screen on show, with the code the server "sent by SMS".</summary>
-    void LogIn(string phone)
-    {
-        Run("type layout_fragment_login_phone_edittext " + phone);
-        Run("tap layout_fragment_login_send_code_button");
-        string code;
-        lock (_server.Store) code = _server.Store.PendingCodes["7" + phone];
-        Run("type layout_fragment_login_code_edittext_1 " + code);
     }
 
     /// <summary>A signed-in user with a card (logged in and the card added through the app's screens when missing),
@@ -54,7 +41,7 @@ public class BasketTests
         if (string.IsNullOrEmpty(Token))
         {
             Run("tap accountFloatingButton");
-            LogIn("9131110011");
+            _server.LogIn("9131110011");
             Home();
         }
         lock (_server.Store) Account.Cart = lines.ToDictionary(l => l.Product, l => l.Quantity);
@@ -213,7 +200,7 @@ public class BasketTests
         Run("tap new_products_recycler_view 2 AddButton"); // Мёд, as a guest
         Run("tap basketFloatingButton");
         Assert.Contains("Вход", Run("tap basket_create_order_button"));
-        LogIn(phone); // back to the basket, with the account's card
+        _server.LogIn(phone); // back to the basket, with the account's card
         var basket = Basket((3002, 1));
         Assert.True(basket.Contains("basket_create_order_top_text AppCompatTextView \"Оформить\""), basket);
 

@@ -2,6 +2,7 @@ using System.Text.RegularExpressions;
 using Android.App;
 using Fenviza.Device;
 using Xunit;
+using static Fenviza.App.Tests.ServerFixture;
 
 namespace Fenviza.App.Tests;
 
@@ -16,11 +17,7 @@ public class BrowseTests
     /// <summary>The home screen: the app is started (and its address taken) if no test started it yet, else brought back home.</summary>
     static string Home()
     {
-        if (DeviceHost.TopActivity == null)
-        {
-            DeviceHost.SetLocation(54.9862, 73.3751);
-            Phone.Start();
-        }
+        Started();
         for (int i = 0; i < 8; i++)
         {
             if (DeviceHost.Dialogs.Count > 0) Phone.Run("back");
@@ -150,9 +147,7 @@ public class BrowseTests
 
         LoginScreen();
         const string phone = "9130000010";
-        Phone.Run("type layout_fragment_login_phone_edittext " + phone);
-        Phone.Run("tap layout_fragment_login_send_code_button");
-        lock (_server.Store) Phone.Run("type layout_fragment_login_code_edittext_1 " + _server.Store.PendingCodes["7" + phone]);
+        _server.LogIn(phone);
         Home();
         Phone.Run("tap new_products_recycler_view 1 MainView");
         Phone.Run("tap favoriteLayout");

@@ -1,4 +1,6 @@
 using Android.App;
+using Fenviza.AppAndroid;
+using Fenviza.AppCore;
 using Android.Widget;
 using Fenviza.Device;
 using Fenviza.Server;
@@ -34,11 +36,7 @@ public class ServerFixture : IDisposable
     /// </summary>
     public void ReachAccount(string phone10, string until)
     {
-        if (DeviceHost.TopActivity == null)
-        {
-            DeviceHost.SetLocation(54.9862, 73.3751);
-            Phone.Start();
-        }
+        Started();
         for (int i = 0; i < 10 && (DeviceHost.Dialogs.Count > 0 || DeviceHost.FindView(until) == null); i++)
         {
             if (DeviceHost.Dialogs.Count > 0) Phone.Run("back");
@@ -54,6 +52,27 @@ public class ServerFixture : IDisposable
             else Phone.Run(DeviceHost.FindView("accountFloatingButton") != null ? "tap accountFloatingButton" : "back");
         }
     }
+
+    /// <summary>Starts the app at the test location if no test started it yet.</summary>
+    public static void Started()
+    {
+        if (DeviceHost.TopActivity != null) return;
+        DeviceHost.SetLocation(54.9862, 73.3751);
+        Phone.Start();
+    }
+
+    /// <summary>Logs in through the login screen on show with the code the server "sent by SMS"; returns the screen after the code.</summary>
+    public string LogIn(string phone10)
+    {
+        Phone.Run("type layout_fragment_login_phone_edittext " + phone10);
+        Phone.Run("tap layout_fragment_login_send_code_button");
+        string code;
+        lock (Store) code = Store.PendingCodes.GetValueOrDefault("7" + phone10);
+        return Phone.Run("type layout_fragment_login_code_edittext_1 " + code);
+    }
+
+    /// <summary>A value the app keeps in its data module.</summary>
+    public static string Data(DataTypes key) => Task.Run(() => AndroidState.Instance.DataModule.GetDataValueAsync(key)).Result;
 
     public void Dispose() => _app.StopAsync().GetAwaiter().GetResult();
 }

@@ -14,7 +14,6 @@ namespace Android.Animation
 
     public abstract partial class Animator : Java.Lang.Object
     {
-        private readonly List<IAnimatorListener> _listeners = new();
         private int _run;
 
         public partial interface IAnimatorListener : IJavaObject
@@ -32,9 +31,6 @@ namespace Android.Animation
 
         public virtual Animator SetDuration(long duration) { Duration = duration; return this; }
         public virtual void SetInterpolator(ITimeInterpolator value) { }
-        public void AddListener(IAnimatorListener listener) { if (listener != null) _listeners.Add(listener); }
-        public void RemoveListener(IAnimatorListener listener) { _listeners.Remove(listener); }
-        public void RemoveAllListeners() { _listeners.Clear(); }
 
         protected virtual void OnEnd() { }
 
@@ -42,13 +38,11 @@ namespace Android.Animation
         {
             int run = ++_run;
             IsRunning = true;
-            foreach (var l in _listeners.ToArray()) l.OnAnimationStart(this);
             Looper.MainLooper.Post(() =>
             {
                 if (run != _run) return;
                 IsRunning = false;
                 OnEnd();
-                foreach (var l in _listeners.ToArray()) l.OnAnimationEnd(this);
             }, StartDelay + Duration, this, background: true);
         }
 
@@ -57,8 +51,6 @@ namespace Android.Animation
             if (!IsRunning) return;
             _run++;
             IsRunning = false;
-            foreach (var l in _listeners.ToArray()) l.OnAnimationCancel(this);
-            foreach (var l in _listeners.ToArray()) l.OnAnimationEnd(this);
         }
 
         public virtual void End()
@@ -67,7 +59,6 @@ namespace Android.Animation
             _run++;
             IsRunning = false;
             OnEnd();
-            foreach (var l in _listeners.ToArray()) l.OnAnimationEnd(this);
         }
     }
 
@@ -78,7 +69,6 @@ namespace Android.Animation
         public bool AutoCancel { get; private set; }
 
         public static ValueAnimator OfInt(params int[] values) => new ValueAnimator { Values = Array.ConvertAll(values, v => (object)v) };
-        public static ValueAnimator OfFloat(params float[] values) => new ValueAnimator { Values = Array.ConvertAll(values, v => (object)v) };
         public new ValueAnimator SetDuration(long duration) { Duration = duration; return this; }
         public void SetAutoCancel(bool cancel) { AutoCancel = cancel; }
     }
@@ -89,9 +79,6 @@ namespace Android.Animation
         private string _property;
 
         public static ObjectAnimator OfInt(Java.Lang.Object target, string propertyName, params int[] values)
-            => new ObjectAnimator { _target = target, _property = propertyName, Values = Array.ConvertAll(values, v => (object)v) };
-
-        public static ObjectAnimator OfFloat(Java.Lang.Object target, string propertyName, params float[] values)
             => new ObjectAnimator { _target = target, _property = propertyName, Values = Array.ConvertAll(values, v => (object)v) };
 
         public new ObjectAnimator SetDuration(long duration) { Duration = duration; return this; }

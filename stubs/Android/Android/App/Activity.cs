@@ -27,7 +27,6 @@ namespace Android.App
         public static Context Context => Instance;
 
         public virtual void OnCreate() { }
-        public override Context ApplicationContext => this;
     }
 
     public partial class Activity : ContextThemeWrapper
@@ -46,12 +45,10 @@ namespace Android.App
         public LayoutInflater LayoutInflater => LayoutInflater.From(this);
         public View CurrentFocus => Window.CurrentFocus;
         public Application Application => Application.Instance;
-        public override Context ApplicationContext => Application.Instance;
         public ComponentName ComponentName => new ComponentName(PackageName, GetType().FullName) { ManagedType = GetType() };
         public Activity Parent => null;
         public string Title { get; set; }
         public Result ResultCode { get; private set; }
-        public Intent ResultData { get; private set; }
 
         public virtual void SetContentView(int layoutResID) => Window.SetContentView(layoutResID);
         public virtual void SetContentView(View view) => Window.SetContentView(view);
@@ -67,9 +64,6 @@ namespace Android.App
 
         public void StartActivityForResult(Intent intent, int requestCode) => DeviceHost.StartActivityForResult(this, intent, requestCode);
 
-        public void SetResult(Result resultCode) { ResultCode = resultCode; }
-        public void SetResult(Result resultCode, Intent data) { ResultCode = resultCode; ResultData = data; }
-
         public virtual void Finish() { IsFinishing = true; DeviceHost.FinishActivity(this); }
 
         /// <summary>Sends the task to the background: the device records it and the activity is stopped (not destroyed).</summary>
@@ -78,8 +72,6 @@ namespace Android.App
         public virtual void OnBackPressed() => Finish();
 
         public void RequestPermissions(string[] permissions, int requestCode) => DeviceHost.RequestPermissions(this, permissions, requestCode);
-
-        public bool ShouldShowRequestPermissionRationale(string permission) => false;
 
         protected virtual void OnCreate(Bundle savedInstanceState) { }
         protected virtual void OnPostCreate(Bundle savedInstanceState) { }
@@ -96,7 +88,6 @@ namespace Android.App
         public virtual void OnRequestPermissionsResult(int requestCode, string[] permissions, Permission[] grantResults) { }
         public virtual void OnConfigurationChanged(Configuration newConfig) { }
         public virtual void OnLowMemory() { }
-        public virtual void OnWindowFocusChanged(bool hasFocus) { }
         public virtual void OnAttachedToWindow() { }
 
         // The device drives these; subclasses in the stand-in (FragmentActivity) hang their fragments' lifecycle on them.
@@ -109,7 +100,6 @@ namespace Android.App
         internal virtual void PerformDestroy() { OnDestroy(); State = LifecycleState.Destroyed; }
         internal void PerformNewIntent(Intent intent) => OnNewIntent(intent);
         internal void PerformActivityResult(int requestCode, Result resultCode, Intent data) => OnActivityResult(requestCode, resultCode, data);
-        internal void PerformSaveInstanceState(Bundle outState) => OnSaveInstanceState(outState);
         internal virtual bool PerformBackPressed() { OnBackPressed(); return true; }
     }
 }

@@ -17,7 +17,6 @@ namespace Android.App
         public LaunchMode LaunchMode { get; set; }
         public SoftInput WindowSoftInputMode { get; set; }
         public ScreenOrientation ScreenOrientation { get; set; }
-        public ConfigChanges ConfigurationChanges { get; set; }
         public bool NoHistory { get; set; }
     }
 
@@ -44,8 +43,6 @@ namespace Android.App
         public IntentFilterAttribute(string[] actions) { Actions = actions; }
         public string[] Actions { get; }
         public string[] Categories { get; set; }
-        public string DataScheme { get; set; }
-        public int Priority { get; set; }
     }
 }
 

@@ -76,8 +76,6 @@ namespace Android.App
             set => _packageName = value;
         }
 
-        internal static string PackageNameOrDefault => PackageName;
-
         /// <summary>The app's version name: set, else the manifest's android:versionName, else "1.0".</summary>
         public static string VersionName
         {
@@ -112,20 +110,6 @@ namespace Android.App
             var path = Path.Combine(DataFolder, name);
             Directory.CreateDirectory(path);
             return new Java.IO.File(path);
-        }
-
-        /// <summary>A fresh install: preferences, granted permissions, notifications and records are forgotten.</summary>
-        public static void ClearAppData()
-        {
-            SharedPreferences.ClearAll();
-            NotificationManager.Instance.CancelAll();
-            lock (_sync)
-            {
-                _granted.RemoveWhere(p => p != Android.Manifest.Permission.Internet && p != Android.Manifest.Permission.AccessNetworkState && p != Android.Manifest.Permission.AccessWifiState && p != Android.Manifest.Permission.Vibrate);
-                _startedIntents.Clear();
-                _toasts.Clear();
-                _permissionRequests.Clear();
-            }
         }
 
         #endregion

@@ -36,7 +36,6 @@ namespace Android.App
         public event EventHandler CancelEvent;
 
         public void SetCancelable(bool flag) { Cancelable = flag; }
-        public void SetCanceledOnTouchOutside(bool cancel) { CanceledOnTouchOutside = cancel; }
         public void SetOnShowListener(IDialogInterfaceOnShowListener listener) { _onShow = listener; }
         public void SetOnDismissListener(IDialogInterfaceOnDismissListener listener) { _onDismiss = listener; }
         public void SetOnCancelListener(IDialogInterfaceOnCancelListener listener) { _onCancel = listener; }
@@ -204,7 +203,6 @@ namespace Android.App
             public Builder SetCancelable(bool cancelable) { _cancelable = cancelable; return this; }
             public Builder SetPositiveButton(string text, EventHandler<DialogClickEventArgs> handler) { _buttons[0] = (text, handler); return this; }
             public Builder SetNegativeButton(string text, EventHandler<DialogClickEventArgs> handler) { _buttons[1] = (text, handler); return this; }
-            public Builder SetNeutralButton(string text, EventHandler<DialogClickEventArgs> handler) { _buttons[2] = (text, handler); return this; }
             public Builder SetOnCancelListener(IDialogInterfaceOnCancelListener listener) { _onCancel = listener; return this; }
             public Builder SetOnDismissListener(IDialogInterfaceOnDismissListener listener) { _onDismiss = listener; return this; }
 

@@ -21,8 +21,6 @@ namespace Android.App
         public Bitmap BigPicture { get; set; }
         public bool AutoCancel { get; set; }
         public PendingIntent ContentIntent { get; set; }
-        public int Priority { get; set; }
-        public long When { get; set; } = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds();
         public override string ToString() => $"{Title}: {Text}" + (BigPicture != null ? $" [picture {BigPicture.Width}x{BigPicture.Height}]" : "");
     }
 
@@ -65,8 +63,6 @@ namespace Android.App
 
         public void CreateNotificationChannel(NotificationChannel channel) { lock (_sync) _channels[channel.Id] = channel; }
 
-        public NotificationChannel GetNotificationChannel(string channelId) { lock (_sync) return _channels.TryGetValue(channelId, out var c) ? c : null; }
-
         public void Notify(int id, Notification notification) => Notify(null, id, notification);
 
         public void Notify(string tag, int id, Notification notification)
@@ -107,9 +103,6 @@ namespace Android
             public const string AccessFineLocation = "android.permission.ACCESS_FINE_LOCATION";
             public const string AccessCoarseLocation = "android.permission.ACCESS_COARSE_LOCATION";
             public const string Camera = "android.permission.CAMERA";
-            public const string ReadExternalStorage = "android.permission.READ_EXTERNAL_STORAGE";
-            public const string ReadMediaImages = "android.permission.READ_MEDIA_IMAGES";
-            public const string CallPhone = "android.permission.CALL_PHONE";
             public const string Vibrate = "android.permission.VIBRATE";
         }
     }

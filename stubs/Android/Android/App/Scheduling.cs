@@ -31,9 +31,6 @@ namespace Android.App
         public static PendingIntent GetActivity(Context context, int requestCode, Intent intent, PendingIntentFlags flags)
             => new PendingIntent { Context = context, RequestCode = requestCode, Intent = intent, Flags = flags, Kind = "activity" };
 
-        public static PendingIntent GetBroadcast(Context context, int requestCode, Intent intent, PendingIntentFlags flags)
-            => new PendingIntent { Context = context, RequestCode = requestCode, Intent = intent, Flags = flags, Kind = "broadcast" };
-
         /// <summary>Starts the intent as its kind says (a one-shot pending intent only once).</summary>
         public void Send()
         {

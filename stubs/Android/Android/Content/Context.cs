@@ -18,12 +18,7 @@ namespace Android.Content
         public const string InputMethodService = "input_method";
         public const string LocationService = "location";
         public const string NotificationService = "notification";
-        public const string AlarmService = "alarm";
-        public const string ConnectivityService = "connectivity";
         public const string LayoutInflaterService = "layout_inflater";
-        public const string WindowService = "window";
-        public const string VibratorService = "vibrator";
-        public const string ClipboardService = "clipboard";
 
         public Context() { }
         public Context(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
@@ -33,10 +28,8 @@ namespace Android.Content
         public virtual PackageManager PackageManager => PackageManager.Instance;
         public virtual ContentResolver ContentResolver => ContentResolver.Instance;
         public virtual ApplicationInfo ApplicationInfo => ApplicationInfo.Instance;
-        public virtual Context ApplicationContext => Application.Instance;
         public virtual Looper MainLooper => Looper.MainLooper;
         public virtual Java.IO.File CacheDir => DeviceHost.Folder("cache");
-        public virtual Java.IO.File FilesDir => DeviceHost.Folder("files");
         public virtual Resources.Theme Theme => new Resources.Theme();
 
         public virtual Java.Lang.Object GetSystemService(string name) => DeviceHost.GetSystemService(name);
@@ -72,7 +65,6 @@ namespace Android.Content
         public ContextWrapper(Context baseContext) { BaseContext = baseContext; }
         public ContextWrapper(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
         public virtual Context BaseContext { get; private set; }
-        protected void AttachBaseContext(Context @base) { BaseContext = @base; }
     }
 
     public sealed partial class ContentResolver : Java.Lang.Object

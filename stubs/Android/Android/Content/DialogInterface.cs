@@ -13,10 +13,8 @@ namespace Android.Content
     }
 
     public partial interface IDialogInterfaceOnShowListener : IJavaObject { void OnShow(IDialogInterface dialog); }
-    public partial interface IDialogInterfaceOnClickListener : IJavaObject { void OnClick(IDialogInterface dialog, int which); }
     public partial interface IDialogInterfaceOnCancelListener : IJavaObject { void OnCancel(IDialogInterface dialog); }
     public partial interface IDialogInterfaceOnDismissListener : IJavaObject { void OnDismiss(IDialogInterface dialog); }
-    public partial interface IDialogInterfaceOnKeyListener : IJavaObject { bool OnKey(IDialogInterface dialog, Android.Views.Keycode keyCode, Android.Views.KeyEvent e); }
 
     public partial class DialogClickEventArgs : EventArgs
     {

@@ -16,12 +16,10 @@ namespace Android.Content
         public const string ActionDial = "android.intent.action.DIAL";
         public const string ActionGetContent = "android.intent.action.GET_CONTENT";
         public const string ActionMain = "android.intent.action.MAIN";
-        public const string ActionSend = "android.intent.action.SEND";
         public const string CategoryOpenable = "android.intent.category.OPENABLE";
         public const string CategoryLauncher = "android.intent.category.LAUNCHER";
         public const string ExtraMimeTypes = "android.intent.extra.MIME_TYPES";
         public const string ExtraAllowMultiple = "android.intent.extra.ALLOW_MULTIPLE";
-        public const string ExtraText = "android.intent.extra.TEXT";
 
         private readonly List<string> _categories = new();
 
@@ -41,17 +39,13 @@ namespace Android.Content
         public string Type { get; set; }
         public ComponentName Component { get; set; }
         public ActivityFlags Flags { get; set; }
-        public string Package { get; set; }
         public Bundle Extras { get; private set; }
         public ICollection<string> Categories => _categories;
 
         public Intent SetAction(string action) { Action = action; return this; }
         public Intent SetData(Android.Net.Uri data) { Data = data; Type = null; return this; }
         public Intent SetType(string type) { Type = type; Data = null; return this; }
-        public Intent SetDataAndType(Android.Net.Uri data, string type) { Data = data; Type = type; return this; }
-        public Intent SetPackage(string package) { Package = package; return this; }
         public Intent SetComponent(ComponentName component) { Component = component; return this; }
-        public Intent SetClass(Context packageContext, Type type) { Component = new ComponentName(packageContext?.PackageName, type?.FullName) { ManagedType = type }; return this; }
         public Intent SetFlags(ActivityFlags flags) { Flags = flags; return this; }
         public Intent AddFlags(ActivityFlags flags) { Flags |= flags; return this; }
         public Intent AddCategory(string category) { _categories.Add(category); return this; }
@@ -63,18 +57,6 @@ namespace Android.Content
         public Intent PutExtra(string name, bool value) { Ensure().PutBoolean(name, value); return this; }
         public Intent PutExtra(string name, double value) { Ensure().PutDouble(name, value); return this; }
         public Intent PutExtra(string name, string[] value) { Ensure().PutStringArray(name, value); return this; }
-        public Intent PutExtras(Bundle extras) { if (extras != null) Ensure().PutAll(extras); return this; }
-        public string GetStringExtra(string name) => Extras?.GetString(name);
-        public int GetIntExtra(string name, int defaultValue) => Extras?.GetInt(name, defaultValue) ?? defaultValue;
-        public bool GetBooleanExtra(string name, bool defaultValue) => Extras?.GetBoolean(name, defaultValue) ?? defaultValue;
-        public long GetLongExtra(string name, long defaultValue) => Extras?.GetLong(name, defaultValue) ?? defaultValue;
-        public bool HasExtra(string name) => Extras?.ContainsKey(name) ?? false;
-
-        public static Intent CreateChooser(Intent target, string title) => new Intent("android.intent.action.CHOOSER").PutExtra("android.intent.extra.TITLE", title).WithTarget(target);
-        private Intent WithTarget(Intent target) { ChooserTarget = target; return this; }
-
-        /// <summary>The intent a chooser offers.</summary>
-        public Intent ChooserTarget { get; private set; }
 
         public override string ToString() => $"Intent {{ act={Action} dat={Data} typ={Type} cmp={Component?.ClassName} extras={Extras} }}";
     }
@@ -84,8 +66,6 @@ namespace Android.Content
         private readonly List<string> _actions = new();
         public IntentFilter() { }
         public IntentFilter(string action) { _actions.Add(action); }
-        public void AddAction(string action) => _actions.Add(action);
-        public bool HasAction(string action) => _actions.Contains(action);
     }
 
     public partial class ComponentName : Java.Lang.Object

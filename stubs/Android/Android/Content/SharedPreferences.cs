@@ -39,9 +39,6 @@ namespace Android.Content
 
         public static SharedPreferences Get(string name) => _files.GetOrAdd(name ?? "", _ => new SharedPreferences());
 
-        /// <summary>Forgets every preferences file (a fresh install).</summary>
-        public static void ClearAll() => _files.Clear();
-
         public IDictionary<string, object> All => new Dictionary<string, object>(_values);
         public bool Contains(string key) => _values.ContainsKey(key);
         public ISharedPreferencesEditor Edit() => new Editor(this);

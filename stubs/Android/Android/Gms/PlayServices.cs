@@ -10,8 +10,6 @@ namespace Android.Gms.Common
     {
         public const int Success = 0;
         public const int ServiceMissing = 1;
-        public const int ServiceVersionUpdateRequired = 2;
-        public const int ServiceDisabled = 3;
     }
 
     public partial class GoogleApiAvailability : Java.Lang.Object
@@ -31,8 +29,6 @@ namespace Android.Gms.Tasks
     {
         private readonly System.Threading.Tasks.TaskCompletionSource<Java.Lang.Object> _tcs = new(System.Threading.Tasks.TaskCreationOptions.RunContinuationsAsynchronously);
 
-        public bool IsComplete => _tcs.Task.IsCompleted;
-        public bool IsSuccessful => _tcs.Task.IsCompletedSuccessfully;
         public Java.Lang.Object Result => _tcs.Task.Result;
         internal System.Threading.Tasks.Task<Java.Lang.Object> Inner => _tcs.Task;
 

@@ -15,7 +15,6 @@ namespace Android.Graphics
 
         public int Width { get; private set; }
         public int Height { get; private set; }
-        public int ByteCount => Width * Height * 4;
         public bool IsRecycled { get; private set; }
         /// <summary>The encoded image the bitmap was decoded from (empty for a made one).</summary>
         public byte[] Data { get; private set; } = Array.Empty<byte>();
@@ -27,8 +26,6 @@ namespace Android.Graphics
             private Config(string name) { Name = name; }
             public string Name { get; }
             public static Config Argb8888 { get; } = new Config("ARGB_8888");
-            public static Config Rgb565 { get; } = new Config("RGB_565");
-            public static Config Alpha8 { get; } = new Config("ALPHA_8");
         }
 
         public sealed partial class CompressFormat : Java.Lang.Object
@@ -36,8 +33,6 @@ namespace Android.Graphics
             private CompressFormat(string name) { Name = name; }
             public string Name { get; }
             public static CompressFormat Png { get; } = new CompressFormat("png");
-            public static CompressFormat Jpeg { get; } = new CompressFormat("jpeg");
-            public static CompressFormat Webp { get; } = new CompressFormat("webp");
         }
 
         public static Bitmap CreateBitmap(int width, int height, Config config) => new Bitmap(width, height, Array.Empty<byte>(), "raw");
@@ -47,8 +42,6 @@ namespace Android.Graphics
             float sx = m?.ScaleX ?? 1, sy = m?.ScaleY ?? 1;
             return new Bitmap(Math.Max(1, (int)Math.Round(width * sx)), Math.Max(1, (int)Math.Round(height * sy)), source.Data, source.Format);
         }
-
-        public static Bitmap CreateScaledBitmap(Bitmap src, int dstWidth, int dstHeight, bool filter) => new Bitmap(dstWidth, dstHeight, src.Data, src.Format);
 
         /// <summary>Writes the image: the bytes it was decoded from (the stand-in does not re-encode).</summary>
         public bool Compress(CompressFormat format, int quality, Stream stream)

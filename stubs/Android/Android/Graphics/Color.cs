@@ -23,12 +23,7 @@ namespace Android.Graphics
         public static Color Transparent => new Color(0);
         public static Color Black => new Color(unchecked((int)0xFF000000));
         public static Color White => new Color(unchecked((int)0xFFFFFFFF));
-        public static Color Red => new Color(unchecked((int)0xFFFF0000));
-        public static Color Green => new Color(unchecked((int)0xFF00FF00));
-        public static Color Blue => new Color(unchecked((int)0xFF0000FF));
         public static Color Gray => new Color(unchecked((int)0xFF888888));
-        public static Color LightGray => new Color(unchecked((int)0xFFCCCCCC));
-        public static Color DarkGray => new Color(unchecked((int)0xFF444444));
 
         public static Color ParseColor(string colorString)
         {
@@ -40,11 +35,6 @@ namespace Android.Graphics
         }
 
         public static int Argb(int alpha, int red, int green, int blue) => (alpha << 24) | (red << 16) | (green << 8) | blue;
-        public static int Rgb(int red, int green, int blue) => Argb(255, red, green, blue);
-        public static int GetAlphaComponent(int color) => (color >> 24) & 0xFF;
-        public static int GetRedComponent(int color) => (color >> 16) & 0xFF;
-        public static int GetGreenComponent(int color) => (color >> 8) & 0xFF;
-        public static int GetBlueComponent(int color) => color & 0xFF;
 
         public static implicit operator int(Color c) => c._argb;
 

@@ -12,8 +12,6 @@ namespace Android.Graphics
         public void Set(int left, int top, int right, int bottom) { Left = left; Top = top; Right = right; Bottom = bottom; }
         public int Width() => Right - Left;
         public int Height() => Bottom - Top;
-        public int CenterX() => (Left + Right) / 2;
-        public int CenterY() => (Top + Bottom) / 2;
         public bool Contains(int x, int y) => x >= Left && x < Right && y >= Top && y < Bottom;
     }
 
@@ -22,10 +20,6 @@ namespace Android.Graphics
         internal float ScaleX { get; private set; } = 1;
         internal float ScaleY { get; private set; } = 1;
         public bool PostScale(float sx, float sy) { ScaleX *= sx; ScaleY *= sy; return true; }
-        public bool PreScale(float sx, float sy) => PostScale(sx, sy);
-        public void SetScale(float sx, float sy) { ScaleX = sx; ScaleY = sy; }
-        public bool PostRotate(float degrees) => true;
-        public bool PostTranslate(float dx, float dy) => true;
     }
 
     public partial class Canvas : Java.Lang.Object
@@ -35,14 +29,6 @@ namespace Android.Graphics
         public int Width { get; }
         public int Height { get; }
         public void DrawLine(float startX, float startY, float stopX, float stopY, Paint paint) { }
-        public void DrawRect(float left, float top, float right, float bottom, Paint paint) { }
-        public void DrawCircle(float cx, float cy, float radius, Paint paint) { }
-        public void DrawColor(Color color) { }
-        public void DrawBitmap(Bitmap bitmap, float left, float top, Paint paint) { }
-        public void DrawText(string text, float x, float y, Paint paint) { }
-        public int Save() => 1;
-        public void Restore() { }
-        public void Translate(float dx, float dy) { }
     }
 
     public partial class Paint : Java.Lang.Object
@@ -64,18 +50,14 @@ namespace Android.Graphics
         {
             private Style(string name) { Name = name; }
             public string Name { get; }
-            public static Style Fill { get; } = new Style("FILL");
             public static Style Stroke { get; } = new Style("STROKE");
-            public static Style FillAndStroke { get; } = new Style("FILL_AND_STROKE");
         }
 
         public sealed partial class Cap : Java.Lang.Object
         {
             private Cap(string name) { Name = name; }
             public string Name { get; }
-            public static Cap Butt { get; } = new Cap("BUTT");
             public static Cap Round { get; } = new Cap("ROUND");
-            public static Cap Square { get; } = new Cap("SQUARE");
         }
     }
 
@@ -90,7 +72,6 @@ namespace Android.Graphics
         public string Name { get; }
         public TypefaceStyle Style { get; }
         public static Typeface Default { get; } = new Typeface("sans-serif", TypefaceStyle.Normal);
-        public static Typeface DefaultBold { get; } = new Typeface("sans-serif", TypefaceStyle.Bold);
         public static Typeface Create(Typeface family, TypefaceStyle style) => new Typeface(family?.Name, style);
         public static Typeface Create(string familyName, TypefaceStyle style) => new Typeface(familyName, style);
     }

@@ -14,12 +14,8 @@ namespace Android.Locations
         public string Provider { get; set; }
         public double Latitude { get; set; }
         public double Longitude { get; set; }
-        public double Altitude { get; set; }
         public float Accuracy { get; set; } = 5;
-        public float Speed { get; set; }
-        public float Bearing { get; set; }
         public long Time { get; set; }
-        public bool HasAccuracy => true;
     }
 
     public partial interface ILocationListener : IJavaObject
@@ -53,13 +49,6 @@ namespace Android.Locations
         public IList<string> GetProviders(bool enabledOnly) => enabledOnly && !Enabled ? new List<string> { PassiveProvider } : AllProviders;
 
         public bool IsProviderEnabled(string provider) => provider == PassiveProvider || (Enabled && AllProviders.Contains(provider));
-
-        public bool IsLocationEnabled => Enabled;
-
-        public Location GetLastKnownLocation(string provider)
-        {
-            lock (_sync) return _last == null ? null : Copy(_last, provider);
-        }
 
         /// <summary>Registers a listener; it hears the last fix at once (as a warm provider gives it) and every new one.</summary>
         public void RequestLocationUpdates(string provider, long minTimeMs, float minDistanceM, ILocationListener listener)

@@ -22,25 +22,11 @@ namespace Android.Net
         private System.Uri Parsed => System.Uri.TryCreate(_value, UriKind.Absolute, out var u) ? u : null;
 
         public string Scheme { get { int i = _value.IndexOf(':'); return i > 0 ? _value.Substring(0, i) : null; } }
-        public string SchemeSpecificPart { get { int i = _value.IndexOf(':'); var s = i >= 0 ? _value.Substring(i + 1) : _value; int h = s.IndexOf('#'); return System.Uri.UnescapeDataString(h >= 0 ? s.Substring(0, h) : s); } }
         public string Host => Parsed?.Host;
         public int Port => Parsed?.IsDefaultPort == false ? Parsed.Port : -1;
         public string Path => Parsed != null ? System.Uri.UnescapeDataString(Parsed.AbsolutePath) : null;
         public string Query => Parsed?.Query.TrimStart('?');
         public string Fragment => Parsed?.Fragment.TrimStart('#');
-        public string LastPathSegment => Path?.Split('/', StringSplitOptions.RemoveEmptyEntries).LastOrDefault();
-
-        public string GetQueryParameter(string key)
-        {
-            var q = Query;
-            if (string.IsNullOrEmpty(q)) return null;
-            foreach (var part in q.Split('&'))
-            {
-                var kv = part.Split('=', 2);
-                if (System.Uri.UnescapeDataString(kv[0]) == key) return kv.Length > 1 ? System.Uri.UnescapeDataString(kv[1].Replace('+', ' ')) : string.Empty;
-            }
-            return null;
-        }
 
         public override string ToString() => _value;
         public override bool Equals(object obj) => obj is Uri u && u._value == _value;

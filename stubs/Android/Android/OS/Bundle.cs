@@ -14,8 +14,6 @@ namespace Android.OS
         public Bundle(Bundle b) { if (b != null) PutAll(b); }
         public Bundle(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
-        public int Size() => _values.Count;
-        public bool IsEmpty => _values.Count == 0;
         public ICollection<string> KeySet() => _values.Keys.ToList();
         public bool ContainsKey(string key) => _values.ContainsKey(key);
         public void Remove(string key) => _values.Remove(key);
@@ -30,7 +28,6 @@ namespace Android.OS
         public void PutDouble(string key, double value) => _values[key] = value;
         public void PutFloat(string key, float value) => _values[key] = value;
         public void PutStringArray(string key, string[] value) => _values[key] = value;
-        public void PutBundle(string key, Bundle value) => _values[key] = value;
 
         public string GetString(string key) => _values.TryGetValue(key, out var v) ? v as string : null;
         public string GetString(string key, string defaultValue) => GetString(key) ?? defaultValue;
@@ -40,10 +37,7 @@ namespace Android.OS
         public long GetLong(string key, long defaultValue) => _values.TryGetValue(key, out var v) && v is long l ? l : defaultValue;
         public bool GetBoolean(string key) => GetBoolean(key, false);
         public bool GetBoolean(string key, bool defaultValue) => _values.TryGetValue(key, out var v) && v is bool b ? b : defaultValue;
-        public double GetDouble(string key) => _values.TryGetValue(key, out var v) && v is double d ? d : 0;
         public float GetFloat(string key) => _values.TryGetValue(key, out var v) && v is float f ? f : 0;
-        public string[] GetStringArray(string key) => _values.TryGetValue(key, out var v) ? v as string[] : null;
-        public Bundle GetBundle(string key) => _values.TryGetValue(key, out var v) ? v as Bundle : null;
 
         public override string ToString() => "Bundle[{" + string.Join(", ", _values.Select(kv => kv.Key + "=" + kv.Value)) + "}]";
     }

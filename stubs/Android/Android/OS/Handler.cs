@@ -15,9 +15,5 @@ namespace Android.OS
         public bool Post(Action action) { Looper.Post(action, 0, this); return true; }
 
         public bool PostDelayed(Action action, long delayMillis) { Looper.Post(action, delayMillis, this); return true; }
-
-        public void RemoveCallbacks(Action action) => Looper.RemoveWork((w, t) => w == action && t == this);
-
-        public void RemoveCallbacksAndMessages(Java.Lang.Object token) => Looper.RemoveWork((w, t) => t == this || (token != null && t == token));
     }
 }

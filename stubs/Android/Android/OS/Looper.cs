@@ -31,8 +31,6 @@ namespace Android.OS
         /// <summary>Raised for an exception thrown by queued work. With no handler the exception ends the run, as a crash would on a phone.</summary>
         public static event Action<System.Exception> UnhandledException;
 
-        public static Looper MyLooper() => _main.Thread == System.Threading.Thread.CurrentThread ? _main : null;
-
         public static void Prepare() { }
 
         /// <summary>Makes the calling thread the main thread and installs the looper's SynchronizationContext on it.</summary>
@@ -158,8 +156,6 @@ namespace Android.OS
 
         public void Quit() { _quit = true; _signal.Set(); }
 
-        public void QuitSafely() => Quit();
-
         public bool IsCurrentThread => Thread == System.Threading.Thread.CurrentThread;
 
         private sealed class LooperSynchronizationContext : SynchronizationContext
@@ -195,6 +191,5 @@ namespace Android.OS
     public static partial class SystemClock
     {
         public static long UptimeMillis() => Looper.MainLooper.Now;
-        public static long ElapsedRealtime() => Looper.MainLooper.Now;
     }
 }

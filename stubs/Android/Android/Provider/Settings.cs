@@ -8,8 +8,6 @@ namespace Android.Provider
     {
         public const string ActionApplicationDetailsSettings = "android.settings.APPLICATION_DETAILS_SETTINGS";
         public const string ActionLocationSourceSettings = "android.settings.LOCATION_SOURCE_SETTINGS";
-        public const string ActionSettings = "android.settings.SETTINGS";
-        public const string ActionAppNotificationSettings = "android.settings.APP_NOTIFICATION_SETTINGS";
 
         public sealed partial class Secure : Java.Lang.Object
         {

@@ -25,12 +25,8 @@ namespace Android
         {
             public const int StateFocused = 16842908;
             public const int StateEnabled = 16842910;
-            public const int StateChecked = 16842912;
-            public const int StateSelected = 16842913;
             public const int StateActive = 16842914;
-            public const int StatePressed = 16842919;
             public const int StateHovered = 16843623;
-            public const int TimePickerStyle = 16843933;
         }
     }
 }

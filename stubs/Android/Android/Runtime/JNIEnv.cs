@@ -44,7 +44,6 @@ namespace Android.Runtime
 
         public static IntPtr FindClass(string classname) => VM.ClassHandle(classname.Replace('.', '/'));
         public static IntPtr GetMethodID(IntPtr kls, string name, string signature) => VM.MethodId(name, signature);
-        public static IntPtr GetStaticMethodID(IntPtr kls, string name, string signature) => VM.MethodId(name, signature);
 
         public static IntPtr NewGlobalRef(IntPtr jobject) => jobject;
         public static void DeleteGlobalRef(IntPtr jobject) { }
@@ -54,7 +53,6 @@ namespace Android.Runtime
         public static string GetClassNameFromInstance(IntPtr jobject) => VM.ClassNameOf(VM.Deref(jobject)).Replace('/', '.');
 
         public static IntPtr ToLocalJniHandle(IJavaObject value) => value == null ? IntPtr.Zero : value.Handle;
-        public static IntPtr ToJniHandle(IJavaObject value) => value == null ? IntPtr.Zero : value.Handle;
 
         public static IntPtr NewString(string text) => text == null ? IntPtr.Zero : VM.NewLocalRef(text);
 

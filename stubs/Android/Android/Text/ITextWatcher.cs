@@ -138,16 +138,9 @@ namespace Android.Text
         public IEditable Editable { get; }
     }
 
-    [Flags]
-    public enum InputTypes { Null = 0, ClassText = 1, ClassNumber = 2, ClassPhone = 3, ClassDatetime = 4, TextVariationEmailAddress = 32, TextVariationPassword = 128, TextFlagCapSentences = 16384, TextFlagMultiLine = 131072, NumberFlagDecimal = 8192 }
-
-    public enum TextUtilsTruncateAt { Start = 0, Middle = 1, End = 2, Marquee = 3 }
-
     public partial class TextPaint : Android.Graphics.Paint
     {
         public TextPaint() { }
-        public int LinkColor { get; set; }
-        public int BgColor { get; set; }
     }
 }
 
@@ -171,8 +164,6 @@ namespace Android.Text.Style
         public ForegroundColorSpan(int color) { ForegroundColor = color; }
         public int ForegroundColor { get; }
     }
-
-    public partial class UnderlineSpan : CharacterStyle { }
 }
 
 namespace Android.Text.Method

@@ -6,8 +6,6 @@ using System.Text;
 
 namespace Android.Util
 {
-    public enum LogPriority { Verbose = 2, Debug = 3, Info = 4, Warn = 5, Error = 6, Assert = 7 }
-
     public sealed partial class Log : Java.Lang.Object
     {
         private static readonly object _sync = new object();
@@ -27,12 +25,7 @@ namespace Android.Util
             return line.Length;
         }
 
-        public static int Verbose(string tag, string msg) => Write('V', tag, msg);
-        public static int Debug(string tag, string msg) => Write('D', tag, msg);
-        public static int Info(string tag, string msg) => Write('I', tag, msg);
-        public static int Warn(string tag, string msg) => Write('W', tag, msg);
         public static int Error(string tag, string msg) => Write('E', tag, msg);
-        public static int Wtf(string tag, string msg) => Write('A', tag, msg);
     }
 
     [Flags]

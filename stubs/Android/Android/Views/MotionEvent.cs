@@ -19,18 +19,14 @@ namespace Android.Views
             => Obtain(downTime, eventTime, (MotionEventActions)action, x, y, (MetaKeyStates)metaState);
 
         public MotionEventActions Action { get; set; }
-        public MotionEventActions ActionMasked => Action & MotionEventActions.Mask;
         public long DownTime { get; private set; }
         public long EventTime { get; private set; }
         public float X { get; private set; }
         public float Y { get; private set; }
         public float RawX { get; private set; }
         public float RawY { get; private set; }
-        public int PointerCount => 1;
         public float GetX() => X;
-        public float GetY() => Y;
         public float GetX(int pointerIndex) => X;
-        public float GetY(int pointerIndex) => Y;
         public void Recycle() { }
     }
 
@@ -47,6 +43,5 @@ namespace Android.Views
         public KeyEventActions Action { get; }
         public Keycode KeyCode { get; }
         public long EventTime { get; }
-        public int RepeatCount => 0;
     }
 }

@@ -18,9 +18,6 @@ namespace Android.Views
 
         public int ChildCount => _children.Count;
         public View GetChildAt(int index) => index >= 0 && index < _children.Count ? _children[index] : null;
-        public int IndexOfChild(View child) => _children.IndexOf(child);
-        public bool ClipChildren { get; set; }
-        public bool ClipToPadding { get; set; }
         public DescendantFocusability DescendantFocusability { get; set; }
         public bool DisallowIntercept { get; private set; }
 
@@ -43,9 +40,7 @@ namespace Android.Views
             view.Parent = null;
             OnViewRemoved(view);
         }
-        public virtual void RemoveViewAt(int index) => RemoveView(GetChildAt(index));
         public virtual void RemoveAllViews() { foreach (var v in _children.ToArray()) RemoveView(v); }
-        public void RemoveAllViewsInLayout() => RemoveAllViews();
         public virtual void OnViewAdded(View child) { }
         public virtual void OnViewRemoved(View child) { }
 
@@ -111,18 +106,6 @@ namespace Android.Views
             foreach (var c in _children)
             {
                 var v = c.FindViewTraversal(id);
-                if (v != null) return v;
-            }
-            return null;
-        }
-
-        protected internal override View FindViewWithTagTraversal(Java.Lang.Object tag)
-        {
-            var self = base.FindViewWithTagTraversal(tag);
-            if (self != null) return self;
-            foreach (var c in _children)
-            {
-                var v = c.FindViewWithTagTraversal(tag);
                 if (v != null) return v;
             }
             return null;

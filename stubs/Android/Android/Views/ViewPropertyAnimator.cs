@@ -12,7 +12,6 @@ namespace Android.Views
         private Action<View> _pending;
         private Animator.IAnimatorListener _listener;
         private Action _endAction;
-        private Action _startAction;
         private int _run;
         private bool _scheduled;
 
@@ -22,17 +21,14 @@ namespace Android.Views
         public long StartDelay { get; private set; }
 
         public ViewPropertyAnimator SetDuration(long duration) { Duration = duration; return this; }
-        public ViewPropertyAnimator SetStartDelay(long delay) { StartDelay = delay; return this; }
         public ViewPropertyAnimator SetInterpolator(ITimeInterpolator interpolator) => this;
         public ViewPropertyAnimator SetListener(Animator.IAnimatorListener listener) { _listener = listener; return this; }
         public ViewPropertyAnimator WithEndAction(Action action) { _endAction = action; Schedule(); return this; }
-        public ViewPropertyAnimator WithStartAction(Action action) { _startAction = action; Schedule(); return this; }
         public ViewPropertyAnimator ScaleX(float value) => To(v => v.ScaleX = value);
         public ViewPropertyAnimator ScaleY(float value) => To(v => v.ScaleY = value);
         public ViewPropertyAnimator Alpha(float value) => To(v => v.Alpha = value);
         public ViewPropertyAnimator TranslationX(float value) => To(v => v.TranslationX = value);
         public ViewPropertyAnimator TranslationY(float value) => To(v => v.TranslationY = value);
-        public ViewPropertyAnimator TranslationYBy(float value) => To(v => v.TranslationY += value);
         public ViewPropertyAnimator Rotation(float value) => To(v => v.Rotation = value);
         public ViewPropertyAnimator X(float value) => To(v => v.X = value);
         public ViewPropertyAnimator Y(float value) => To(v => v.Y = value);
@@ -66,13 +62,10 @@ namespace Android.Views
                 if (run != _run) return;
                 var listener = _listener;
                 var end = _endAction;
-                var start = _startAction;
                 var set = _pending;
                 _pending = null;
                 _endAction = null;
-                _startAction = null;
                 _scheduled = false;
-                start?.Invoke();
                 listener?.OnAnimationStart(null);
                 Looper.MainLooper.Post(() =>
                 {

@@ -50,10 +50,6 @@ namespace Android.Views
         public void SetStatusBarColor(Color color) { StatusBarColor = color; }
         public void SetNavigationBarColor(Color color) { NavigationBarColor = color; }
         public void SetBackgroundDrawableResource(int resId) { BackgroundDrawable = Android.Graphics.Drawables.ResourceDrawable.Create(resId); }
-        public void SetBackgroundDrawable(Drawable drawable) { BackgroundDrawable = drawable; }
-        public void SetLayout(int width, int height) { }
-        public void SetGravity(GravityFlags gravity) { }
-        public void SetDimAmount(float amount) { }
         public View FindViewById(int id) => DecorView.FindViewById(id);
         public T FindViewById<T>(int id) where T : View => DecorView.FindViewById<T>(id);
 
@@ -83,7 +79,6 @@ namespace Android.Views
         public WindowManagerFlags Flags { get; set; }
         public SoftInput SoftInputMode { get; set; }
         public GravityFlags Gravity { get; set; }
-        public float DimAmount { get; set; }
         public int X { get; set; }
         public int Y { get; set; }
     }

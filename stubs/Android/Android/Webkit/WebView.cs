@@ -28,11 +28,6 @@ namespace Android.Webkit
         public bool JavaScriptEnabled { get; set; }
         public bool DomStorageEnabled { get; set; }
         public bool JavaScriptCanOpenWindowsAutomatically { get; set; }
-        public bool LoadWithOverviewMode { get; set; }
-        public bool UseWideViewPort { get; set; }
-        public bool BuiltInZoomControls { get; set; }
-        public bool DisplayZoomControls { get; set; }
-        public bool AllowFileAccess { get; set; }
         public string UserAgentString { get; set; } = "Mozilla/5.0 (Linux; Android 14; Standin) AppleWebKit/537.36 (KHTML, like Gecko) Version/4.0 Chrome/120.0 Mobile Safari/537.36";
     }
 
@@ -40,13 +35,10 @@ namespace Android.Webkit
     {
         public virtual void OnPageStarted(WebView view, string url, Bitmap favicon) { }
         public virtual void OnPageFinished(WebView view, string url) { }
-        public virtual bool ShouldOverrideUrlLoading(WebView view, string url) => false;
         public virtual void OnReceivedError(WebView view, ClientError errorCode, string description, string failingUrl) { }
     }
 
     public enum ClientError { Unknown = -1, HostLookup = -2, Connect = -6, Timeout = -8, Io = -7 }
-
-    public partial class WebChromeClient : Java.Lang.Object { }
 
     public partial class WebView : ViewGroup
     {
@@ -70,14 +62,8 @@ namespace Android.Webkit
         public WebViewClient WebViewClient => _client;
 
         public void SetWebViewClient(WebViewClient client) { _client = client; }
-        public void SetWebChromeClient(WebChromeClient client) { }
         public void AddJavascriptInterface(Java.Lang.Object @object, string name) { _interfaces[name] = @object; }
         public void RemoveJavascriptInterface(string name) { _interfaces.Remove(name); }
-        public void StopLoading() { _load++; }
-        public void ClearHistory() { }
-        public void ClearCache(bool includeDiskFiles) { }
-        public bool CanGoBack() => false;
-        public void Reload() { if (Url != null) LoadUrl(Url); }
 
         public void LoadUrl(string url)
         {
@@ -103,10 +89,6 @@ namespace Android.Webkit
                 Content = new ByteArrayContent(postData ?? Array.Empty<byte>()) { Headers = { { "Content-Type", "application/x-www-form-urlencoded" } } },
             });
         }
-
-        public void LoadData(string data, string mimeType, string encoding) => ShowPage("data:" + mimeType, data ?? string.Empty, ++_load);
-
-        public void LoadDataWithBaseURL(string baseUrl, string data, string mimeType, string encoding, string historyUrl) => ShowPage(baseUrl ?? "about:blank", data ?? string.Empty, ++_load);
 
         private void Navigate(string url, Func<HttpRequestMessage> request)
         {

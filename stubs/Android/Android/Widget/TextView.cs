@@ -74,7 +74,6 @@ namespace Android.Widget
         }
 
         public string Hint { get; set; }
-        public ICharSequence HintFormatted { get => Hint == null ? null : new Java.Lang.String(Hint); set => Hint = value?.ToString(); }
         public int CurrentTextColor { get; private set; } = unchecked((int)0xFF000000);
         public ColorStateList TextColors { get; private set; }
         public ColorStateList HintTextColors { get; private set; }
@@ -82,12 +81,8 @@ namespace Android.Widget
         public float TextSize { get; set; } = 42f;
         public Typeface Typeface { get; set; }
         public GravityFlags Gravity { get; set; }
-        public int MaxLines { get; set; } = int.MaxValue;
-        public int LineCount => string.IsNullOrEmpty(_text) ? 0 : _text.Split('\n').Length;
-        public InputTypes InputType { get; set; }
         public ImeAction ImeOptions { get; set; }
         public IMovementMethod MovementMethod { get; set; }
-        public TextUtilsTruncateAt Ellipsize { get; set; }
         public PaintFlags PaintFlags { get; set; }
         public Paint Paint { get; } = new TextPaint();
         public string Error { get; set; }
@@ -108,14 +103,8 @@ namespace Android.Widget
         public void SetTextSize(ComplexUnitType unit, float size) { TextSize = TypedValue.ApplyDimension(unit, size, Resources.DisplayMetrics); }
         public void SetTypeface(Typeface tf, TypefaceStyle style) { Typeface = tf; }
         public void SetTypeface(Typeface tf) { Typeface = tf; }
-        public void SetMaxLines(int maxLines) { MaxLines = maxLines; }
-        public void SetLines(int lines) { MaxLines = lines; }
-        public void SetSingleLine(bool singleLine) { MaxLines = singleLine ? 1 : int.MaxValue; }
-        public void SetCompoundDrawablesWithIntrinsicBounds(int left, int top, int right, int bottom) { }
-        public void SetCompoundDrawablesWithIntrinsicBounds(Android.Graphics.Drawables.Drawable left, Android.Graphics.Drawables.Drawable top, Android.Graphics.Drawables.Drawable right, Android.Graphics.Drawables.Drawable bottom) { }
         public void SetOnEditorActionListener(IOnEditorActionListener l) { _onEditorAction = l; }
         public void AddTextChangedListener(ITextWatcher watcher) { if (watcher != null) _watchers.Add(watcher); }
-        public void RemoveTextChangedListener(ITextWatcher watcher) { _watchers.Remove(watcher); }
 
         /// <summary>The text's spans (clickable spans the device may tap), or null for plain text.</summary>
         public ICharSequence SpannedText => _formatted;
@@ -234,7 +223,6 @@ namespace Android.Widget
         }
 
         public void SetSelection(int start, int stop) { SetSelection(start); SelectionEnd = stop; }
-        public void SelectAll() { SelectionStart = 0; SelectionEnd = Text.Length; }
     }
 
     public partial class Button : TextView

@@ -42,7 +42,6 @@ namespace Android.Widget
 
         public Orientation Orientation { get; set; }
         public GravityFlags Gravity { get; set; }
-        public float WeightSum { get; set; }
 
         public new partial class LayoutParams : ViewGroup.MarginLayoutParams
         {
@@ -63,23 +62,15 @@ namespace Android.Widget
         public ImageView(Context context, IAttributeSet attrs, int defStyleAttr) : this(context, attrs) { }
         protected ImageView(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
-        public enum ScaleType { Matrix = 0, FitXy = 1, FitStart = 2, FitCenter = 3, FitEnd = 4, Center = 5, CenterCrop = 6, CenterInside = 7 }
-
         public Drawable Drawable { get; private set; }
         /// <summary>The bitmap shown (SetImageBitmap), or null.</summary>
         public Bitmap Bitmap => (Drawable as BitmapDrawable)?.Bitmap;
         public ColorStateList ImageTintList { get; set; }
-        public ScaleType ImageScaleType { get; private set; }
-        public bool AdjustViewBounds { get; set; }
 
         public void SetImageBitmap(Bitmap bm) { Drawable = bm == null ? null : new BitmapDrawable(Resources, bm); }
         public void SetImageResource(int resId) { Drawable = resId == 0 ? null : ResourceDrawable.Create(resId); }
-        public virtual void SetImageDrawable(Drawable drawable) { Drawable = drawable; }
-        public void SetImageURI(Android.Net.Uri uri) { Drawable = uri == null ? null : BitmapFactory.DecodeStream(DeviceHost.OpenContent(uri)) is Bitmap b ? new BitmapDrawable(Resources, b) : null; }
-        public void SetScaleType(ScaleType scaleType) { ImageScaleType = scaleType; }
         public void SetColorFilter(Color color) { }
         public void SetColorFilter(ColorFilter cf) { }
-        public void ClearColorFilter() { }
     }
 
     public partial class ImageButton : ImageView
@@ -162,12 +153,7 @@ namespace Android.Widget
         public int Min { get; set; }
         public virtual bool Indeterminate { get; set; }
         public int Progress { get => _progress; set => _progress = Math.Clamp(value, Min, Max); }
-        public int SecondaryProgress { get; set; }
         public Android.Views.Animations.IInterpolator Interpolator { get; set; }
-        public ColorStateList ProgressTintList { get; set; }
-        public ColorStateList IndeterminateTintList { get; set; }
-        public void SetProgress(int progress, bool animate) => Progress = progress;
-        public void IncrementProgressBy(int diff) => Progress += diff;
     }
 
     public partial class NumberPicker : LinearLayout
@@ -177,7 +163,6 @@ namespace Android.Widget
         public int MinValue { get; set; }
         public int MaxValue { get; set; }
         public int Value { get; set; }
-        public bool WrapSelectorWheel { get; set; }
         public string[] DisplayedValues { get; private set; }
         public void SetDisplayedValues(string[] displayedValues) { DisplayedValues = displayedValues; }
     }

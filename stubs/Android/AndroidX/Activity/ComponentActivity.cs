@@ -38,8 +38,6 @@ namespace AndroidX.Activity
 
         internal void Remove(OnBackPressedCallback callback) => _callbacks.Remove(callback);
 
-        public bool HasEnabledCallbacks() => _callbacks.Any(c => c.Enabled);
-
         public void OnBackPressed()
         {
             var callback = _callbacks.LastOrDefault(c => c.Enabled);
@@ -121,8 +119,6 @@ namespace AndroidX.Activity.Result
             var intent = _contract.CreateIntent(ContextSource?.Invoke() ?? _context, input);
             DeviceHost.LaunchForResult(intent, (code, data) => _callback?.OnActivityResult(_contract.ParseResult((int)code, data)));
         }
-
-        public void Unregister() { }
     }
 }
 

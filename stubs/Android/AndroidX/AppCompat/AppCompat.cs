@@ -18,7 +18,6 @@ namespace AndroidX.AppCompat.App
     {
         public AppCompatDialog(Context context) : base(context) { }
         public AppCompatDialog(Context context, int theme) : base(context, theme) { }
-        public bool SupportRequestWindowFeature(int featureId) => true;
     }
 }
 

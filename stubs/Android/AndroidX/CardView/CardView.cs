@@ -12,8 +12,5 @@ namespace AndroidX.CardView.Widget
         public CardView(Context context) : base(context) { }
         public CardView(Context context, IAttributeSet attrs) : base(context, attrs) { }
         protected CardView(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
-        public float Radius { get; set; }
-        public float CardElevation { get; set; }
-        public void SetCardBackgroundColor(Android.Graphics.Color color) { }
     }
 }

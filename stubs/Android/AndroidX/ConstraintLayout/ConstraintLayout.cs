@@ -18,9 +18,6 @@ namespace AndroidX.ConstraintLayout.Widget
         {
             public LayoutParams(int width, int height) : base(width, height) { }
             public LayoutParams(ViewGroup.LayoutParams source) : base(source) { }
-            public float HorizontalBias { get; set; }
-            public float VerticalBias { get; set; }
-            public string DimensionRatio { get; set; }
         }
     }
 

@@ -17,7 +17,6 @@ namespace AndroidX.Core.Content
         public static Android.Content.Res.ColorStateList GetColorStateList(Context context, int id) => context.Resources.GetColorStateList(id);
         public static int CheckSelfPermission(Context context, string permission) => (int)context.CheckSelfPermission(permission);
         public static Java.Lang.Object GetSystemService(Context context, Type serviceClass) => null;
-        public static Java.IO.File GetCacheDir(Context context) => context.CacheDir;
     }
 }
 
@@ -38,8 +37,6 @@ namespace AndroidX.Core.App
     {
         /// <summary>Asks the device for the permissions; the answer comes to the activity's OnRequestPermissionsResult on the main looper.</summary>
         public static void RequestPermissions(Android.App.Activity activity, string[] permissions, int requestCode) => DeviceHost.RequestPermissions(activity, permissions, requestCode);
-        public static bool ShouldShowRequestPermissionRationale(Android.App.Activity activity, string permission) => false;
-        public static void FinishAffinity(Android.App.Activity activity) => activity.Finish();
     }
 
     public sealed partial class NotificationManagerCompat : Java.Lang.Object
@@ -56,10 +53,6 @@ namespace AndroidX.Core.App
 
     public partial class NotificationCompat : Java.Lang.Object
     {
-        public const int PriorityDefault = 0;
-        public const int PriorityHigh = 1;
-        public const int PriorityLow = -1;
-
         public abstract partial class Style : Java.Lang.Object
         {
             internal abstract void Apply(Notification n);
@@ -96,12 +89,6 @@ namespace AndroidX.Core.App
             public Builder SetContentIntent(PendingIntent intent) { _n.ContentIntent = intent; return this; }
             public Builder SetLargeIcon(Bitmap icon) { _n.LargeIcon = icon; return this; }
             public Builder SetStyle(Style style) { _style = style; return this; }
-            public Builder SetPriority(int priority) { _n.Priority = priority; return this; }
-            public Builder SetChannelId(string channelId) { _n.ChannelId = channelId; return this; }
-            public Builder SetColor(int argb) => this;
-            public Builder SetSound(Android.Net.Uri sound) => this;
-            public Builder SetVibrate(long[] pattern) => this;
-            public Builder SetWhen(long when) { _n.When = when; return this; }
 
             public Notification Build()
             {
@@ -117,7 +104,6 @@ namespace AndroidX.Core.View
     public sealed partial class WindowCompat : Java.Lang.Object
     {
         public static WindowInsetsControllerCompat GetInsetsController(Window window, Android.Views.View view) => WindowInsetsControllerCompat.For(window);
-        public static void SetDecorFitsSystemWindows(Window window, bool decorFitsSystemWindows) { }
     }
 
     public sealed partial class WindowInsetsControllerCompat : Java.Lang.Object
@@ -135,8 +121,5 @@ namespace AndroidX.Core.Widget
     {
         public NestedScrollView(Context context) : base(context) { }
         public NestedScrollView(Context context, Android.Util.IAttributeSet attrs) : base(context, attrs) { }
-        public void ScrollTo(int x, int y) { ScrollX = x; ScrollY = y; }
-        public void SmoothScrollTo(int x, int y) { ScrollX = x; ScrollY = y; }
-        public bool FullScroll(FocusSearchDirection direction) => true;
     }
 }

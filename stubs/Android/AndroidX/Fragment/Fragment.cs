@@ -36,8 +36,6 @@ namespace AndroidX.Fragment.App
 
     public partial class Fragment : Java.Lang.Object, AndroidX.Lifecycle.ILifecycleOwner
     {
-        private FragmentManager _childFragmentManager;
-
         public Fragment() { }
         protected Fragment(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
@@ -47,30 +45,21 @@ namespace AndroidX.Fragment.App
         public FragmentActivity Activity => Host?.Activity;
         public Context Context => Activity;
         public FragmentManager FragmentManager => Host;
-        public FragmentManager ParentFragmentManager => Host ?? throw new InvalidOperationException($"Fragment {this} not associated with a fragment manager.");
-        public FragmentManager ChildFragmentManager => _childFragmentManager ??= new FragmentManager(Activity, this);
         internal FragmentManager Host { get; set; }
         public Fragment ParentFragment => Host?.ParentFragment;
         public View View { get; internal set; }
         public string Tag { get; internal set; }
         public int Id { get; internal set; }
-        public Bundle Arguments { get; set; }
         public bool HasOptionsMenu { get; set; }
-        public bool RetainInstance { get; set; }
-        public bool UserVisibleHint { get; set; } = true;
         public bool IsAdded => Host != null && Host.Contains(this);
         public bool IsHidden { get; internal set; }
         public bool IsDetached { get; internal set; }
         public bool IsRemoving { get; internal set; }
-        public bool IsResumed => State == FragmentState.Resumed;
-        public bool IsVisible => IsAdded && !IsHidden && View != null && View.Parent != null && View.Visibility == ViewStates.Visible;
-        public bool IsInLayout => false;
         public Resources Resources => RequireContext().Resources;
         public LayoutInflater LayoutInflater => LayoutInflater.From(RequireContext());
 
         public Context RequireContext() => Context ?? throw new InvalidOperationException($"Fragment {this} not attached to a context.");
         public FragmentActivity RequireActivity() => Activity ?? throw new InvalidOperationException($"Fragment {this} not attached to an activity.");
-        public View RequireView() => View ?? throw new InvalidOperationException($"Fragment {this} did not return a View from onCreateView() or this was called before onCreateView().");
         public string GetString(int resId) => RequireContext().GetString(resId);
 
         public virtual void OnAttach(Context context) { }
@@ -141,12 +130,10 @@ namespace AndroidX.Fragment.App
                     case FragmentState.ViewCreated:
                         PerformStart();
                         State = FragmentState.Started;
-                        _childFragmentManager?.DispatchState(FragmentState.Started);
                         break;
                     case FragmentState.Started:
                         OnResume();
                         State = FragmentState.Resumed;
-                        _childFragmentManager?.DispatchState(FragmentState.Resumed);
                         break;
                 }
             }
@@ -155,12 +142,10 @@ namespace AndroidX.Fragment.App
                 switch (State)
                 {
                     case FragmentState.Resumed:
-                        _childFragmentManager?.DispatchState(FragmentState.Started);
                         OnPause();
                         State = FragmentState.Started;
                         break;
                     case FragmentState.Started:
-                        _childFragmentManager?.DispatchState(FragmentState.ViewCreated);
                         PerformStop();
                         State = FragmentState.ViewCreated;
                         break;
@@ -169,7 +154,6 @@ namespace AndroidX.Fragment.App
                         State = FragmentState.Created;
                         break;
                     case FragmentState.Created:
-                        _childFragmentManager?.DispatchState(FragmentState.Initializing);
                         OnDestroy();
                         OnDetach();
                         State = FragmentState.Initializing;
@@ -201,17 +185,11 @@ namespace AndroidX.Fragment.App
         internal Fragment ParentFragment { get; }
 
         public IList<Fragment> Fragments => _added.ToList();
-        public bool IsStateSaved => false;
         public bool IsDestroyed => Activity?.IsDestroyed ?? false;
-        public int BackStackEntryCount => _backStack.Count;
 
         internal bool Contains(Fragment f) => _added.Contains(f);
 
         public FragmentTransaction BeginTransaction() => new FragmentTransaction(this);
-
-        public Fragment FindFragmentByTag(string tag) => _added.LastOrDefault(f => f.Tag == tag);
-
-        public Fragment FindFragmentById(int id) => _added.LastOrDefault(f => f.Id == id);
 
         internal int Enqueue(FragmentTransaction transaction)
         {
@@ -306,15 +284,6 @@ namespace AndroidX.Fragment.App
             foreach (var f in _added.ToList())
                 f.MoveToState(f.IsDetached && state > FragmentState.Created ? FragmentState.Created : state);
         }
-
-        public void PopBackStack() => Looper.MainLooper.Post(() => PopBackStackImmediate());
-
-        public bool PopBackStackImmediate()
-        {
-            if (_backStack.Count == 0) return false;
-            _backStack.RemoveAt(_backStack.Count - 1);
-            return true;
-        }
     }
 
     internal enum OpKind { Add, Remove, Hide, Show, Attach, Detach }
@@ -355,9 +324,6 @@ namespace AndroidX.Fragment.App
         public FragmentTransaction Detach(Fragment fragment) { Ops.Add(new FragmentOp { Kind = OpKind.Detach, Fragment = fragment }); return this; }
         public FragmentTransaction SetCustomAnimations(int enter, int exit) { CustomAnimations = new[] { enter, exit }; return this; }
         public FragmentTransaction SetCustomAnimations(int enter, int exit, int popEnter, int popExit) { CustomAnimations = new[] { enter, exit, popEnter, popExit }; return this; }
-        public FragmentTransaction SetReorderingAllowed(bool reorderingAllowed) => this;
-        public FragmentTransaction SetTransition(int transit) => this;
-        public FragmentTransaction AddToBackStack(string name) { AddedToBackStack = true; BackStackName = name; return this; }
 
         private void CheckOnce()
         {
@@ -367,17 +333,10 @@ namespace AndroidX.Fragment.App
 
         public int Commit() { CheckOnce(); return _manager.Enqueue(this); }
         public int CommitAllowingStateLoss() { CheckOnce(); return _manager.Enqueue(this); }
-        public void CommitNow() { CheckOnce(); _manager.Run(this); }
-        public void CommitNowAllowingStateLoss() { CheckOnce(); _manager.Run(this); }
     }
 
     public partial class DialogFragment : Fragment, IDialogInterfaceOnCancelListener, IDialogInterfaceOnDismissListener
     {
-        public const int StyleNormal = 0;
-        public const int StyleNoTitle = 1;
-        public const int StyleNoFrame = 2;
-        public const int StyleNoInput = 3;
-
         private bool _cancelable = true;
         private bool _dismissed;
         private bool _viewDestroyed;
@@ -396,8 +355,6 @@ namespace AndroidX.Fragment.App
             set { _cancelable = value; Dialog?.SetCancelable(value); }
         }
 
-        public Dialog RequireDialog() => Dialog ?? throw new InvalidOperationException($"DialogFragment {this} does not have a Dialog.");
-
         public void SetStyle(int style, int theme) { Style = style; Theme = theme; }
 
         public virtual Dialog OnCreateDialog(Bundle savedInstanceState) => new AndroidX.Activity.ComponentDialog(RequireContext(), Theme);
@@ -413,12 +370,6 @@ namespace AndroidX.Fragment.App
             _dismissed = false;
             transaction.Add(this, tag);
             return transaction.Commit();
-        }
-
-        public void ShowNow(FragmentManager manager, string tag)
-        {
-            _dismissed = false;
-            manager.BeginTransaction().Add(this, tag).CommitNow();
         }
 
         public virtual void Dismiss() => DismissInternal(false);

@@ -22,7 +22,6 @@ namespace AndroidX.RecyclerView.Widget
         public const int Vertical = 1;
         public const int NoPosition = -1;
         public const int ScrollStateIdle = 0;
-        public const int ScrollStateDragging = 1;
         public const int ScrollStateSettling = 2;
 
         private Adapter _adapter;
@@ -52,12 +51,8 @@ namespace AndroidX.RecyclerView.Widget
                 SetLayoutManager(new LinearLayoutManager(Context, orientation, reverse));
         }
 
-        public bool HasFixedSize { get; private set; }
-        public bool NestedScrollingEnabled { get; set; } = true;
         public int ScrollState { get; private set; }
         public OnFlingListener OnFlingListenerValue { get; private set; }
-        public ItemAnimator ItemAnimatorValue { get; private set; } = new ItemAnimator();
-        public int ItemDecorationCount => _decorations.Count;
 
         /// <summary>The bound holders in adapter order (the device reads the items here).</summary>
         public IReadOnlyList<ViewHolder> Holders => _holders;
@@ -84,8 +79,6 @@ namespace AndroidX.RecyclerView.Widget
             RequestItemsLayout();
         }
 
-        public void SwapAdapter(Adapter adapter, bool removeAndRecycleExistingViews) => SetAdapter(adapter);
-
         public LayoutManager GetLayoutManager() => _layout;
 
         public void SetLayoutManager(LayoutManager layout)
@@ -97,21 +90,14 @@ namespace AndroidX.RecyclerView.Widget
             RequestItemsLayout();
         }
 
-        public void SetHasFixedSize(bool hasFixedSize) { HasFixedSize = hasFixedSize; }
         public void SetItemViewCacheSize(int size) { }
         public RecycledViewPool GetRecycledViewPool() => _pool;
-        public void SetRecycledViewPool(RecycledViewPool pool) { _pool = pool ?? new RecycledViewPool(); }
-        public void SetItemAnimator(ItemAnimator animator) { ItemAnimatorValue = animator; }
         public void SetOnFlingListener(OnFlingListener listener) { OnFlingListenerValue = listener; }
 
         public void AddItemDecoration(ItemDecoration decor) { _decorations.Add(decor); RequestItemsLayout(); }
         public void AddItemDecoration(ItemDecoration decor, int index) { _decorations.Insert(index < 0 ? _decorations.Count : index, decor); RequestItemsLayout(); }
-        public void RemoveItemDecoration(ItemDecoration decor) { _decorations.Remove(decor); }
-        public void RemoveItemDecorationAt(int index) { _decorations.RemoveAt(index); }
-        public ItemDecoration GetItemDecorationAt(int index) => _decorations[index];
 
         public void AddOnScrollListener(OnScrollListener listener) { if (listener != null) _scrollListeners.Add(listener); }
-        public void RemoveOnScrollListener(OnScrollListener listener) { _scrollListeners.Remove(listener); }
         public void ClearOnScrollListeners() { _scrollListeners.Clear(); }
 
         public void ScrollToPosition(int position)
@@ -126,12 +112,6 @@ namespace AndroidX.RecyclerView.Widget
             if (_layout == null) return;
             _layout.SmoothScrollToPosition(this, new State(this), position);
         }
-
-        public void ScrollBy(int x, int y) => DispatchScrolled(x, y);
-
-        public void SmoothScrollBy(int dx, int dy) => DispatchScrolled(dx, dy);
-
-        public void StopScroll() { }
 
         internal void SetScrollState(int state)
         {
@@ -156,17 +136,9 @@ namespace AndroidX.RecyclerView.Widget
         }
 
         public int GetChildAdapterPosition(View child) => GetChildViewHolder(child)?.AdapterPosition ?? NoPosition;
-        public int GetChildLayoutPosition(View child) => GetChildViewHolder(child)?.LayoutPosition ?? NoPosition;
         public ViewHolder GetChildViewHolder(View child) => _holders.FirstOrDefault(h => h.ItemView == child);
-        public ViewHolder FindContainingViewHolder(View view)
-        {
-            for (var v = view; v != null; v = v.Parent as View)
-                if (v.Parent == this) return GetChildViewHolder(v);
-            return null;
-        }
         public ViewHolder FindViewHolderForAdapterPosition(int position) => _holders.FirstOrDefault(h => h.AdapterPosition == position);
         public ViewHolder FindViewHolderForLayoutPosition(int position) => _holders.FirstOrDefault(h => h.LayoutPosition == position);
-        public ViewHolder FindViewHolderForItemId(long id) => _holders.FirstOrDefault(h => h.ItemId == id);
 
         /// <summary>Asks for a layout pass (coalesced, on the main looper), as a change of adapter data does.</summary>
         internal void RequestItemsLayout()
@@ -253,8 +225,6 @@ namespace AndroidX.RecyclerView.Widget
             private readonly RecyclerView _owner;
             internal State(RecyclerView owner) { _owner = owner; }
             public int ItemCount => _owner?._adapter?.ItemCount ?? 0;
-            public bool IsPreLayout => false;
-            public bool WillRunPredictiveAnimations() => false;
         }
 
         public abstract partial class ViewHolder : Java.Lang.Object
@@ -268,12 +238,8 @@ namespace AndroidX.RecyclerView.Widget
             public int ItemViewType { get; internal set; }
             public long ItemId { get; internal set; } = NoPosition;
             public int AdapterPosition => OwnerRecyclerView == null ? NoPosition : Position;
-            public int BindingAdapterPosition => AdapterPosition;
-            public int AbsoluteAdapterPosition => AdapterPosition;
             public int LayoutPosition => Position;
-            public int OldPosition => NoPosition;
             public bool IsRecyclable { get; set; } = true;
-            public void SetIsRecyclable(bool recyclable) { IsRecyclable = recyclable; }
         }
 
         public abstract partial class Adapter : Java.Lang.Object
@@ -290,29 +256,18 @@ namespace AndroidX.RecyclerView.Widget
             public virtual int GetItemViewType(int position) => 0;
             public virtual long GetItemId(int position) => NoPosition;
             public bool HasStableIds { get; set; }
-            public void SetHasStableIds(bool hasStableIds) { HasStableIds = hasStableIds; }
             public virtual void OnAttachedToRecyclerView(RecyclerView recyclerView) { }
             public virtual void OnDetachedFromRecyclerView(RecyclerView recyclerView) { }
             public virtual void OnViewRecycled(ViewHolder holder) { }
-            public virtual void OnViewAttachedToWindow(Java.Lang.Object holder) { }
-            public virtual void OnViewDetachedFromWindow(Java.Lang.Object holder) { }
 
             internal void Attach(RecyclerView rv) { if (!_observers.Contains(rv)) _observers.Add(rv); }
             internal void Detach(RecyclerView rv) => _observers.Remove(rv);
-            public bool HasObservers => _observers.Count > 0;
 
             private void Relayout() { foreach (var rv in _observers.ToArray()) rv.RequestItemsLayout(); }
 
             public void NotifyDataSetChanged() => Relayout();
             public void NotifyItemChanged(int position) { foreach (var rv in _observers.ToArray()) rv.RebindItem(position, null); }
             public void NotifyItemChanged(int position, Java.Lang.Object payload) { foreach (var rv in _observers.ToArray()) rv.RebindItem(position, payload == null ? null : new List<Java.Lang.Object> { payload }); }
-            public void NotifyItemRangeChanged(int positionStart, int itemCount) { for (int i = 0; i < itemCount; i++) NotifyItemChanged(positionStart + i); }
-            public void NotifyItemRangeChanged(int positionStart, int itemCount, Java.Lang.Object payload) { for (int i = 0; i < itemCount; i++) NotifyItemChanged(positionStart + i, payload); }
-            public void NotifyItemInserted(int position) => Relayout();
-            public void NotifyItemRangeInserted(int positionStart, int itemCount) => Relayout();
-            public void NotifyItemRemoved(int position) => Relayout();
-            public void NotifyItemRangeRemoved(int positionStart, int itemCount) => Relayout();
-            public void NotifyItemMoved(int fromPosition, int toPosition) => Relayout();
         }
 
         public abstract partial class LayoutManager : Java.Lang.Object
@@ -323,8 +278,6 @@ namespace AndroidX.RecyclerView.Widget
             internal RecyclerView RecyclerView { get; set; }
             internal int FirstPosition { get; set; }
             public bool IsSmoothScrolling { get; private set; }
-            public bool ItemPrefetchEnabled { get; set; } = true;
-            public bool AutoMeasureEnabled { get; set; } = true;
             public int ChildCount => RecyclerView?.ChildCount ?? 0;
             public int ItemCount => RecyclerView?._adapter?.ItemCount ?? 0;
             public int Width => RecyclerView?.Width ?? 0;
@@ -335,13 +288,10 @@ namespace AndroidX.RecyclerView.Widget
             public int PaddingBottom => RecyclerView?.PaddingBottom ?? 0;
             public View GetChildAt(int index) => RecyclerView?.GetChildAt(index);
             public View FindViewByPosition(int position) => RecyclerView?.FindViewHolderForLayoutPosition(position)?.ItemView;
-            public int GetPosition(View view) => RecyclerView?.GetChildLayoutPosition(view) ?? NoPosition;
             public int GetDecoratedLeft(View child) => child.Left;
             public int GetDecoratedRight(View child) => child.Right;
             public int GetDecoratedTop(View child) => child.Top;
             public int GetDecoratedBottom(View child) => child.Bottom;
-            public int GetDecoratedMeasuredWidth(View child) => child.Width;
-            public int GetDecoratedMeasuredHeight(View child) => child.Height;
 
             public virtual bool CanScrollHorizontally() => false;
             public virtual bool CanScrollVertically() => false;
@@ -387,7 +337,6 @@ namespace AndroidX.RecyclerView.Widget
         {
             protected ItemDecoration() { }
             public virtual void GetItemOffsets(Rect outRect, View view, RecyclerView parent, State state) { outRect.Set(0, 0, 0, 0); }
-            public virtual void OnDraw(Canvas c, RecyclerView parent, State state) { }
             public virtual void OnDrawOver(Canvas c, RecyclerView parent, State state) { }
         }
 
@@ -400,15 +349,6 @@ namespace AndroidX.RecyclerView.Widget
 
         public abstract partial class OnFlingListener : Java.Lang.Object
         {
-            public abstract bool OnFling(int velocityX, int velocityY);
-        }
-
-        public partial class ItemAnimator : Java.Lang.Object
-        {
-            public long AddDuration { get; set; }
-            public long ChangeDuration { get; set; }
-            public long MoveDuration { get; set; }
-            public long RemoveDuration { get; set; }
         }
 
         public partial class RecycledViewPool : Java.Lang.Object
@@ -417,7 +357,6 @@ namespace AndroidX.RecyclerView.Widget
             private readonly Dictionary<int, int> _max = new();
 
             public void SetMaxRecycledViews(int viewType, int max) { _max[viewType] = max; }
-            public int GetRecycledViewCount(int viewType) => _scrap.TryGetValue(viewType, out var q) ? q.Count : 0;
             public ViewHolder GetRecycledView(int viewType) => _scrap.TryGetValue(viewType, out var q) && q.Count > 0 ? q.Dequeue() : null;
             public void PutRecycledView(ViewHolder scrap)
             {
@@ -444,7 +383,6 @@ namespace AndroidX.RecyclerView.Widget
     {
         public const int Horizontal = 0;
         public const int Vertical = 1;
-        public const int InvalidOffset = int.MinValue;
 
         public LinearLayoutManager(Context context) : this(context, Vertical, false) { }
         public LinearLayoutManager(Context context, int orientation, bool reverseLayout) { Orientation = orientation; ReverseLayout = reverseLayout; }
@@ -452,17 +390,12 @@ namespace AndroidX.RecyclerView.Widget
 
         public int Orientation { get; set; }
         public bool ReverseLayout { get; set; }
-        public bool StackFromEnd { get; set; }
-        public int InitialPrefetchItemCount { get; set; }
 
         public override bool CanScrollHorizontally() => Orientation == Horizontal;
         public override bool CanScrollVertically() => Orientation == Vertical;
 
         /// <summary>Every item is laid out: the first visible one is the scroll position, the last is the last item.</summary>
         public int FindFirstVisibleItemPosition() => ItemCount == 0 ? RecyclerView.NoPosition : Math.Min(FirstPosition, ItemCount - 1);
-        public int FindFirstCompletelyVisibleItemPosition() => FindFirstVisibleItemPosition();
-        public int FindLastVisibleItemPosition() => ItemCount == 0 ? RecyclerView.NoPosition : ItemCount - 1;
-        public int FindLastCompletelyVisibleItemPosition() => FindLastVisibleItemPosition();
         public void ScrollToPositionWithOffset(int position, int offset) => ScrollToPosition(position);
 
         public override void SmoothScrollToPosition(RecyclerView recyclerView, RecyclerView.State state, int position)
@@ -479,7 +412,6 @@ namespace AndroidX.RecyclerView.Widget
         protected GridLayoutManager(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
         public int SpanCount { get; set; }
-        public SpanSizeLookup GetSpanSizeLookup() => _lookup;
         private SpanSizeLookup _lookup = new DefaultSpanSizeLookup();
         public void SetSpanSizeLookup(SpanSizeLookup spanSizeLookup) { _lookup = spanSizeLookup ?? new DefaultSpanSizeLookup(); }
 
@@ -487,32 +419,6 @@ namespace AndroidX.RecyclerView.Widget
         {
             protected SpanSizeLookup() { }
             public abstract int GetSpanSize(int position);
-            public virtual int GetSpanIndex(int position, int spanCount)
-            {
-                int index = 0;
-                for (int i = 0; i < position; i++)
-                {
-                    int size = GetSpanSize(i);
-                    index += size;
-                    if (index == spanCount) index = 0;
-                    else if (index > spanCount) index = size;
-                }
-                int own = GetSpanSize(position);
-                return index + own <= spanCount ? index : 0;
-            }
-            public virtual int GetSpanGroupIndex(int adapterPosition, int spanCount)
-            {
-                int group = 0, index = 0;
-                for (int i = 0; i < adapterPosition; i++)
-                {
-                    int size = GetSpanSize(i);
-                    index += size;
-                    if (index == spanCount) { index = 0; group++; }
-                    else if (index > spanCount) { index = size; group++; }
-                }
-                if (index + GetSpanSize(adapterPosition) > spanCount) group++;
-                return group;
-            }
         }
 
         public sealed partial class DefaultSpanSizeLookup : SpanSizeLookup
@@ -592,12 +498,9 @@ namespace AndroidX.RecyclerView.Widget
             AttachedRecyclerView = recyclerView;
             recyclerView?.SetOnFlingListener(this);
         }
-        public override bool OnFling(int velocityX, int velocityY) => false;
     }
 
     public partial class PagerSnapHelper : SnapHelper { }
-
-    public partial class LinearSnapHelper : SnapHelper { }
 
     public partial class DiffUtil : Java.Lang.Object
     {
@@ -607,7 +510,6 @@ namespace AndroidX.RecyclerView.Widget
             public abstract int NewListSize { get; }
             public abstract bool AreItemsTheSame(int oldItemPosition, int newItemPosition);
             public abstract bool AreContentsTheSame(int oldItemPosition, int newItemPosition);
-            public virtual Java.Lang.Object GetChangePayload(int oldItemPosition, int newItemPosition) => null;
         }
 
         /// <summary>The differences of two lists: the items kept (longest common run by AreItemsTheSame), the ones removed, inserted and changed.</summary>

@@ -23,9 +23,6 @@ namespace AndroidX.SwipeRefreshLayout.Widget
         public bool Refreshing { get; set; }
 
         public void SetOnRefreshListener(IOnRefreshListener listener) { _listener = listener; }
-        public void SetColorSchemeColors(params int[] colors) { }
-        public void SetColorSchemeResources(params int[] colorResIds) { }
-        public void SetProgressBackgroundColorSchemeColor(int color) { }
 
         /// <summary>The user's pull-down: the spinner shows and the listener is told (nothing happens while disabled or already refreshing).</summary>
         public bool PullToRefresh()

@@ -38,7 +38,6 @@ namespace Com.Appsflyer
         public string DevKey { get; private set; }
         public bool IsStarted { get; private set; }
         public IAppsFlyerConversionListener ConversionListener { get; private set; }
-        public string CustomerUserId { get; private set; }
 
         public AppsFlyerLib Init(string key, IAppsFlyerConversionListener conversionDataListener, Context context)
         {
@@ -56,10 +55,6 @@ namespace Com.Appsflyer
         }
 
         public void Stop(bool shouldStop, Context context) { IsStarted = !shouldStop; }
-
-        public void SetCustomerUserId(string id) { CustomerUserId = id; }
-
-        public void SetDebugLog(bool shouldEnable) { }
 
         public void LogEvent(Context context, string eventName, IDictionary<string, Java.Lang.Object> eventValues)
         {

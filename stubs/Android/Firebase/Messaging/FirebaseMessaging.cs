@@ -25,17 +25,7 @@ namespace Firebase.Messaging
             set { lock (Instance) _token = value; }
         }
 
-        public bool AutoInitEnabled { get; set; } = true;
-
         public Android.Gms.Tasks.Task GetToken() => Android.Gms.Tasks.Task.FromResult(new Java.Lang.String(Token));
-
-        public Android.Gms.Tasks.Task DeleteToken()
-        {
-            _token = null;
-            return Android.Gms.Tasks.Task.FromResult(null);
-        }
-
-        public Android.Gms.Tasks.Task SubscribeToTopic(string topic) => Android.Gms.Tasks.Task.FromResult(null);
     }
 
     public partial class FirebaseMessagingService : Service
@@ -47,8 +37,6 @@ namespace Firebase.Messaging
         public virtual void HandleIntent(Intent intent) => OnMessageReceived(new RemoteMessage(intent?.Extras));
 
         public virtual void OnMessageReceived(RemoteMessage message) { }
-
-        public virtual void OnNewToken(string token) { }
 
         internal void Deliver(Intent intent) => HandleIntent(intent);
     }
@@ -77,7 +65,6 @@ namespace Firebase.Messaging
         public IDictionary<string, string> Data => _data;
         public string From { get; }
         public string MessageId { get; }
-        public Notification GetNotification() => _notification;
 
         public sealed partial class Notification : Java.Lang.Object
         {

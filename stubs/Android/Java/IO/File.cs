@@ -17,18 +17,11 @@ namespace Java.IO
         public string Name => System.IO.Path.GetFileName(_path.TrimEnd('/'));
         public string AbsolutePath => System.IO.Path.GetFullPath(_path);
         public string CanonicalPath => System.IO.Path.GetFullPath(_path);
-        public File AbsoluteFile => new File(AbsolutePath);
-        public File ParentFile => System.IO.Path.GetDirectoryName(AbsolutePath) is string p ? new File(p) : null;
         public string Parent => System.IO.Path.GetDirectoryName(AbsolutePath);
-        public bool IsDirectory => Directory.Exists(_path);
-        public bool IsFile => System.IO.File.Exists(_path);
 
         public bool Exists() => System.IO.File.Exists(_path) || Directory.Exists(_path);
         public bool Mkdirs() { if (Directory.Exists(_path)) return false; Directory.CreateDirectory(_path); return true; }
-        public bool Mkdir() => Mkdirs();
         public long Length() => System.IO.File.Exists(_path) ? new FileInfo(_path).Length : 0;
-        public long LastModified() => Exists() ? new DateTimeOffset(System.IO.File.GetLastWriteTimeUtc(_path)).ToUnixTimeMilliseconds() : 0;
-        public bool CreateNewFile() { if (Exists()) return false; System.IO.File.WriteAllBytes(_path, Array.Empty<byte>()); return true; }
 
         public bool Delete()
         {
@@ -38,16 +31,6 @@ namespace Java.IO
         }
 
         public string[] List() => Directory.Exists(_path) ? Array.ConvertAll(Directory.GetFileSystemEntries(_path), System.IO.Path.GetFileName) : null;
-        public File[] ListFiles() => Directory.Exists(_path) ? Array.ConvertAll(Directory.GetFileSystemEntries(_path), p => new File(p)) : null;
-
-        public static File CreateTempFile(string prefix, string suffix, File directory)
-        {
-            var dir = directory?.Path ?? System.IO.Path.GetTempPath();
-            Directory.CreateDirectory(dir);
-            var path = System.IO.Path.Combine(dir, prefix + Guid.NewGuid().ToString("N").Substring(0, 12) + (suffix ?? ".tmp"));
-            System.IO.File.WriteAllBytes(path, Array.Empty<byte>());
-            return new File(path);
-        }
 
         public override string ToString() => _path;
     }

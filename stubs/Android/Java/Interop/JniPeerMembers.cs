@@ -108,7 +108,6 @@ namespace Java.Interop
             public unsafe void InvokeVirtualVoidMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Virtual(encodedMember, self, parameters);
             public unsafe JniObjectReference InvokeVirtualObjectMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => VM.Ref(Virtual(encodedMember, self, parameters));
             public unsafe bool InvokeVirtualBooleanMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => VM.As<bool>(Virtual(encodedMember, self, parameters));
-            public unsafe sbyte InvokeVirtualSByteMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => VM.As<sbyte>(Virtual(encodedMember, self, parameters));
             public unsafe int InvokeVirtualInt32Method(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => VM.As<int>(Virtual(encodedMember, self, parameters));
             public unsafe long InvokeVirtualInt64Method(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => VM.As<long>(Virtual(encodedMember, self, parameters));
             public unsafe float InvokeVirtualSingleMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => VM.As<float>(Virtual(encodedMember, self, parameters));
@@ -151,7 +150,6 @@ namespace Java.Interop
             internal JniStaticFields(JniPeerMembers members) { this.members = members; }
 
             public JniObjectReference GetObjectValue(string encodedMember) => VM.Ref(VM.GetStaticField(members.JniPeerTypeName, encodedMember));
-            public int GetInt32Value(string encodedMember) => VM.As<int>(VM.GetStaticField(members.JniPeerTypeName, encodedMember));
             public long GetInt64Value(string encodedMember) => VM.As<long>(VM.GetStaticField(members.JniPeerTypeName, encodedMember));
         }
 

@@ -12,11 +12,6 @@ namespace Java.Lang
         protected Number(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
 
         object Value => VM.Deref(Handle);
-        public int IntValue() => VM.As<int>(Value);
-        public long LongValue() => VM.As<long>(Value);
-        public double DoubleValue() => VM.As<double>(Value);
-        public float FloatValue() => VM.As<float>(Value);
-        public sbyte ByteValue() => VM.As<sbyte>(Value);
     }
 
     [Register("java/lang/Integer", DoNotGenerateAcw = true)]

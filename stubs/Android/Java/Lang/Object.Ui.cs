@@ -6,7 +6,5 @@ namespace Java.Lang
     public partial class Object
     {
         public static explicit operator int[](Object value) => value == null ? null : JNIEnv.GetArray<int>(value.Handle);
-
-        public static explicit operator string[](Object value) => value == null ? null : JNIEnv.GetArray<string>(value.Handle);
     }
 }

@@ -37,6 +37,5 @@ namespace Java.Lang
 
     public static partial class ICharSequenceExtensions
     {
-        public static ICharSequence ToCharSequence(this string s) => s == null ? null : new String(s);
     }
 }

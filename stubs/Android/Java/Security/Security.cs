@@ -36,8 +36,6 @@ namespace Java.Security
     public partial class SecureRandom : Java.Lang.Object
     {
         public SecureRandom() { }
-        public void NextBytes(byte[] bytes) => RandomNumberGenerator.Fill(bytes);
-        public int NextInt(int bound) => RandomNumberGenerator.GetInt32(bound);
     }
 
     /// <summary>An RSA key held by System.Security.Cryptography.</summary>
@@ -71,15 +69,6 @@ namespace Java.Security
             catch (CryptographicException e) { throw new Spec.InvalidKeySpecException(e.Message); }
             return new RsaKey(rsa, false);
         }
-
-        public IPrivateKey GeneratePrivate(Spec.IKeySpec keySpec)
-        {
-            if (keySpec is not Spec.PKCS8EncodedKeySpec pkcs8) throw new Spec.InvalidKeySpecException("Only PKCS8EncodedKeySpec supported for RSA private keys");
-            var rsa = RSA.Create();
-            try { rsa.ImportPkcs8PrivateKey(pkcs8.GetEncoded(), out _); }
-            catch (CryptographicException e) { throw new Spec.InvalidKeySpecException(e.Message); }
-            return new RsaKey(rsa, true);
-        }
     }
 }
 
@@ -99,12 +88,6 @@ namespace Java.Security.Spec
     {
         public X509EncodedKeySpec(byte[] encodedKey) : base(encodedKey) { }
         public override string Format => "X.509";
-    }
-
-    public partial class PKCS8EncodedKeySpec : EncodedKeySpec
-    {
-        public PKCS8EncodedKeySpec(byte[] encodedKey) : base(encodedKey) { }
-        public override string Format => "PKCS#8";
     }
 
     public partial class InvalidKeySpecException : GeneralSecurityException

@@ -8,8 +8,6 @@ namespace Java.Util
         private Locale(CultureInfo culture) { Culture = culture; }
         public CultureInfo Culture { get; }
         public static Locale Default => new Locale(CultureInfo.CurrentCulture);
-        public string Language => Culture.TwoLetterISOLanguageName;
-        public string Country => Culture.Name.Contains('-') ? Culture.Name.Split('-')[1] : string.Empty;
         public override string ToString() => Culture.Name.Replace('-', '_');
     }
 }

@@ -19,9 +19,6 @@ namespace Android.Content.PM
     [Flags]
     public enum ApplicationInfoFlags { System = 1, Debuggable = 2, HasCode = 4, Persistent = 8 }
 
-    [Flags]
-    public enum ConfigChanges { Orientation = 128, ScreenSize = 1024, Keyboard = 16, KeyboardHidden = 32, UiMode = 512, Locale = 4 }
-
     public partial class PackageManager : Java.Lang.Object
     {
         internal static readonly PackageManager Instance = new PackageManager();
@@ -55,8 +52,6 @@ namespace Android.Content.PM
                 RequestedPermissions = new List<string>(DeviceHost.RequestedPermissions),
             };
         }
-
-        public Intent GetLaunchIntentForPackage(string packageName) => packageName == DeviceHost.PackageName ? new Intent(Intent.ActionMain) : null;
     }
 
     public partial class PackageInfo : Java.Lang.Object

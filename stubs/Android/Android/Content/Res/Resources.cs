@@ -21,10 +21,6 @@ namespace Android.Content.Res
         public int GetIdentifier(string name, string defType, string defPackage)
             => defPackage == "android" ? ResourceTable.GetFrameworkId(name) : ResourceTable.GetId(defType, name);
 
-        public string GetResourceEntryName(int resid) => ResourceTable.GetName(resid) ?? throw new NotFoundException("Unable to find resource ID #0x" + resid.ToString("x"));
-
-        public string GetResourceName(int resid) => DeviceHost.PackageNameOrDefault + ":" + ResourceTable.GetTypeName(resid) + "/" + GetResourceEntryName(resid);
-
         public int GetColor(int id) => ResourceTable.GetColor(id);
 
         public int GetColor(int id, Theme theme) => ResourceTable.GetColor(id);
@@ -34,17 +30,6 @@ namespace Android.Content.Res
         public Drawable GetDrawable(int id) => ResourceDrawable.Create(id);
 
         public Drawable GetDrawable(int id, Theme theme) => ResourceDrawable.Create(id);
-
-        public float GetDimension(int id)
-        {
-            var v = ResourceTable.GetValue("dimen", ResourceTable.GetName(id) ?? "");
-            if (v == null) return 0;
-            var digits = v.TrimEnd('d', 'p', 's', 'x', 'i');
-            float.TryParse(digits, global::System.Globalization.NumberStyles.Float, global::System.Globalization.CultureInfo.InvariantCulture, out var f);
-            return v.EndsWith("px") ? f : f * DisplayMetrics.Density;
-        }
-
-        public int GetDimensionPixelSize(int id) => (int)Math.Round(GetDimension(id));
 
         public ColorStateList GetColorStateList(int id) => ColorStateList.ValueOf(new Color(GetColor(id)));
 
@@ -63,21 +48,15 @@ namespace Android.Content.Res
     {
         public Configuration() { }
         public Configuration(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
-        public float FontScale { get; set; } = 1;
         public int DensityDpi { get; set; } = 420;
-        public int ScreenWidthDp { get; set; } = 411;
-        public int ScreenHeightDp { get; set; } = 891;
     }
 
     public partial class TypedArray : Java.Lang.Object
     {
         public int GetColor(int index, int defValue) => defValue;
-        public int GetResourceId(int index, int defValue) => defValue;
         public Drawable GetDrawable(int index) => null;
         public string GetString(int index) => null;
         public bool GetBoolean(int index, bool defValue) => defValue;
-        public float GetDimension(int index, float defValue) => defValue;
-        public int GetDimensionPixelSize(int index, int defValue) => defValue;
         public int GetInt(int index, int defValue) => defValue;
         public void Recycle() { }
     }
@@ -89,7 +68,6 @@ namespace Android.Content.Res
         public int[] Colors { get; }
         public int DefaultColor => Colors?.Length > 0 ? Colors[^1] : 0;
         public static ColorStateList ValueOf(Color color) => new ColorStateList(new[] { new int[0] }, new[] { color.ToArgb() });
-        public int GetColorForState(int[] stateSet, int defaultColor) => DefaultColor;
     }
 }
 
@@ -103,7 +81,6 @@ namespace Android.Util
         public float ScaledDensity { get; set; } = 2.625f;
         public int DensityDpi { get; set; } = 420;
         public float Xdpi { get; set; } = 420;
-        public float Ydpi { get; set; } = 420;
     }
 
     public enum ComplexUnitType { Px = 0, Dip = 1, Sp = 2, Pt = 3, In = 4, Mm = 5 }

@@ -15,9 +15,6 @@ namespace Android.Graphics.Drawables
         public void SetBounds(int left, int top, int right, int bottom) => Bounds.Set(left, top, right, bottom);
         public virtual void Draw(Canvas canvas) { }
         public void SetColorFilter(ColorFilter colorFilter) { ColorFilter = colorFilter; }
-        public void SetTint(int tintColor) { }
-        public void SetTintList(ColorStateList tint) { }
-        public virtual Drawable Mutate() => this;
     }
 
     /// <summary>A drawable of the app's resources (its id and name kept); an animation-list resource acts as an AnimationDrawable.</summary>

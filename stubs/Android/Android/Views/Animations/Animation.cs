@@ -36,9 +36,6 @@ namespace Android.Views.Animations
         public long StartOffset { get; set; }
         public IInterpolator Interpolator { get; set; }
         public bool FillAfter { get; set; }
-        public bool FillBefore { get; set; }
-        public bool FillEnabled { get; set; }
-        public int RepeatCount { get; set; }
         public RepeatMode RepeatMode { get; set; }
         public bool HasStarted { get; private set; }
         public bool HasEnded { get; private set; }

@@ -20,20 +20,15 @@ namespace Google.Android.Material.FloatingActionButton
         public FloatingActionButton(Context context) : base(context) { }
         public FloatingActionButton(Context context, IAttributeSet attrs) : base(context, attrs) { }
         protected FloatingActionButton(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
-        public int Size { get; set; }
         public bool Expanded { get; set; }
         public void Show() { Visibility = ViewStates.Visible; }
         public void Hide() { Visibility = ViewStates.Gone; }
-        public void SetImageTintList(ColorStateList tint) { ImageTintList = tint; }
     }
 
     public partial class ExtendedFloatingActionButton : Google.Android.Material.Button.MaterialButton
     {
         public ExtendedFloatingActionButton(Context context) : base(context) { }
         public ExtendedFloatingActionButton(Context context, IAttributeSet attrs) : base(context, attrs) { }
-        public bool IsExtended { get; private set; } = true;
-        public void Extend() { IsExtended = true; }
-        public void Shrink() { IsExtended = false; }
         public void Show() { Visibility = ViewStates.Visible; }
         public void Hide() { Visibility = ViewStates.Gone; }
     }
@@ -46,10 +41,7 @@ namespace Google.Android.Material.Button
         public MaterialButton(Context context) : base(context) { }
         public MaterialButton(Context context, IAttributeSet attrs) : base(context, attrs) { }
         public ColorStateList IconTint { get; set; }
-        public int IconResource { get; set; }
         public global::Android.Graphics.Drawables.Drawable Icon { get; set; }
-        public int CornerRadius { get; set; }
-        public void SetIconResource(int iconResourceId) { IconResource = iconResourceId; }
     }
 }
 
@@ -66,12 +58,7 @@ namespace Google.Android.Material.TextField
 
         public string Hint { get; set; }
         public string Error { get; set; }
-        public bool ErrorEnabled { get; set; }
-        public bool HintEnabled { get; set; } = true;
-        public string HelperText { get; set; }
-        public int BoxStrokeColor { get; set; }
         public ColorStateList BoxStrokeColorStateList { get; private set; }
-        public ColorStateList DefaultHintTextColor { get; set; }
         public EditText EditText
         {
             get
@@ -81,8 +68,6 @@ namespace Google.Android.Material.TextField
             }
         }
         public void SetBoxStrokeColorStateList(ColorStateList stateList) { BoxStrokeColorStateList = stateList; }
-        public void SetHintTextAppearance(int resId) { }
-        public void SetBoxBackgroundColor(int color) { }
     }
 
     public partial class TextInputEditText : AndroidX.AppCompat.Widget.AppCompatEditText
@@ -100,7 +85,6 @@ namespace Google.Android.Material.SwitchMaterial
     {
         public SwitchMaterial(Context context) : base(context) { }
         public SwitchMaterial(Context context, IAttributeSet attrs) : base(context, attrs) { }
-        public bool UseMaterialThemeColors { get; set; }
     }
 }
 
@@ -113,7 +97,6 @@ namespace Google.Android.Material.Card
         public int StrokeColor { get; set; }
         public int StrokeWidth { get; set; }
         public bool Checked { get; set; }
-        public bool Checkable { get; set; }
     }
 }
 
@@ -131,7 +114,6 @@ namespace Google.Android.Material.AppBar
         public int TotalScrollRange => 0;
         public bool Expanded { get; private set; } = true;
         public void AddOnOffsetChangedListener(IOnOffsetChangedListener listener) { if (listener != null) _listeners.Add(listener); }
-        public void RemoveOnOffsetChangedListener(IOnOffsetChangedListener listener) { _listeners.Remove(listener); }
         public void SetExpanded(bool expanded) => SetExpanded(expanded, true);
         public void SetExpanded(bool expanded, bool animate)
         {
@@ -145,7 +127,6 @@ namespace Google.Android.Material.AppBar
         public CollapsingToolbarLayout(Context context) : base(context) { }
         public CollapsingToolbarLayout(Context context, IAttributeSet attrs) : base(context, attrs) { }
         public string Title { get; set; }
-        public bool TitleEnabled { get; set; }
     }
 }
 
@@ -155,12 +136,9 @@ namespace Google.Android.Material.ProgressIndicator
     {
         protected BaseProgressIndicator(Context context) : base(context) { }
         protected BaseProgressIndicator(Context context, IAttributeSet attrs) : base(context, attrs) { }
-        public int TrackColor { get; set; }
         public int[] IndicatorColor { get; private set; }
         public int TrackThickness { get; set; }
         public int TrackCornerRadius { get; set; }
-        public int ShowAnimationBehavior { get; set; }
-        public int HideAnimationBehavior { get; set; }
         public void SetProgressCompat(int progress, bool animated) { Progress = progress; }
         public void SetIndicatorColor(params int[] indicatorColors) { IndicatorColor = indicatorColors; }
         public void Show() { Visibility = ViewStates.Visible; }
@@ -177,7 +155,6 @@ namespace Google.Android.Material.ProgressIndicator
     {
         public CircularProgressIndicator(Context context) : base(context) { }
         public CircularProgressIndicator(Context context, IAttributeSet attrs) : base(context, attrs) { }
-        public int IndicatorSize { get; set; }
     }
 }
 
@@ -186,12 +163,9 @@ namespace Google.Android.Material.BottomSheet
     /// <summary>The sheet's behaviour: its state (expanded, collapsed, hidden) and peek height, kept per sheet view.</summary>
     public partial class BottomSheetBehavior : AndroidX.CoordinatorLayout.Widget.CoordinatorLayout.Behavior
     {
-        public const int StateDragging = 1;
-        public const int StateSettling = 2;
         public const int StateExpanded = 3;
         public const int StateCollapsed = 4;
         public const int StateHidden = 5;
-        public const int StateHalfExpanded = 6;
         public const int PeekHeightAuto = -1;
 
         private static readonly ConditionalWeakTable<View, BottomSheetBehavior> _behaviors = new();
@@ -208,11 +182,6 @@ namespace Google.Android.Material.BottomSheet
 
         internal View Sheet { get; private set; }
         public int PeekHeight { get; set; } = PeekHeightAuto;
-        public bool Hideable { get; set; } = true;
-        public bool SkipCollapsed { get; set; }
-        public bool Draggable { get; set; } = true;
-        public bool FitToContents { get; set; } = true;
-        public int MaxHeight { get; set; } = -1;
 
         public int State
         {
@@ -227,12 +196,9 @@ namespace Google.Android.Material.BottomSheet
 
         public void SetPeekHeight(int peekHeight) { PeekHeight = peekHeight; }
         public void SetPeekHeight(int peekHeight, bool animate) { PeekHeight = peekHeight; }
-        public void AddBottomSheetCallback(BottomSheetCallback callback) { if (callback != null) _callbacks.Add(callback); }
-        public void RemoveBottomSheetCallback(BottomSheetCallback callback) { _callbacks.Remove(callback); }
 
         public abstract partial class BottomSheetCallback : Java.Lang.Object
         {
-            public abstract void OnSlide(View bottomSheet, float slideOffset);
             public abstract void OnStateChanged(View bottomSheet, int newState);
         }
     }
@@ -245,7 +211,6 @@ namespace Google.Android.Material.BottomSheet
 
         public FrameLayout BottomSheet { get; private set; }
         public BottomSheetBehavior Behavior => BottomSheet == null ? null : BottomSheetBehavior.From(BottomSheet);
-        public bool DismissWithAnimation { get; set; }
 
         public override void SetContentView(View view)
         {

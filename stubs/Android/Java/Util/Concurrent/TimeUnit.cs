@@ -12,13 +12,10 @@ namespace Java.Util.Concurrent
 
         static TimeUnit Get(string name) => GetObject<TimeUnit>(VM.NewLocalRef(VM.EnumConstant("java/util/concurrent/TimeUnit", name)), JniHandleOwnership.DoNotTransfer);
 
-        public static TimeUnit Nanoseconds => Get("NANOSECONDS");
-        public static TimeUnit Microseconds => Get("MICROSECONDS");
         public static TimeUnit Milliseconds => Get("MILLISECONDS");
         public static TimeUnit Seconds => Get("SECONDS");
         public static TimeUnit Minutes => Get("MINUTES");
         public static TimeUnit Hours => Get("HOURS");
-        public static TimeUnit Days => Get("DAYS");
 
         internal TimeSpan ToTimeSpan(long duration) => Name() switch
         {

@@ -5,7 +5,6 @@ namespace Java.Util.Zip
     {
         private uint _crc = 0xFFFFFFFF;
         public long Value => ~_crc & 0xFFFFFFFFL;
-        public void Reset() => _crc = 0xFFFFFFFF;
         public void Update(byte[] b) { foreach (var x in b) Update(x); }
         public void Update(int b)
         {
