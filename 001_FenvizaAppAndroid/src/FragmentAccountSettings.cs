@@ -337,9 +337,7 @@ namespace Fenviza.AppAndroid
 
             await AndroidState.Instance.ConnectorModule.DisableNearestStockIdAsync();
 
-            // The stored login token goes too, so the account button opens the login screen again.
             await AndroidState.Instance.DataModule.ClearDataValueAsync(DataTypes.Token);
-            await AndroidState.Instance.DataModule.ClearDataValueAsync(DataTypes.SessionId);
             await AndroidState.Instance.DataModule.ClearDataValueAsync(DataTypes.AccountCode);
             await AndroidState.Instance.DataModule.ClearDataValueAsync(DataTypes.AccountCodeDateTime);
 
@@ -480,7 +478,7 @@ namespace Fenviza.AppAndroid
             // hand.
             await AndroidState.Instance.ConnectorModule.CancelFCMAsync(deviceId, token, platform, accountInfo.Id);
 
-            await AndroidState.Instance.DataModule.ClearDataValueAsync(DataTypes.SessionId);
+            await AndroidState.Instance.DataModule.ClearDataValueAsync(DataTypes.Token);
             await AndroidState.Instance.DataModule.ClearDataValueAsync(DataTypes.AccountCode);
             await AndroidState.Instance.DataModule.ClearDataValueAsync(DataTypes.AccountCodeDateTime);
 

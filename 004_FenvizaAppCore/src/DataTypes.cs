@@ -13,7 +13,7 @@ namespace Fenviza.AppCore
         SessionId,
         AccountCode,
         AccountCodeDateTime,
-        // Account state from the server: its AccountStateTypes name and the ban reason.
+        // Account state (its AccountStateTypes name) and the ban reason, read by the preloader.
         State,
         BanReason,
         // Settings: the server (ServerTypes name) and the language (LocalizeTypes name).

@@ -22,7 +22,7 @@ namespace Fenviza.AppCore
         void RemoveData(DataTypes dataType);
 
         /// <summary>
-        /// Set when the app version is below the server's minimal version.
+        /// Set when the app version is below the minimal version GetMinimalVersionAsync gives.
         /// </summary>
         bool IsNeedUpdateVersion { get; set; }
 

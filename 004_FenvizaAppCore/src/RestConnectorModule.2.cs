@@ -119,7 +119,7 @@ namespace Fenviza.AppCore
 					foreach (var item in getSupportChat.Dialog)
 					{
 						var messageDateTime = DateTime.Parse(item.Date, CultureInfo.InvariantCulture);
-						var messageDay = messageDateTime.ToString("d MMMM yyyy");
+						var messageDay = messageDateTime.ToString("d MMMM yyyy", new CultureInfo(AppLocalize.Localize.Instance.CurrentLanguage is AppLocalize.RU ? "ru-ru" : "en-US"));
 						if (lastMessageDay != messageDay)
 						{
 							lastMessageDay = messageDay;

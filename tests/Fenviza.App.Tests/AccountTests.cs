@@ -151,6 +151,7 @@ public class AccountTests
         DeviceHost.Tap(version);
         Assert.Contains("toast: App is ready for Development mode", Phone.Run("tap politicsTextView"));
         Assert.Equal(nameof(ServerTypes.Development), Data(DataTypes.Server));
+        Assert.Equal("", Data(DataTypes.Token));
 
         for (int i = 0; i < 15; i++) DeviceHost.Tap(version);
         Assert.Contains("toast: App is ready for Production mode", Phone.Run("tap politicsTextView"));

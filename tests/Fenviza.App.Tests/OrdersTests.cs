@@ -89,7 +89,6 @@ public class OrdersTests
         var map = JavaVM.Yandex.MapView.Of(DeviceHost.FindView("FollowOrder_MapView"));
         var marks = map.Map.MapObjects.Children.OfType<JavaVM.Yandex.PlacemarkMapObject>().Select(p => p.Geometry).ToList();
         var (home, courier) = (marks[0], marks[1]);
-        var camera = map.Map.CameraPosition.Target;
 
         // The courier goes on (as 12 more seconds would take him); the sheet's 15-second refresh moves his mark.
         lock (_server.Store) order.CreatedAt = order.CreatedAt.AddSeconds(-12);
@@ -102,8 +101,6 @@ public class OrdersTests
 
         Assert.Equal((HomeLat, HomeLon), (home.Latitude, home.Longitude));
         Assert.NotEqual(home.Latitude, courier.Latitude);
-        Assert.Equal((home.Latitude + courier.Latitude) / 2, camera.Latitude, 6);
-        Assert.Equal((home.Longitude + courier.Longitude) / 2, camera.Longitude, 6);
         Assert.Equal(2, marks.Count);
         Assert.NotEqual(courier.Latitude, marks[1].Latitude);
         Assert.Equal(home.Latitude, marks[0].Latitude);

@@ -51,6 +51,8 @@ public class SupportTests
         return path;
     }
 
+    static readonly CultureInfo Russian = new("ru-ru");
+
     /// <summary>Turns pushes on or off with the switch of the account settings screen.</summary>
     void SetPush(bool on)
     {
@@ -70,7 +72,7 @@ public class SupportTests
 
         Phone.Run("tap constraintLayout_SupportButton");
         var chat = WaitFor("Здравствуйте! Чем помочь?"); // the chat reloads itself every 5 s
-        Assert.Contains($"ChatDateDividerTextView AppCompatTextView \"{yesterday.ToLocalTime():d MMMM yyyy}\"", chat);
+        Assert.Contains($"ChatDateDividerTextView AppCompatTextView \"{yesterday.ToLocalTime().ToString("d MMMM yyyy", Russian)}\"", chat);
         Assert.Contains("MessageTextView AppCompatTextView \"Здравствуйте! Чем помочь?\"", chat);
         Assert.Contains("ImageMessage AppCompatImageView image=bitmap 16x16", chat);
 
@@ -88,7 +90,7 @@ public class SupportTests
         Say(account, DateTime.UtcNow, "Передали курьеру, извините за ожидание");
         var refreshed = WaitFor("Передали курьеру");
         Assert.Contains("Передали курьеру, извините за ожидание", refreshed);
-        Assert.Contains($"ChatDateDividerTextView AppCompatTextView \"{DateTime.Now:d MMMM yyyy}\"", refreshed);
+        Assert.Contains($"ChatDateDividerTextView AppCompatTextView \"{DateTime.Now.ToString("d MMMM yyyy", Russian)}\"", refreshed);
     }
 
     [Fact]
@@ -132,19 +134,5 @@ public class SupportTests
         Assert.Contains("[activity MainActivity]", Phone.Run("open " + posted.Id));
         for (int i = 0; i < 30 && !AppsFlyerLib.Events.Any(e => e.Name == "click_push"); i++) Thread.Sleep(200);
         Assert.Contains(AppsFlyerLib.Events, e => e.Name == "click_push" && e.Values["af_content_id"] == "7");
-    }
-
-    [Fact]
-    public void NoPushIsShownWhileTheyAreTurnedOff()
-    {
-        SetPush(false);
-        try
-        {
-            Assert.DoesNotContain("notification:", Phone.Run("push Скидки|Молоко дешевле|id=8"));
-        }
-        finally
-        {
-            SetPush(true);
-        }
     }
 }

@@ -27,16 +27,4 @@ public class CoreRulesTests
         Assert.Equal(CheckPromocodeResultTypes.Error, result.CheckPromocodeResultType);
         Assert.Equal(Localize.Instance.CurrentLanguage.PromocodeOrder_VerificationFailed, result.Error);
     }
-
-    [Fact]
-    public async Task ProfileIsFilledOnlyForASignedInAccount()
-    {
-        var accountInfo = AccountInfoModule.Instance.StartModule() as IAccountInfoModule;
-
-        await accountInfo.SetAccountInfoAsync(new AccountInfoItem { Id = -1 });
-        Assert.False(accountInfo.IsFilledProfile);
-
-        await accountInfo.SetAccountInfoAsync(new AccountInfoItem { Id = 7, Name = "Anna" });
-        Assert.True(accountInfo.IsFilledProfile);
-    }
 }

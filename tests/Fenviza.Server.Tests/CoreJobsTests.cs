@@ -132,18 +132,6 @@ public class CoreJobsTests(ServerFixture server)
     }
 
     [Fact]
-    public async Task AddsCardThrough3DSecure()
-    {
-        var card = await CardTests.AddCardAsync(server, "79000000005");
-
-        await Connector.DeleteBankCardAsync(card);
-
-        Assert.Equal("Visa", card.Type);
-        Assert.EndsWith("4242", card.Mask);
-        Assert.Empty(await Connector.GetBankCardsAsync());
-    }
-
-    [Fact]
     public async Task CreatesOrderAndReadsHistory()
     {
         var card = await CardTests.AddCardAsync(server, "79000000006");

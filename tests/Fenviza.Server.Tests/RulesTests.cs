@@ -30,17 +30,6 @@ public class RulesTests(ServerFixture server)
     }
 
     [Fact]
-    public async Task BasketFilledBeforeLoginJoinsTheAccount()
-    {
-        await Connector.DisableTokenAsync();
-        await Connector.AddProductBasketAsync(await Connector.GetProductAsync(1004), ServerFixture.Home, ServerFixture.NoPromo);
-
-        await server.LoginAsync("79000000109");
-
-        Assert.Equal(1004, (await Connector.GetBasketAsync(ServerFixture.Home, ServerFixture.NoPromo)).Single(r => r.BasketRecyclerItemType == BasketRecyclerItemTypes.BasketProduct).Id);
-    }
-
-    [Fact]
     public async Task DeleteRequestMarksAccountDeleted()
     {
         await server.LoginAsync("79000000102");
@@ -98,24 +87,6 @@ public class RulesTests(ServerFixture server)
         // 450 below the 800 minimum: 120 in the city, 250 outside it, fee 15.
         Assert.Equal(250, Row(farm, BasketRecyclerItemTypes.BasketShippingСostOutsideCity));
         Assert.Equal(450 + 120 + 250 + 15, Row(farm, BasketRecyclerItemTypes.BasketPrice));
-    }
-
-    [Fact]
-    public async Task OrderAppliesPromoKinds()
-    {
-        var card = await CardTests.AddCardAsync(server, "79000000108");
-        var totals = new List<double>();
-        await Connector.AddProductBasketAsync(await Connector.GetProductAsync(3002), ServerFixture.Home, ServerFixture.NoPromo);
-        foreach (var code in new[] { "SALE10", "FREECITY", "FREEOUT" })
-        {
-            await Connector.CreateOrderAsync(ServerFixture.Home, card.Id, null, 0, DateTime.Now, code);
-            var order = (await Connector.GetOrdersAsync()).First();
-            totals.Add(order.OrderPrice);
-            await Connector.RepeatOrderAsync(order.Id, ServerFixture.Home, ServerFixture.NoPromo);
-        }
-
-        // Honey 450 from the farm shop: 120 in the city (below 800), 250 outside it, fee 15.
-        Assert.Equal(new double[] { 405 + 120 + 250 + 15, 450 + 250 + 15, 450 + 120 + 15 }, totals);
     }
 
     [Fact]

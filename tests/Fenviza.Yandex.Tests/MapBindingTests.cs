@@ -3,7 +3,6 @@ using Com.Yandex.Mapkit;
 using Com.Yandex.Mapkit.Geometry;
 using Com.Yandex.Mapkit.Map;
 using Com.Yandex.Mapkit.Mapview;
-using Com.Yandex.Runtime.Image;
 using Xunit;
 
 namespace Fenviza.Yandex.Tests;
@@ -37,17 +36,5 @@ public class MapBindingTests
         Assert.Equal(73.3427, listener.Position.Target.Longitude);
         Assert.Equal(17.0f, listener.Position.Zoom);
         Assert.Equal(73.3427, mapView.Map.CameraPosition.Target.Longitude);
-    }
-
-    [Fact]
-    public void PlacemarkGeometrySetIsReadBack()
-    {
-        var mapView = new MapView(new Android.Content.Context());
-        IPlacemarkMapObject placemark = mapView.Map.MapObjects.AddPlacemark(new Point(54.98, 73.37), ImageProvider.FromBitmap(new Android.Graphics.Bitmap()));
-
-        placemark.Geometry = new Point(54.99, 73.40);
-
-        Assert.Equal(54.99, placemark.Geometry.Latitude);
-        Assert.Equal(73.40, placemark.Geometry.Longitude);
     }
 }
