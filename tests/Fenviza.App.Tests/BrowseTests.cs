@@ -61,9 +61,10 @@ public class BrowseTests
         var story = Phone.Run("tap stories_recycler_view 0 ImageStory");
         Assert.Contains("storiesProgressBarLayout", story);
 
-        // The first slide's bar runs full and the second slide's starts by itself.
+        // The first slide's bar runs full and the second slide's starts by itself; the app takes no touch for 500 ms
+        // after a slide change, so the touch waits until the second bar is a second (10 %) on.
         const string bars = @"progress=(\d+)/100\s+- LinearProgressIndicator progress=(\d+)/100";
-        var second = Regex.Match(WaitFor(s => Regex.Match(s, bars).Groups[2].Value is not ("" or "0"), 20), bars);
+        var second = Regex.Match(WaitFor(s => int.TryParse(Regex.Match(s, bars).Groups[2].Value, out var p) && p >= 10, 20), bars);
         Assert.Equal("100", second.Groups[1].Value);
         var first = Regex.Match(Phone.Run("touch storiesRecyclerView 200 500"), bars); // left half: the first slide again
         Assert.Equal("0", first.Groups[2].Value);
