@@ -1,7 +1,7 @@
 namespace Fenviza.AppAndroid
 {
     /// <summary>
-    /// Account state stored under DataTypes.State by its name; nothing is stored otherwise.
+    /// Account state the preloader reads by its name from DataTypes.State.
     /// </summary>
     public enum AccountStateTypes
     {

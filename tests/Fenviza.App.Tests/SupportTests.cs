@@ -53,13 +53,13 @@ public class SupportTests
 
     static readonly CultureInfo Russian = new("ru-ru");
 
-    /// <summary>Turns pushes on or off with the switch of the account settings screen.</summary>
-    void SetPush(bool on)
+    /// <summary>Turns pushes on with the switch of the account settings screen.</summary>
+    void PushesOn()
     {
         LogIn();
         Phone.Run("tap constraintLayout_SettingsButton");
-        if (((CompoundButton)DeviceHost.FindView("pushSwitchButton")).Checked != on) Phone.Run("tap pushSwitchButton");
-        Assert.Equal(on, ((CompoundButton)DeviceHost.FindView("pushSwitchButton")).Checked);
+        if (!((CompoundButton)DeviceHost.FindView("pushSwitchButton")).Checked) Phone.Run("tap pushSwitchButton");
+        Assert.True(((CompoundButton)DeviceHost.FindView("pushSwitchButton")).Checked);
     }
 
     [Fact]
@@ -123,7 +123,7 @@ public class SupportTests
     [Fact]
     public void APushIsShownWithItsPictureAndItsTapBringsTheAppBackAndReportsTheClick()
     {
-        SetPush(true);
+        PushesOn();
         var url = Environment.GetEnvironmentVariable("FENVIZA_URI") + "img/partners/100.png";
 
         var shown = Phone.Run($"push Скидки|Пицца со скидкой 20%|id=7&imageUrl={url}");
