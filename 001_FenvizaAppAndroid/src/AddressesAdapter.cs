@@ -22,6 +22,8 @@ namespace Fenviza.AppAndroid
 
         private int _baseAddressId;
 
+        private readonly Dictionary<AddressViewHolder, AddressItem> _boundItems = new();
+
         public AddressesAdapter(List<AddressItem> addressItems, int baseAddressId)
         {
             AddressItems = addressItems;
@@ -49,21 +51,24 @@ namespace Fenviza.AppAndroid
 
             viewHolder.IsDefaultAddressLayout.SetBackgroundResource(isDefault ? Resource.Drawable.shop_two_right_rounded : Resource.Drawable.shop_two_all_rounded);
 
-            // Handlers are added on every bind; a recycled holder keeps earlier handlers as well,
-            // so one tap can run the actions of several bound items.
+            // Handlers are added once per holder and act on the item it is currently bound to.
+            var isWired = _boundItems.ContainsKey(viewHolder);
+            _boundItems[viewHolder] = addressItem;
+            if (isWired) return;
+
             viewHolder.AddressEditButton.Click += async (s, e) =>
             {
-                await AddressEditAsync(addressItem);
+                await AddressEditAsync(_boundItems[viewHolder]);
             };
 
             viewHolder.MainLayout.Click += async (s, e) =>
             {
-                await OnClickAddressAsync(addressItem);
+                await OnClickAddressAsync(_boundItems[viewHolder]);
             };
 
             viewHolder.MainLayout.LongClick += async (s, e) =>
             {
-                await OnLongClickAddressAsync(addressItem);
+                await OnLongClickAddressAsync(_boundItems[viewHolder]);
             };
         }
 
