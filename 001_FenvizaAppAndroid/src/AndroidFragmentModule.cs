@@ -91,7 +91,18 @@ namespace Fenviza.AppAndroid
         {
             await _syncFragment.WaitAsync();
 
-            var isCommit = await CommitFragmentSystemSpecificAsync(fragmentType);
+            bool isCommit;
+
+            try
+            {
+                isCommit = await CommitFragmentSystemSpecificAsync(fragmentType);
+            }
+            catch
+            {
+                _syncFragment.Release();
+
+                throw;
+            }
 
             // A refused commit (None, the same screen, an unknown type, or a sheet already open)
             // leaves both CurrentFragment and the history untouched.
@@ -151,7 +162,18 @@ namespace Fenviza.AppAndroid
             // entry is still gone from the stack.
             if (_fragmentsStack.TryPop(out FragmentsTypes backFragmentType))
             {
-                var isCommit = await CommitFragmentSystemSpecificAsync(backFragmentType);
+                bool isCommit;
+
+                try
+                {
+                    isCommit = await CommitFragmentSystemSpecificAsync(backFragmentType);
+                }
+                catch
+                {
+                    _syncFragment.Release();
+
+                    throw;
+                }
 
                 if (isCommit)
                 {
