@@ -113,6 +113,7 @@ namespace Fenviza.AppAndroid
             Stream stream = null;
 
             Java.IO.File dirImage;
+            Java.IO.File tempImage = null;
 
             try
             {
@@ -171,17 +172,24 @@ namespace Fenviza.AppAndroid
             {
                 await _syncImage.WaitAsync();
 
-                // CreateNew throws if another load has already written this file; that error is
-                // logged and the decoded bitmap is still returned.
-                fileStream = new FileStream(dirImage.CanonicalPath, System.IO.FileMode.CreateNew, System.IO.FileAccess.Write);
+                // If another load has already written this file, the decoded bitmap is still returned.
+                if (dirImage.Exists()) return bitmap;
+
+                // The file is written under a temporary name and renamed only once complete.
+                tempImage = new Java.IO.File($"{dirImage.CanonicalPath}.tmp");
+                fileStream = new FileStream(tempImage.CanonicalPath, System.IO.FileMode.Create, System.IO.FileAccess.Write);
                 // PNG ignores the quality value, so 100 has no effect and the copy is lossless.
-                bitmap.Compress(Bitmap.CompressFormat.Png, 100, fileStream);
+                var written = bitmap.Compress(Bitmap.CompressFormat.Png, 100, fileStream);
+                fileStream.Close();
+                if (!written || !tempImage.RenameTo(dirImage)) tempImage.Delete();
 
                 return bitmap;
             }
             catch (Exception ex)
             {
                 Log.Error("GetImageAsync", ex.Message);
+                fileStream?.Close();
+                tempImage?.Delete();
             }
             finally
             {
