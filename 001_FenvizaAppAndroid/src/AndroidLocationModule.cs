@@ -101,8 +101,15 @@ namespace Fenviza.AppAndroid
                 // unknown provider throws.
                 if (_locationManager.AllProviders.FirstOrDefault(x => x == provider) != null && _locationManager.IsProviderEnabled(provider))
                 {
-                    _locationManager.RequestLocationUpdates(provider, MIN_TIME_MS, MIN_DISTANCE_M, this);
-                    isRequested = true;
+                    try
+                    {
+                        _locationManager.RequestLocationUpdates(provider, MIN_TIME_MS, MIN_DISTANCE_M, this);
+                        isRequested = true;
+                    }
+                    catch (Java.Lang.SecurityException)
+                    {
+                        // The granted permission does not cover this provider, so it is skipped.
+                    }
                 }
             }
             if (!isRequested)
