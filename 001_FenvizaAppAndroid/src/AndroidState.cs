@@ -54,8 +54,8 @@ namespace Fenviza.AppAndroid
         public override async Task SetModulesAsync()
         {
             // The semaphore lets only one call set up modules; later calls return at once. If any
-            // step throws, neither the flag nor the semaphore is set or released, and every later
-            // call then waits forever.
+            // step throws, the flag stays unset and the semaphore is still released, so a later
+            // call tries again.
             await _syncModules.WaitAsync();
 
             if (_isSetModules)
@@ -64,76 +64,81 @@ namespace Fenviza.AppAndroid
                 return;
             }
 
-            SentryModule = AndroidSentryModule.Instance.StartModule() as ISentryModule;
+            try
+            {
+                SentryModule = AndroidSentryModule.Instance.StartModule() as ISentryModule;
 
-            ConnectorModule = RestConnectorModule.Instance.StartModule() as IConnectorModule;
+                ConnectorModule = RestConnectorModule.Instance.StartModule() as IConnectorModule;
 
-            GeoCoderModule = YandexGeoCoderModule.Instance.StartModule() as IGeoCoderModule;
+                GeoCoderModule = YandexGeoCoderModule.Instance.StartModule() as IGeoCoderModule;
 
-            AddressFinderModule = YandexAddressFinderModule.Instance.StartModule() as IAddressFinder;
+                AddressFinderModule = YandexAddressFinderModule.Instance.StartModule() as IAddressFinder;
 
-            AppsFlyerModule = AndroidAppsFlyerModule.Instance.StartModule() as IAppsFlyerModule;
+                AppsFlyerModule = AndroidAppsFlyerModule.Instance.StartModule() as IAppsFlyerModule;
 
-            FragmentModule = AndroidFragmentModule.Instance.StartModule() as IFragmentModule;
+                FragmentModule = AndroidFragmentModule.Instance.StartModule() as IFragmentModule;
 
-            ImagesModule = AndroidImagesModule.Instance.StartModule() as IImagesModule;
+                ImagesModule = AndroidImagesModule.Instance.StartModule() as IImagesModule;
 
-            LocationModule = AndroidLocationModule.Instance.StartModule() as ILocationModule;
+                LocationModule = AndroidLocationModule.Instance.StartModule() as ILocationModule;
 
-            DataModule = AndroidDataModule.Instance.StartModule() as IDataModule;
+                DataModule = AndroidDataModule.Instance.StartModule() as IDataModule;
 
-            AppDeviceInfoModule = AndroidAppDeviceInfoModule.Instance.StartModule() as IAppDeviceInfoModule;
+                AppDeviceInfoModule = AndroidAppDeviceInfoModule.Instance.StartModule() as IAppDeviceInfoModule;
 
-            BasketModule = Fenviza.AppCore.BasketModule.Instance.StartModule() as IBasketModule;
+                BasketModule = Fenviza.AppCore.BasketModule.Instance.StartModule() as IBasketModule;
 
-            AddressesModule = Fenviza.AppCore.AddressesModule.Instance.StartModule() as IAddressesModule;
+                AddressesModule = Fenviza.AppCore.AddressesModule.Instance.StartModule() as IAddressesModule;
 
-            CloudPaymentsModule = AndroidCloudPaymentsModule.Instance.StartModule() as ICloudPaymentsModule;
+                CloudPaymentsModule = AndroidCloudPaymentsModule.Instance.StartModule() as ICloudPaymentsModule;
 
-            BankCardsModule = Fenviza.AppCore.BankCardsModule.Instance.StartModule() as IBankCardsModule;
+                BankCardsModule = Fenviza.AppCore.BankCardsModule.Instance.StartModule() as IBankCardsModule;
 
-            AccountInfoModule = Fenviza.AppCore.AccountInfoModule.Instance.StartModule() as IAccountInfoModule;
+                AccountInfoModule = Fenviza.AppCore.AccountInfoModule.Instance.StartModule() as IAccountInfoModule;
 
-            FavoritesModule = Fenviza.AppCore.FavoritesModule.Instance.StartModule() as IFavoritesModule;
+                FavoritesModule = Fenviza.AppCore.FavoritesModule.Instance.StartModule() as IFavoritesModule;
 
-            StoryOrdersModule = Fenviza.AppCore.StoryOrdersModule.Instance.StartModule() as IStoryOrdersModule;
+                StoryOrdersModule = Fenviza.AppCore.StoryOrdersModule.Instance.StartModule() as IStoryOrdersModule;
 
-            SingleProductModule = Fenviza.AppCore.SingleProductModule.Instance.StartModule() as ISingleProductModule;
+                SingleProductModule = Fenviza.AppCore.SingleProductModule.Instance.StartModule() as ISingleProductModule;
 
-            ShopsModule = Fenviza.AppCore.ShopsModule.Instance.StartModule() as IShopsModule;
+                ShopsModule = Fenviza.AppCore.ShopsModule.Instance.StartModule() as IShopsModule;
 
-            RestaurantsModule = Fenviza.AppCore.RestaurantsModule.Instance.StartModule() as IRestaurantsModule;
+                RestaurantsModule = Fenviza.AppCore.RestaurantsModule.Instance.StartModule() as IRestaurantsModule;
 
-            PromocodeModule = Fenviza.AppCore.PromocodeModule.Instance.StartModule() as IPromocodeModule;
+                PromocodeModule = Fenviza.AppCore.PromocodeModule.Instance.StartModule() as IPromocodeModule;
 
-            SupportChatModule = Fenviza.AppCore.SupportChatModule.Instance.StartModule() as ISupportChatModule;
+                SupportChatModule = Fenviza.AppCore.SupportChatModule.Instance.StartModule() as ISupportChatModule;
 
-            (ConnectorModule as RestConnectorModule).StateInstance = this;
+                (ConnectorModule as RestConnectorModule).StateInstance = this;
 
-            (GeoCoderModule as YandexGeoCoderModule).StateInstance = this;
+                (GeoCoderModule as YandexGeoCoderModule).StateInstance = this;
 
-            (AddressFinderModule as YandexAddressFinderModule).StateInstance = this;
+                (AddressFinderModule as YandexAddressFinderModule).StateInstance = this;
 
-            // Order matters: language and push token must be stored before the connector is set
-            // up, the connector must be ready before it fetches the server configuration, and that
-            // configuration supplies the geocoder and address-finder keys.
-            await SetLocalizeAsync();
+                // Order matters: language and push token must be stored before the connector is set
+                // up, the connector must be ready before it fetches the server configuration, and that
+                // configuration supplies the geocoder and address-finder keys.
+                await SetLocalizeAsync();
 
-            await SetPushesAsync();
+                await SetPushesAsync();
 
-            await SetConnectorModuleAsync();
+                await SetConnectorModuleAsync();
 
-            var appConfig = await ConnectorModule.GetInitConfigurationAsync();
+                var appConfig = await ConnectorModule.GetInitConfigurationAsync();
 
-            await SetGeoCoderModuleAsync(appConfig);
+                await SetGeoCoderModuleAsync(appConfig);
 
-            await SetAddressFinderModuleAsync(appConfig);
+                await SetAddressFinderModuleAsync(appConfig);
 
-            await SetYandexMapAsync();
+                await SetYandexMapAsync();
 
-            _isSetModules = true;
-
-            _syncModules.Release();
+                _isSetModules = true;
+            }
+            finally
+            {
+                _syncModules.Release();
+            }
         }
 
         private async Task SetLocalizeAsync()
