@@ -21,6 +21,7 @@ public class BankCardsAdapter : RecyclerView.Adapter
 	/// default marker.
 	/// </summary>
 	private int _baseBankCardId;
+	private readonly Dictionary<RecyclerView.ViewHolder, (EventHandler Click, EventHandler<View.LongClickEventArgs> LongClick)> _holderHandlers = new();
 	public List<BankCardItem> BankCardsItems { get; set; }
 	public override int ItemCount => BankCardsItems?.Count ?? 0;
 
@@ -73,10 +74,18 @@ public class BankCardsAdapter : RecyclerView.Adapter
 			_ => Resource.Drawable.MasterCard,
 		});
 
-		// These handlers are added on every bind, so a reused holder can end up with handlers for
-		// earlier cards as well.
-		myHolder.MainLayout!.Click += async (s, e) => await OnClickBankCardAsync(bankCardItem);
-		myHolder.MainLayout!.LongClick += (s, e) => OnLongClickBankCard(bankCardItem);
+		// The handlers from an earlier bind are removed, so a reused holder only reacts for the
+		// card it currently shows.
+		if (_holderHandlers.TryGetValue(myHolder, out var oldHandlers))
+		{
+			myHolder.MainLayout!.Click -= oldHandlers.Click;
+			myHolder.MainLayout!.LongClick -= oldHandlers.LongClick;
+		}
+		EventHandler clickHandler = async (s, e) => await OnClickBankCardAsync(bankCardItem);
+		EventHandler<View.LongClickEventArgs> longClickHandler = (s, e) => OnLongClickBankCard(bankCardItem);
+		myHolder.MainLayout!.Click += clickHandler;
+		myHolder.MainLayout!.LongClick += longClickHandler;
+		_holderHandlers[myHolder] = (clickHandler, longClickHandler);
 	}
 
 	private async Task OnClickBankCardAsync(BankCardItem bankCardItem)
