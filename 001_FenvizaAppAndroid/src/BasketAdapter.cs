@@ -182,9 +182,6 @@ public class BasketAdapter : RecyclerView.Adapter
         // Определяем, участвует ли продукт в акции.
         bool isPromotionProduct = basketItem.DiscountPrice != 0.00d && basketItem.DiscountPrice != basketItem.Price;
 
-        // Определяем цену продукта
-        string productPrice = Math.Round(isPromotionProduct ? basketItem.DiscountPrice * basketItem.Amount : basketItem.Price * basketItem.Amount, 2, MidpointRounding.AwayFromZero).ToString() + " " + Localize.Instance.CurrentLanguage.Shared_Symbol_Ruble;
-
         // Определяем количество продукта в корзине
         var basketItemTemp = (await AndroidState.Instance.BasketModule.GetBasketAsync()).FirstOrDefault(x => x.Id == basketItem.Id);
 
@@ -198,6 +195,9 @@ public class BasketAdapter : RecyclerView.Adapter
         {
             basketItem.Amount = 0.00d;
         }
+
+        // Определяем цену продукта
+        string productPrice = Math.Round(isPromotionProduct ? basketItem.DiscountPrice * basketItem.Amount : basketItem.Price * basketItem.Amount, 2, MidpointRounding.AwayFromZero).ToString() + " " + Localize.Instance.CurrentLanguage.Shared_Symbol_Ruble;
 
         // Является ли товар избранным
         basketItem.IsFavorite = (await AndroidState.Instance.FavoritesModule.GetFavoritesAsync()).FirstOrDefault(x => x.Id == basketItem.Id) is not null;
@@ -326,12 +326,19 @@ public class BasketAdapter : RecyclerView.Adapter
     {
         try
         {
+            if (image is not null)
+            {
+                image.Tag = basketItem.Photo;
+            }
+
             // Если фото уже есть в кэше, берем его
             if (_bitmaps.TryGetValue(basketItem.Photo, out var cachedBitmap))
             {
                 image?.SetImageBitmap(cachedBitmap);
                 return;
             }
+
+            image?.SetImageDrawable(null);
 
             var imageByte = await AndroidState.Instance.ImagesModule.GetImageAsync(basketItem.Photo, false);
 
@@ -344,6 +351,11 @@ public class BasketAdapter : RecyclerView.Adapter
 
             // Кэшируем фото
             _bitmaps.TryAdd(basketItem.Photo, bitmap);
+
+            if (image?.Tag?.ToString() != basketItem.Photo)
+            {
+                return;
+            }
 
             // Присваиваем картинку
             image?.SetImageBitmap(bitmap);
@@ -365,71 +377,87 @@ public class BasketAdapter : RecyclerView.Adapter
         }
         await _syncBasket.WaitAsync();
 
-        _animateVisible.ShowView(viewHolder.LoaderImage);
-        loadAnimation.StartAnimation();
-
-        viewHolder.Amount.Visibility = ViewStates.Gone;
-        viewHolder.AddButton.Visibility = ViewStates.Gone;
-        viewHolder.RemoveButton.Visibility = ViewStates.Gone;
-
-        var product = new ProductItem
+        try
         {
-            Id = basketItem.Id,
-            Name = basketItem.Name,
-            DiscountPrice = basketItem.DiscountPrice,
-            Price = basketItem.Price,
-            Weight = basketItem.Weight,
-            Photo = basketItem.Photo,
-            Details = basketItem.Details,
-            WeightType = basketItem.WeightType,
-            StepAmount = basketItem.StepAmount,
-            Amount = basketItem.Amount,
-        };
+            _animateVisible.ShowView(viewHolder.LoaderImage);
+            loadAnimation.StartAnimation();
 
-        var promocode = await AndroidState.Instance.PromocodeModule.GetPromocodeAsync();
-        var basket = await AndroidState.Instance.ConnectorModule.AddProductBasketAsync(product, await SupportModules.GetCurrentAddressAsync(), promocode);
+            viewHolder.Amount.Visibility = ViewStates.Gone;
+            viewHolder.AddButton.Visibility = ViewStates.Gone;
+            viewHolder.RemoveButton.Visibility = ViewStates.Gone;
 
-        // Error is read from the promocode that was passed to the connector call. When it is set,
-        // the stored promocode is replaced by an empty one before the message is shown, so later
-        // requests go out without it.
-        if (!string.IsNullOrEmpty(promocode.Error))
-        {
-            await AndroidState.Instance.PromocodeModule.SetPromocodeAsync(new PromocodeItem());
-            var alertDialog = new AlertDialogFenviza
+            var product = new ProductItem
             {
-                Title = Localize.Instance.CurrentLanguage.PromocodeOrder,
-                Message = promocode.Error,
-                IsSetPositiveButton = true,
-                PositiveButtonText = Localize.Instance.CurrentLanguage.PromocodeOrder_Yes
+                Id = basketItem.Id,
+                Name = basketItem.Name,
+                DiscountPrice = basketItem.DiscountPrice,
+                Price = basketItem.Price,
+                Weight = basketItem.Weight,
+                Photo = basketItem.Photo,
+                Details = basketItem.Details,
+                WeightType = basketItem.WeightType,
+                StepAmount = basketItem.StepAmount,
+                Amount = basketItem.Amount,
             };
-            alertDialog.Show(AndroidState.Instance.AppContext);
+
+            var promocode = await AndroidState.Instance.PromocodeModule.GetPromocodeAsync();
+            var basket = await AndroidState.Instance.ConnectorModule.AddProductBasketAsync(product, await SupportModules.GetCurrentAddressAsync(), promocode);
+
+            // Error is read from the promocode that was passed to the connector call. When it is set,
+            // the stored promocode is replaced by an empty one before the message is shown, so later
+            // requests go out without it.
+            if (!string.IsNullOrEmpty(promocode.Error))
+            {
+                await AndroidState.Instance.PromocodeModule.SetPromocodeAsync(new PromocodeItem());
+                var alertDialog = new AlertDialogFenviza
+                {
+                    Title = Localize.Instance.CurrentLanguage.PromocodeOrder,
+                    Message = promocode.Error,
+                    IsSetPositiveButton = true,
+                    PositiveButtonText = Localize.Instance.CurrentLanguage.PromocodeOrder_Yes
+                };
+                alertDialog.Show(AndroidState.Instance.AppContext);
+            }
+
+            _animateVisible.HideView(viewHolder.LoaderImage);
+            loadAnimation.StopAnimation();
+
+            // There is a short pause between hiding the loader and storing the new basket. The stored
+            // basket is then announced through OnBasketUpdate.
+            await Task.Delay(50);
+            await AndroidState.Instance.BasketModule.SetBasketAsync(basket);
+            AndroidState.Instance.FragmentModule.OnBasketUpdate();
+            int accountId = (await AndroidState.Instance.AccountInfoModule.GetAccountInfoAsync()).Id;
+            // The amount sent to analytics is taken from the basket the server returned. A product
+            // missing from it, for example after a delete, is reported as 0.
+            double productAmount = basket?.FirstOrDefault(x => x.Id == basketItem.Id)?.Amount ?? 0.00d;
+
+            if (basketItem.IsFavorite)
+            {
+                AndroidState.Instance.AppsFlyerModule.SetFavoriteProductInCart(accountId, basketItem.Id, productAmount);
+            }
+            else
+            {
+                AndroidState.Instance.AppsFlyerModule.SetProductInCart(accountId, basketItem.Id, productAmount);
+            }
         }
-
-        _animateVisible.HideView(viewHolder.LoaderImage);
-        loadAnimation.StopAnimation();
-
-        // There is a short pause between hiding the loader and storing the new basket. The stored
-        // basket is then announced through OnBasketUpdate.
-        await Task.Delay(50);
-        await AndroidState.Instance.BasketModule.SetBasketAsync(basket);
-        AndroidState.Instance.FragmentModule.OnBasketUpdate();
-        int accountId = (await AndroidState.Instance.AccountInfoModule.GetAccountInfoAsync()).Id;
-        // The amount sent to analytics is taken from the basket the server returned. A product
-        // missing from it, for example after a delete, is reported as 0.
-        double productAmount = basket?.FirstOrDefault(x => x.Id == basketItem.Id)?.Amount ?? 0.00d;
-
-        if (basketItem.IsFavorite)
+        catch
         {
-            AndroidState.Instance.AppsFlyerModule.SetFavoriteProductInCart(accountId, basketItem.Id, productAmount);
-        }
-        else
-        {
-            AndroidState.Instance.AppsFlyerModule.SetProductInCart(accountId, basketItem.Id, productAmount);
-        }
+            _animateVisible.HideView(viewHolder.LoaderImage);
+            loadAnimation.StopAnimation();
 
-        // The semaphore is released only here, after the basket is stored and the analytics event
-        // is sent. This keeps the next tap blocked until the whole sequence has finished.
-        _syncBasket.Release();
+            viewHolder.Amount.Visibility = ViewStates.Visible;
+            viewHolder.AddButton.Visibility = ViewStates.Visible;
+            viewHolder.RemoveButton.Visibility = ViewStates.Visible;
+            throw;
+        }
+        finally
+        {
+            // The semaphore is released only here, after the basket is stored and the analytics event
+            // is sent, or after the sequence fails. This keeps the next tap blocked until the whole
+            // sequence has finished.
+            _syncBasket.Release();
+        }
     }
 
     private async Task RemoveProductInBasketAsync(BasketRecyclerItem basketItem, BasketProductViewHolder viewHolder, ILoadAnimation loadAnimation)
@@ -579,6 +607,7 @@ public class BasketAdapter : RecyclerView.Adapter
 
     private void SetEmptyProduct(AppCompatImageView image)
     {
+        image.Tag = null;
         image.SetBackgroundResource(Resource.Drawable.gray_background_radius_16);
         image.SetImageResource(Resource.Drawable.basket);
     }
