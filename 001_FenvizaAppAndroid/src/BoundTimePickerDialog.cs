@@ -21,10 +21,10 @@ namespace Fenviza.AppAndroid
             _minDateTime = new DateTime(1970, 1, 1, minHour, minMinute, 0);
             _maxDateTime = new DateTime(1970, 1, 1, maxHour, maxMinute, 0);
 
-            // Until the first time change, Hour and Minute report the minimum, not the initial
+            // Until the first time change, Hour and Minute report the initial
             // hourOfDay and minute.
-            Hour = minHour;
-            Minute = minMinute;         
+            Hour = hourOfDay;
+            Minute = minute;         
         }
 
         public override void OnTimeChanged(TimePicker? view, int hourOfDay, int minute)
