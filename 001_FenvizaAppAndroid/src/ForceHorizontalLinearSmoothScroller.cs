@@ -22,11 +22,11 @@ namespace Fenviza.AppAndroid
             {
                 return 0;
             }
-            // The view must carry RecyclerView.LayoutParams. Margins are subtracted so they are
-            // included in the span being fitted.
+            // The view must carry RecyclerView.LayoutParams. Margins widen the decorated bounds so
+            // they are included in the span being fitted.
             RecyclerView.LayoutParams? @params = view.LayoutParameters as RecyclerView.LayoutParams;
             int left = layoutManager.GetDecoratedLeft(view) - @params.LeftMargin;
-            int right = layoutManager.GetDecoratedRight(view) - @params.RightMargin;
+            int right = layoutManager.GetDecoratedRight(view) + @params.RightMargin;
             int start = layoutManager.PaddingLeft;
             int end = layoutManager.Width - layoutManager.PaddingRight;
             return CalculateDtToFit(left, right, start, end, snapPreference);
