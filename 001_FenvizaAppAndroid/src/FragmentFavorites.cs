@@ -215,9 +215,9 @@ namespace Fenviza.AppAndroid
 
             List<ProductItem>? products = adapter?.ProductItems;
 
-            // The loop only collects positions; rebinding happens afterwards on the calling
-            // context, not inside Task.Run.
-            Task task = Task.Run(() =>
+            // The loop only collects positions on the calling context; rebinding happens
+            // afterwards.
+            Task task = new Task(() =>
             {
                 if (adapter == null)
                 {
@@ -253,6 +253,7 @@ namespace Fenviza.AppAndroid
                     dictionaryViewHolders.Add((i, adapter, viewHolderProduct));
                 }
             });
+            task.RunSynchronously();
 
             // Wraps a single task; it is equivalent to awaiting it.
             await Task.WhenAll(new List<Task> { task });
