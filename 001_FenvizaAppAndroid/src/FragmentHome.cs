@@ -91,6 +91,8 @@ namespace Fenviza.AppAndroid
 
         private RecyclerView _newProductsRecyclerView = null;
 
+        private ScheduledThreadPoolExecutor _bannerService = null;
+
         private static FragmentHome _instance = null;
 
         #endregion Fields
@@ -273,12 +275,20 @@ namespace Fenviza.AppAndroid
             _syncCommit = new(1, 1);
 
             // A new single-thread scheduler starts every time the view is created. It advances the
-            // banners every 8 seconds, first after 8 seconds, and it is never shut down here.
-            ScheduledThreadPoolExecutor service = new(1);
+            // banners every 8 seconds, first after 8 seconds, and it is shut down when the view is destroyed.
+            _bannerService = new(1);
             Java.Lang.IRunnable updateBanners = new Java.Lang.Runnable(() => UpdateBanners());
-            service.ScheduleWithFixedDelay(updateBanners, 8, 8, TimeUnit.Seconds);
+            _bannerService.ScheduleWithFixedDelay(updateBanners, 8, 8, TimeUnit.Seconds);
 
             FragmentCreateState = FragmentCreateStateTypes.Created;
+        }
+
+        public override void OnDestroyView()
+        {
+            _bannerService?.Shutdown();
+            _bannerService = null;
+
+            base.OnDestroyView();
         }
 
         /// <summary>
@@ -301,13 +311,15 @@ namespace Fenviza.AppAndroid
         }
 
         /// <summary>
-        /// Fire-and-forget: callers cannot await it, and an exception thrown here stays unhandled
+        /// Fire-and-forget: callers cannot await it. A failed download restores the previous state
+        /// and releases _syncCommit, so a later commit retries. Any other exception stays unhandled
         /// and _syncCommit is never released, which blocks later basket and favourite updates.
         /// </summary>
         public async void OnCommitAsync()
         {
             await _syncCommit.WaitAsync();
 
+            CommitStateTypes previousState = CommitState;
             CommitState = CommitStateTypes.Committing;
 
             // Downloads start at once and run while the placeholders are shown. Each list is
@@ -342,7 +354,16 @@ namespace Fenviza.AppAndroid
 
             // Every list is read below without null checks, so each connector call must return a
             // list, possibly empty, and never null.
-            await Task.WhenAll(tasks);
+            try
+            {
+                await Task.WhenAll(tasks);
+            }
+            catch
+            {
+                CommitState = previousState;
+                _syncCommit.Release();
+                return;
+            }
 
             BannerAdapter adapterBanner = new(_banners);
             ProductsHorizontalAdapter adapterPromotions = new(_promotions);
@@ -535,7 +556,7 @@ namespace Fenviza.AppAndroid
             List<ProductItem> productsPromotion = adapterPromotion?.ProductItems;
             List<ProductItem> productsNew = adapterNew?.ProductItems;
 
-            Task taskPromotion = Task.Run(() =>
+            Task taskPromotion = new Task(() =>
             {
                 if (adapterPromotion == null || productsPromotion == null || productsPromotion.Count == 0)
                 {
@@ -568,7 +589,7 @@ namespace Fenviza.AppAndroid
                 }
             });
 
-            Task taskNew = Task.Run(() =>
+            Task taskNew = new Task(() =>
             {
                 if (adapterNew == null || productsNew == null || productsNew.Count == 0)
                 {
@@ -596,6 +617,9 @@ namespace Fenviza.AppAndroid
                     }
                 }
             });
+
+            taskPromotion.RunSynchronously();
+            taskNew.RunSynchronously();
 
             await Task.WhenAll(new List<Task>() { taskNew, taskPromotion });
 
@@ -636,7 +660,7 @@ namespace Fenviza.AppAndroid
             List<ProductItem> productsPromotion = adapterPromotion?.ProductItems;
             List<ProductItem> productsNew = adapterNew?.ProductItems;
 
-            Task taskPromotion = Task.Run(() =>
+            Task taskPromotion = new Task(() =>
             {
                 if (adapterPromotion == null || productsPromotion == null || productsPromotion.Count == 0)
                 {
@@ -678,7 +702,7 @@ namespace Fenviza.AppAndroid
                 }
             });
 
-            Task taskNew = Task.Run(() =>
+            Task taskNew = new Task(() =>
             {
                 if (adapterNew == null || productsNew == null || productsNew.Count == 0)
                 {
@@ -717,6 +741,9 @@ namespace Fenviza.AppAndroid
                     }
                 }
             });
+
+            taskPromotion.RunSynchronously();
+            taskNew.RunSynchronously();
 
             await Task.WhenAll(new List<Task>() { taskNew, taskPromotion });
 
