@@ -234,65 +234,74 @@ namespace Fenviza.AppAndroid
                 return;
             }
 
-            // Deliverability is checked again here on the parsed values, even though the camera
-            // handler already checked the centre point.
-            if (!await AndroidState.Instance.ConnectorModule.IsDeliverableAddressAsync(latitude, longitude))
+            try
+            {
+                // Deliverability is checked again here on the parsed values, even though the camera
+                // handler already checked the centre point.
+                if (!await AndroidState.Instance.ConnectorModule.IsDeliverableAddressAsync(latitude, longitude))
+                {
+                    _syncAcceptAddress.Release();
+                    return;
+                }
+
+                _acceptedStreet = string.Empty;
+                _acceptedLatitude = string.Empty;
+                _acceptedLongitude = string.Empty;
+
+                // This must be read before the new street is saved below. Afterwards the stored street
+                // is no longer empty.
+                bool isFirstTempAddress = await IsFirstTempAddress();
+
+                await AndroidState.Instance.DataModule.SetDataValueAsync(DataTypes.TempStreet, acceptedStreet);
+                await AndroidState.Instance.DataModule.SetDataValueAsync(DataTypes.TempLatitude, acceptedLatitude);
+                await AndroidState.Instance.DataModule.SetDataValueAsync(DataTypes.TempLongitude, acceptedLongitude);
+                // Apartment, entrance, floor and intercom belong to the previous address, so they are
+                // reset.
+                await AndroidState.Instance.DataModule.SetDataValueAsync(DataTypes.TempApartment, string.Empty);
+                await AndroidState.Instance.DataModule.SetDataValueAsync(DataTypes.TempEntrance, string.Empty);
+                await AndroidState.Instance.DataModule.SetDataValueAsync(DataTypes.TempFloor, string.Empty);
+                await AndroidState.Instance.DataModule.SetDataValueAsync(DataTypes.TempIntercom, string.Empty);
+
+                int nearestStock = await AndroidState.Instance.ConnectorModule.GetNearestStockIdAsync(new AddressItem { Street = acceptedStreet, Latitude = acceptedLatitude, Longitude = acceptedLongitude});
+                await AndroidState.Instance.ConnectorModule.SetNearestStockIdAsync(nearestStock);
+
+                if (isFirstTempAddress)
+                    await AndroidState.Instance.FragmentModule.CommitFragmentAsync(FragmentsTypes.Home);
+                else
+                    await AndroidState.Instance.FragmentModule.CommitBackFragmentAsync();
+                // The catalog is opened after either navigation branch.
+                await AndroidState.Instance.FragmentModule.CommitFragmentAsync(FragmentsTypes.Home);
+
+                List<ShopItem> shops = await AndroidState.Instance.ConnectorModule.GetShopsAsync();
+                await AndroidState.Instance.ShopsModule.SetShopsAsync(shops);
+                AndroidState.Instance.FragmentModule.OnShopsUpdate();
+
+                List<RestaurantItem> restaurants = await AndroidState.Instance.ConnectorModule.GetRestaurantsAsync();
+                await AndroidState.Instance.RestaurantsModule.SetRestaurantsAsync(restaurants);
+                AndroidState.Instance.FragmentModule.OnRestaurantsUpdate();
+
+                List<ProductItem> favorites = await AndroidState.Instance.ConnectorModule.GetFavoritesProductsAsync();
+                await AndroidState.Instance.FavoritesModule.SetFavoritesAsync(favorites);
+                AndroidState.Instance.FragmentModule.OnFavoritesUpdate();
+
+                // An address added from the address list is completed in the edit sheet: no saved
+                // address has id 0, so it saves the stored street with the details entered.
+                if (IsNewAddress)
+                {
+                    IsNewAddress = false;
+                    FragmentAddressEdit.Instance.AddressItemId = 0;
+                    await AndroidState.Instance.FragmentModule.CommitFragmentAsync(FragmentsTypes.AddressEdit);
+                }
+
+            }
+            catch
             {
                 _syncAcceptAddress.Release();
-                return;
+                throw;
             }
 
-            _acceptedStreet = string.Empty;
-            _acceptedLatitude = string.Empty;
-            _acceptedLongitude = string.Empty;
-
-            // This must be read before the new street is saved below. Afterwards the stored street
-            // is no longer empty.
-            bool isFirstTempAddress = await IsFirstTempAddress();
-
-            await AndroidState.Instance.DataModule.SetDataValueAsync(DataTypes.TempStreet, acceptedStreet);
-            await AndroidState.Instance.DataModule.SetDataValueAsync(DataTypes.TempLatitude, acceptedLatitude);
-            await AndroidState.Instance.DataModule.SetDataValueAsync(DataTypes.TempLongitude, acceptedLongitude);
-            // Apartment, entrance, floor and intercom belong to the previous address, so they are
-            // reset.
-            await AndroidState.Instance.DataModule.SetDataValueAsync(DataTypes.TempApartment, string.Empty);
-            await AndroidState.Instance.DataModule.SetDataValueAsync(DataTypes.TempEntrance, string.Empty);
-            await AndroidState.Instance.DataModule.SetDataValueAsync(DataTypes.TempFloor, string.Empty);
-            await AndroidState.Instance.DataModule.SetDataValueAsync(DataTypes.TempIntercom, string.Empty);
-
-            int nearestStock = await AndroidState.Instance.ConnectorModule.GetNearestStockIdAsync(new AddressItem { Street = acceptedStreet, Latitude = acceptedLatitude, Longitude = acceptedLongitude});
-            await AndroidState.Instance.ConnectorModule.SetNearestStockIdAsync(nearestStock);
-
-            if (isFirstTempAddress)
-                await AndroidState.Instance.FragmentModule.CommitFragmentAsync(FragmentsTypes.Home);
-            else
-                await AndroidState.Instance.FragmentModule.CommitBackFragmentAsync();
-            // The catalog is opened after either navigation branch.
-            await AndroidState.Instance.FragmentModule.CommitFragmentAsync(FragmentsTypes.Home);
-
-            List<ShopItem> shops = await AndroidState.Instance.ConnectorModule.GetShopsAsync();
-            await AndroidState.Instance.ShopsModule.SetShopsAsync(shops);
-            AndroidState.Instance.FragmentModule.OnShopsUpdate();
-
-            List<RestaurantItem> restaurants = await AndroidState.Instance.ConnectorModule.GetRestaurantsAsync();
-            await AndroidState.Instance.RestaurantsModule.SetRestaurantsAsync(restaurants);
-            AndroidState.Instance.FragmentModule.OnRestaurantsUpdate();
-
-            List<ProductItem> favorites = await AndroidState.Instance.ConnectorModule.GetFavoritesProductsAsync();
-            await AndroidState.Instance.FavoritesModule.SetFavoritesAsync(favorites);
-            AndroidState.Instance.FragmentModule.OnFavoritesUpdate();
-
-            // An address added from the address list is completed in the edit sheet: no saved
-            // address has id 0, so it saves the stored street with the details entered.
-            if (IsNewAddress)
-            {
-                IsNewAddress = false;
-                FragmentAddressEdit.Instance.AddressItemId = 0;
-                await AndroidState.Instance.FragmentModule.CommitFragmentAsync(FragmentsTypes.AddressEdit);
-            }
-
-            // This release happens only if every awaited call above succeeds. An exception leaves
-            // the semaphore taken, and later accepts are then ignored.
+            // This release happens once every awaited call above has succeeded. On an exception the
+            // semaphore is released in the catch above before the exception is passed on.
             _syncAcceptAddress.Release();
         }
 
