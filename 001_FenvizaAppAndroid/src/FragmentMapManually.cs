@@ -175,55 +175,63 @@ namespace Fenviza.AppAndroid
                 return;
             }
 
-            var foundAddresses = await AndroidState.Instance.AddressFinderModule.GetAddressesAsync(searchText);
+            try
+            {
+                var foundAddresses = await AndroidState.Instance.AddressFinderModule.GetAddressesAsync(searchText);
 
-            var neededAddresses = new List<FinderAddressItem>();
-            neededAddresses.Capacity = foundAddresses.Count;
+                var neededAddresses = new List<FinderAddressItem>();
+                neededAddresses.Capacity = foundAddresses.Count;
 
-            // Checked again after the lookup, because a newer keystroke may have come in while it
-            // ran.
-            if (cancellationToken.Token.IsCancellationRequested)
+                // Checked again after the lookup, because a newer keystroke may have come in while it
+                // ran.
+                if (cancellationToken.Token.IsCancellationRequested)
+                {
+                    _syncFinder?.Release();
+                    return;
+                }
+
+                var tasks = new List<Task>();
+                foreach (var address in foundAddresses)
+                {
+                    // Each address is checked for delivery in parallel. The coordinate strings are
+                    // parsed with Russian culture, where a comma is the decimal separator.
+                    tasks.Add(Task.Run(async () =>
+                    {
+                        var isDeliverableAddress = await AndroidState.Instance.ConnectorModule.IsDeliverableAddressAsync(
+                            double.Parse(address.Latitude, new CultureInfo("ru-ru")), double.Parse(address.Longitude, new CultureInfo("ru-ru")));
+
+                        if (isDeliverableAddress == true)
+                        {
+                            // The shared list is guarded while it is filled. Because the tasks finish
+                            // in any order, the list order does not follow the search order.
+                            await _syncDeliverable.WaitAsync();
+                            neededAddresses.Add(address);
+                            _syncDeliverable.Release();
+                        }
+                    }));
+                }
+
+                await Task.WhenAll(tasks);
+
+                if (isEmptyText == true)
+                {
+                    _emptyAddresses = neededAddresses;
+                }
+
+                // When nothing is deliverable, the default list is shown instead of an empty one.
+                if (neededAddresses.Count == 0 && _emptyAddresses != null)
+                {
+                    neededAddresses = _emptyAddresses;
+                }
+
+                var adapter = new AddressesFromMapAdapter(neededAddresses);
+                _addressesRecyclerView.SetAdapter(adapter);
+            }
+            catch
             {
                 _syncFinder?.Release();
-                return;
+                throw;
             }
-
-            var tasks = new List<Task>();
-            foreach (var address in foundAddresses)
-            {
-                // Each address is checked for delivery in parallel. The coordinate strings are
-                // parsed with Russian culture, where a comma is the decimal separator.
-                tasks.Add(Task.Run(async () =>
-                {
-                    var isDeliverableAddress = await AndroidState.Instance.ConnectorModule.IsDeliverableAddressAsync(
-                        double.Parse(address.Latitude, new CultureInfo("ru-ru")), double.Parse(address.Longitude, new CultureInfo("ru-ru")));
-
-                    if (isDeliverableAddress == true)
-                    {
-                        // The shared list is guarded while it is filled. Because the tasks finish
-                        // in any order, the list order does not follow the search order.
-                        await _syncDeliverable.WaitAsync();
-                        neededAddresses.Add(address);
-                        _syncDeliverable.Release();
-                    }
-                }));
-            }
-
-            await Task.WhenAll(tasks);
-
-            if (isEmptyText == true)
-            {
-                _emptyAddresses = neededAddresses;
-            }
-
-            // When nothing is deliverable, the default list is shown instead of an empty one.
-            if (neededAddresses.Count == 0 && _emptyAddresses != null)
-            {
-                neededAddresses = _emptyAddresses;
-            }
-
-            var adapter = new AddressesFromMapAdapter(neededAddresses);
-            _addressesRecyclerView.SetAdapter(adapter);
 
             _syncFinder.Release();
         }
