@@ -174,7 +174,16 @@ namespace Fenviza.AppAndroid
             _searchView.Visibility = ViewStates.Visible;
 
             //get
-            List<ProductItem> products = await AndroidState.Instance.ConnectorModule.SearchProductsAsync(_searchEditText.Text);
+            List<ProductItem> products;
+            try
+            {
+                products = await AndroidState.Instance.ConnectorModule.SearchProductsAsync(_searchEditText.Text);
+            }
+            catch
+            {
+                _syncCommit.Release();
+                throw;
+            }
             // No results: show the info panel again and release, leaving the placeholder adapters
             // set by SetEmptyFragment in place.
             if (products.Count == 0)
@@ -184,8 +193,18 @@ namespace Fenviza.AppAndroid
                 _syncCommit.Release();
                 return;
             }
-            List<ShopItem> shops = await AndroidState.Instance.ShopsModule.GetShopsAsync();
-            List<RestaurantItem> restaurants = await AndroidState.Instance.RestaurantsModule.GetRestaurantsAsync();
+            List<ShopItem> shops;
+            List<RestaurantItem> restaurants;
+            try
+            {
+                shops = await AndroidState.Instance.ShopsModule.GetShopsAsync();
+                restaurants = await AndroidState.Instance.RestaurantsModule.GetRestaurantsAsync();
+            }
+            catch
+            {
+                _syncCommit.Release();
+                throw;
+            }
             // Capacity is an upper bound; there are never more partners than products.
             List<PartnerItem> partners = new(products.Count);
             // One entry per distinct partner, so a partner with many products appears once in the
@@ -312,9 +331,9 @@ namespace Fenviza.AppAndroid
                 _syncCommit.Release();
                 return;
             }
-            // View holders are looked up off the UI thread; the rebinding itself happens after the
-            // await, back on the calling context.
-            asyncTasks = Task.Run(() =>
+            // View holders are looked up on the calling context, as is the rebinding after the
+            // await.
+            asyncTasks = new Task(() =>
             {
                 if (adapter == null) return;
                 if (products == null) return;
@@ -327,6 +346,7 @@ namespace Fenviza.AppAndroid
                     dictionaryViewHolders.Add((i, adapter, viewHolder));
                 }
             });
+            asyncTasks.RunSynchronously();
             await Task.WhenAll([asyncTasks]);
 
 
@@ -370,7 +390,7 @@ namespace Fenviza.AppAndroid
 
 
             //определить какие элементы обновлять визуально
-            asyncTasks = Task.Run(() =>
+            asyncTasks = new Task(() =>
             {
                 if (adapter == null) return;
                 if (products == null) return;
@@ -394,6 +414,7 @@ namespace Fenviza.AppAndroid
                     }
                 }
             });
+            asyncTasks.RunSynchronously();
             await Task.WhenAll([asyncTasks]);
 
 
