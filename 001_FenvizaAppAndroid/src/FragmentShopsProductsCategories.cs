@@ -307,51 +307,56 @@ namespace Fenviza.AppAndroid
             // _syncCommit serialises the refresh with a shop reload, so the adapter cannot be
             // swapped mid-scan.
             await _syncCommit.WaitAsync();
-
-            List<BasketRecyclerItem> basket = await AndroidState.Instance.BasketModule.GetBasketAsync();
-            List<(int position, RecyclerView.Adapter adapter, RecyclerView.ViewHolder holder)> dictionaryViewHolders = new();
-
-            ProductsCategoryRecyclerAdapter? adapter = _productsCategoriesRecyclerView.GetAdapter() as ProductsCategoryRecyclerAdapter;
-            List<ProductsCategoryRecyclerItem>? products = adapter?.ProductsCategoryItems;
-
-            // This loop runs on a thread-pool thread and calls FindViewHolderForAdapterPosition
-            // from there.
-            var searchTask = Task.Run(() =>
+            try
             {
-                if (adapter == null)
-                    return;
+                List<BasketRecyclerItem> basket = await AndroidState.Instance.BasketModule.GetBasketAsync();
+                List<(int position, RecyclerView.Adapter adapter, RecyclerView.ViewHolder holder)> dictionaryViewHolders = new();
 
-                if (products == null)
-                    return;
+                ProductsCategoryRecyclerAdapter? adapter = _productsCategoriesRecyclerView.GetAdapter() as ProductsCategoryRecyclerAdapter;
+                List<ProductsCategoryRecyclerItem>? products = adapter?.ProductsCategoryItems;
 
-                if (products.Count == 0)
-                    return;
-
-                for (int i = 0; i < products.Count; i++)
+                // This loop runs synchronously on the calling thread and calls
+                // FindViewHolderForAdapterPosition from there.
+                var searchTask = new Task(() =>
                 {
-                    RecyclerView.ViewHolder? holder = _productsCategoriesRecyclerView.FindViewHolderForAdapterPosition(i);
-                    if (holder != null)
+                    if (adapter == null)
+                        return;
+
+                    if (products == null)
+                        return;
+
+                    if (products.Count == 0)
+                        return;
+
+                    for (int i = 0; i < products.Count; i++)
                     {
-                        // A bound product is rebound if it is in the basket now or it had a
-                        // non-zero Amount, so items just removed from the basket are refreshed
-                        // too.
-                        if (basket.FirstOrDefault(x => x.Id == products[i].Id) is not null || products[i].Amount != 0)
+                        RecyclerView.ViewHolder? holder = _productsCategoriesRecyclerView.FindViewHolderForAdapterPosition(i);
+                        if (holder != null)
                         {
-                            dictionaryViewHolders.Add((i, adapter, holder));
+                            // A bound product is rebound if it is in the basket now or it had a
+                            // non-zero Amount, so items just removed from the basket are refreshed
+                            // too.
+                            if (basket.FirstOrDefault(x => x.Id == products[i].Id) is not null || products[i].Amount != 0)
+                            {
+                                dictionaryViewHolders.Add((i, adapter, holder));
+                            }
                         }
                     }
+                });
+                searchTask.RunSynchronously();
+
+                await Task.WhenAll(new List<Task>() { searchTask });
+
+                // Holders are rebound after the scan finishes, on the continuation of the await.
+                foreach (var element in dictionaryViewHolders)
+                {
+                    element.adapter?.OnBindViewHolder(element.holder, element.position);
                 }
-            });
-
-            await Task.WhenAll(new List<Task>() { searchTask });
-
-            // Holders are rebound after the scan finishes, on the continuation of the await.
-            foreach (var element in dictionaryViewHolders)
-            {
-                element.adapter?.OnBindViewHolder(element.holder, element.position);
             }
-
-            _syncCommit.Release();
+            finally
+            {
+                _syncCommit.Release();
+            }
         }
 
         public async void OnFavoritesUpdate()
@@ -360,56 +365,61 @@ namespace Fenviza.AppAndroid
                 return;
 
             await _syncCommit.WaitAsync();
-
-            List<ProductItem> favorites = await AndroidState.Instance.FavoritesModule.GetFavoritesAsync();
-            List<(int position, RecyclerView.Adapter adapter, RecyclerView.ViewHolder holder)> dictionaryViewHolders = new();
-
-            ProductsCategoryRecyclerAdapter? adapter = _productsCategoriesRecyclerView.GetAdapter() as ProductsCategoryRecyclerAdapter;
-            List<ProductsCategoryRecyclerItem>? products = adapter?.ProductsCategoryItems;
-
-            var searchTask = Task.Run(() =>
+            try
             {
-                if (adapter == null)
-                    return;
+                List<ProductItem> favorites = await AndroidState.Instance.FavoritesModule.GetFavoritesAsync();
+                List<(int position, RecyclerView.Adapter adapter, RecyclerView.ViewHolder holder)> dictionaryViewHolders = new();
 
-                if (products == null)
-                    return;
+                ProductsCategoryRecyclerAdapter? adapter = _productsCategoriesRecyclerView.GetAdapter() as ProductsCategoryRecyclerAdapter;
+                List<ProductsCategoryRecyclerItem>? products = adapter?.ProductsCategoryItems;
 
-                if (products.Count == 0)
-                    return;
-
-                for (int i = 0; i < products.Count; i++)
+                var searchTask = new Task(() =>
                 {
-                    RecyclerView.ViewHolder? holder = _productsCategoriesRecyclerView.FindViewHolderForAdapterPosition(i);
-                    if (holder != null)
-                    {
-                        // Only the IsFavorite flag of existing items is updated. A product is
-                        // rebound only when its flag actually changed.
-                        var favorite = favorites.FirstOrDefault(x => x.Id == products[i].Id);
+                    if (adapter == null)
+                        return;
 
-                        // A product missing from favourites but still flagged is cleared.
-                        if (favorite == null && products[i].IsFavorite)
+                    if (products == null)
+                        return;
+
+                    if (products.Count == 0)
+                        return;
+
+                    for (int i = 0; i < products.Count; i++)
+                    {
+                        RecyclerView.ViewHolder? holder = _productsCategoriesRecyclerView.FindViewHolderForAdapterPosition(i);
+                        if (holder != null)
                         {
-                            products[i].IsFavorite = false;
-                            dictionaryViewHolders.Add((i, adapter, holder));
-                        }
-                        else if (favorite != null && (favorite.IsFavorite != products[i].IsFavorite))
-                        {
-                            products[i].IsFavorite = favorite.IsFavorite;
-                            dictionaryViewHolders.Add((i, adapter, holder));
+                            // Only the IsFavorite flag of existing items is updated. A product is
+                            // rebound only when its flag actually changed.
+                            var favorite = favorites.FirstOrDefault(x => x.Id == products[i].Id);
+
+                            // A product missing from favourites but still flagged is cleared.
+                            if (favorite == null && products[i].IsFavorite)
+                            {
+                                products[i].IsFavorite = false;
+                                dictionaryViewHolders.Add((i, adapter, holder));
+                            }
+                            else if (favorite != null && (favorite.IsFavorite != products[i].IsFavorite))
+                            {
+                                products[i].IsFavorite = favorite.IsFavorite;
+                                dictionaryViewHolders.Add((i, adapter, holder));
+                            }
                         }
                     }
+                });
+                searchTask.RunSynchronously();
+
+                await Task.WhenAll(new List<Task>() { searchTask });
+
+                foreach (var element in dictionaryViewHolders)
+                {
+                    element.adapter?.OnBindViewHolder(element.holder, element.position);
                 }
-            });
-
-            await Task.WhenAll(new List<Task>() { searchTask });
-
-            foreach (var element in dictionaryViewHolders)
-            {
-                element.adapter?.OnBindViewHolder(element.holder, element.position);
             }
-
-            _syncCommit.Release();
+            finally
+            {
+                _syncCommit.Release();
+            }
         }
 
         /// <summary>
