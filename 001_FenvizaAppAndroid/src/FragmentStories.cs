@@ -187,8 +187,9 @@ namespace Fenviza.AppAndroid
 
         public async Task StartProgress(int position)
         {
-            // Disposes the previous token before replacing it, so only the newest loop can be
-            // cancelled.
+            // Cancels and disposes the previous token before replacing it, so only the newest loop
+            // keeps running.
+            CancelToken?.Cancel();
             CancelToken?.Dispose();
             CancelToken = new CancellationTokenSource();
             CancellationToken token = CancelToken.Token;
