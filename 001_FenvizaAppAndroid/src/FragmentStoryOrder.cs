@@ -84,6 +84,7 @@ namespace Fenviza.AppAndroid
         private Com.Yandex.Mapkit.Map.IPlacemarkMapObject _homePlaceMark;
         private Com.Yandex.Mapkit.Map.IPlacemarkMapObject _courierPlaceMark;
         private IScheduledFuture _scheduledFuture;
+        private ScheduledThreadPoolExecutor _scheduledExecutor;
         /// <summary>
         /// Static, so the values outlive the fragment and are shared by whatever instance is
         /// currently shown.
@@ -229,15 +230,16 @@ namespace Fenviza.AppAndroid
                              homePresent;
 
             // MapKit views need OnStart to render and OnStop to release; the matching OnStop calls
-            // are in DismissAsync and OnCancel.
+            // are in DismissAsync and OnCancel, or in OnDestroyView when neither ran.
             _mapView.OnStart();
             _mapView.Visibility = isVisible ? ViewStates.Visible : ViewStates.Gone;
             _mapContainer.Visibility = isVisible ? ViewStates.Visible : ViewStates.Gone;
 
             // A single-thread Java executor runs TimerUpdate first 15 seconds after creation and
             // then 15 seconds after each run ends. The future is kept so DismissAsync and OnCancel
-            // can cancel it; the executor itself is not kept.
+            // can cancel it; the executor is kept so OnDestroyView can shut it down.
             ScheduledThreadPoolExecutor scheduledThreadExecutor = new ScheduledThreadPoolExecutor(1);
+            _scheduledExecutor = scheduledThreadExecutor;
             Runnable javaRunnable = new Runnable(new Action(TimerUpdate));
             _scheduledFuture = scheduledThreadExecutor.ScheduleWithFixedDelay(javaRunnable, 15, 15, TimeUnit.Seconds);
 
@@ -279,6 +281,18 @@ namespace Fenviza.AppAndroid
             // DismissAsync only tears down when this is set, so dismissing before the view exists
             // does nothing.
             FragmentCreateState = FragmentCreateStateTypes.Created;
+        }
+
+        public override void OnDestroyView()
+        {
+            if (_scheduledFuture != null && !_scheduledFuture.IsCancelled)
+            {
+                _scheduledFuture.Cancel(false);
+                _mapView?.OnStop();
+            }
+            _scheduledExecutor?.Shutdown();
+
+            base.OnDestroyView();
         }
 
         public Task CommitAsync()
@@ -521,30 +535,30 @@ namespace Fenviza.AppAndroid
 
         /// <summary>
         /// Runs on the executor thread and posts all work to the UI thread, because it touches
-        /// views and the static Order. The async lambda is fire-and-forget, so exceptions outside
-        /// the try are not caught here.
+        /// views and the static Order. The async lambda is fire-and-forget, so every step runs
+        /// inside the try and a failed tick changes nothing.
         /// </summary>
         private void TimerUpdate()
         {
             (MainActivity.Instance as Activity).RunOnUiThread(async () =>
             {
-                List<OrderItem> orders = await AndroidState.Instance.ConnectorModule.GetOrdersAsync();
-                await AndroidState.Instance.StoryOrdersModule.SetStoryOrdersAsync(orders);
-                AndroidState.Instance.FragmentModule.OnStoryOrdersUpdate();
-                // The order is matched by Id in the fresh list; if it is gone from the list, this
-                // tick changes nothing on screen.
-                OrderItem order = orders.FirstOrDefault(x => x.Id == Order.Id);
-                if (order == null)
-                {
-                    return;
-                }
-                AccountInfoItem customer = await AndroidState.Instance.AccountInfoModule.GetAccountInfoAsync();
-                // Order is replaced before the info request so OrderInfo is fetched for the same
-                // Id that UpdateInfo will render.
-                Order = order;
-                OrderInfo = await AndroidState.Instance.ConnectorModule.GetOrderInfoAsync(customer.Id, Order.Id);
                 try
                 {
+                    List<OrderItem> orders = await AndroidState.Instance.ConnectorModule.GetOrdersAsync();
+                    await AndroidState.Instance.StoryOrdersModule.SetStoryOrdersAsync(orders);
+                    AndroidState.Instance.FragmentModule.OnStoryOrdersUpdate();
+                    // The order is matched by Id in the fresh list; if it is gone from the list, this
+                    // tick changes nothing on screen.
+                    OrderItem order = orders.FirstOrDefault(x => x.Id == Order.Id);
+                    if (order == null)
+                    {
+                        return;
+                    }
+                    AccountInfoItem customer = await AndroidState.Instance.AccountInfoModule.GetAccountInfoAsync();
+                    // Order is replaced before the info request so OrderInfo is fetched for the same
+                    // Id that UpdateInfo will render.
+                    Order = order;
+                    OrderInfo = await AndroidState.Instance.ConnectorModule.GetOrderInfoAsync(customer.Id, Order.Id);
                     // InfoView
                     UpdateInfo();
                     bool homePresent = !string.IsNullOrEmpty(Order.Address?.Latitude) && !string.IsNullOrEmpty(Order.Address?.Longitude);
@@ -557,18 +571,19 @@ namespace Fenviza.AppAndroid
                     _mapView.Visibility = isVisible ? ViewStates.Visible : ViewStates.Gone;
                     _mapContainer.Visibility = isVisible ? ViewStates.Visible : ViewStates.Gone;
 
-                    // Removes the placemarks from the map when tracking stops but keeps the
-                    // references. The branch below then only sets Geometry on them and does not
-                    // add them back, so a map that hides and shows again draws no markers.
+                    // Removes the placemarks from the map when tracking stops and clears the
+                    // references, so the branch below adds them back when the map shows again.
                     if (!isVisible)
                     {
                         if (_homePlaceMark != null)
                         {
                             _mapView.Map.MapObjects.Remove(_homePlaceMark);
+                            _homePlaceMark = null;
                         }
                         if (_courierPlaceMark != null)
                         {
                             _mapView.Map.MapObjects.Remove(_courierPlaceMark);
+                            _courierPlaceMark = null;
                         }
                     }
 
