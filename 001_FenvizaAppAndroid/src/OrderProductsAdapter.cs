@@ -47,8 +47,8 @@ namespace Fenviza.AppAndroid
         }
 
         /// <summary>
-        /// Async void: the bind returns before the image arrives, so a holder that is recycled
-        /// meanwhile can get the image of an earlier product.
+        /// Async void: the bind returns before the image arrives, so a late image is dropped
+        /// when the holder has been bound to another product meanwhile.
         /// </summary>
         public override async void OnBindViewHolder(RecyclerView.ViewHolder holder, int position)
         {
@@ -99,11 +99,14 @@ namespace Fenviza.AppAndroid
 
             // No photo, or an image that fails to load as a Bitmap, both fall back to the same
             // placeholder icon.
+            viewHolder.ImageProductImageView.Tag = new Java.Lang.String(productItem.Photo ?? string.Empty);
             if (string.IsNullOrEmpty(productItem.Photo))
                 viewHolder.ImageProductImageView.SetImageResource(Resource.Mipmap.icon_victory);
             else
             {
                 Bitmap image = await AndroidState.Instance.ImagesModule.GetImageAsync(productItem.Photo, false) as Bitmap;
+                if (viewHolder.ImageProductImageView.Tag?.ToString() != productItem.Photo)
+                    return;
                 if (image == null)
                     viewHolder.ImageProductImageView.SetImageResource(Resource.Mipmap.icon_victory);
                 else
