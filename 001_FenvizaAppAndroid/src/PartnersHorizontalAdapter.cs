@@ -65,13 +65,15 @@ namespace Fenviza.AppAndroid
         }
         /// <summary>
         /// Loads the bitmap asynchronously; failures are ignored and the image stays unchanged. If
-        /// the holder is recycled first, the bitmap may land on a different partner's row.
+        /// the holder is recycled first, the bitmap is dropped when the row shows another partner.
         /// </summary>
         public async void SetImageAsync(PartnersHorizontalViewHolder viewHolder, PartnerItem partnerItem)
         {
             try
             {
                 if ((await AndroidState.Instance.ImagesModule.GetImageAsync(partnerItem.Photo, true) is not Android.Graphics.Bitmap bitmap)) return;
+                int boundPosition = viewHolder.AdapterPosition;
+                if (boundPosition < 0 || boundPosition >= ItemCount || Partners[boundPosition] != partnerItem) return;
                 viewHolder.PartnerImageView.SetImageBitmap(bitmap);
             }
             catch { }
