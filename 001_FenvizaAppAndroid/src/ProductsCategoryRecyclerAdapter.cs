@@ -18,6 +18,7 @@ public class ProductsCategoryRecyclerAdapter : RecyclerView.Adapter
     /// </summary>
     private readonly System.Threading.SemaphoreSlim _syncBasket;
     private readonly AnimateVisible _animateVisible;
+    private readonly Dictionary<RecyclerView.ViewHolder, object> _bindTokens = new();
     
     public List<ProductsCategoryRecyclerItem> ProductsCategoryItems { get; set; }
     
@@ -79,6 +80,8 @@ public class ProductsCategoryRecyclerAdapter : RecyclerView.Adapter
             var isWeightProduct = productItem.WeightType == WeightTypes.Weight;
             // Amount and IsFavorite are refreshed from the stored basket and favourites on every
             // bind, so an external change shows up once the row is re-bound.
+            var bindToken = new object();
+            _bindTokens[holder] = bindToken;
             var basketItem = (await AndroidState.Instance.BasketModule.GetBasketAsync()).FirstOrDefault(x => x.Id == productItem.Id);
             if (basketItem != null)
                 productItem.Amount = basketItem.Amount;
@@ -86,6 +89,8 @@ public class ProductsCategoryRecyclerAdapter : RecyclerView.Adapter
                 productItem.Amount = 0;
             var favorites = await AndroidState.Instance.FavoritesModule.GetFavoritesAsync();
             productItem.IsFavorite = favorites.FirstOrDefault(x => x.Id == productItem.Id) != null;
+            // A newer bind of this holder owns the row now.
+            if (!ReferenceEquals(_bindTokens[holder], bindToken)) return;
             
             // A zero DiscountPrice, or one equal to Price, means no discount.
             var isDiscount = productItem.DiscountPrice != 0 && productItem.DiscountPrice != productItem.Price;
@@ -159,72 +164,76 @@ public class ProductsCategoryRecyclerAdapter : RecyclerView.Adapter
         // line then takes the only slot.
         if (_syncBasket.CurrentCount == 0) return;
         await _syncBasket.WaitAsync();
-        
-        _animateVisible.ShowView(viewHolder.LoaderImage, 0);
-        loadAnimation.StartAnimation();
-        // The row's visibilities are saved and every price and button is hidden while the request
-        // runs, so no second tap can reach this row.
-        Android.Views.ViewStates productPriceVisibility = viewHolder.ProductPrice.Visibility;
-        Android.Views.ViewStates productDiscountPriceVisibility = viewHolder.ProductDiscountPrice.Visibility;
-        Android.Views.ViewStates addButtonVisibility = viewHolder.AddButton.Visibility;
-        Android.Views.ViewStates removeButtonVisibility = viewHolder.RemoveButton.Visibility;
-        viewHolder.ProductPrice.Visibility = Android.Views.ViewStates.Gone;
-        viewHolder.ProductDiscountPrice.Visibility = Android.Views.ViewStates.Gone;
-        viewHolder.AddButton.Visibility = Android.Views.ViewStates.Gone;
-        viewHolder.RemoveButton.Visibility = Android.Views.ViewStates.Gone;
+        try
+        {
+            _animateVisible.ShowView(viewHolder.LoaderImage, 0);
+            loadAnimation.StartAnimation();
+            // The row's visibilities are saved and every price and button is hidden while the request
+            // runs, so no second tap can reach this row.
+            Android.Views.ViewStates productPriceVisibility = viewHolder.ProductPrice.Visibility;
+            Android.Views.ViewStates productDiscountPriceVisibility = viewHolder.ProductDiscountPrice.Visibility;
+            Android.Views.ViewStates addButtonVisibility = viewHolder.AddButton.Visibility;
+            Android.Views.ViewStates removeButtonVisibility = viewHolder.RemoveButton.Visibility;
+            viewHolder.ProductPrice.Visibility = Android.Views.ViewStates.Gone;
+            viewHolder.ProductDiscountPrice.Visibility = Android.Views.ViewStates.Gone;
+            viewHolder.AddButton.Visibility = Android.Views.ViewStates.Gone;
+            viewHolder.RemoveButton.Visibility = Android.Views.ViewStates.Gone;
 
-        // The request gets a copy of the row item carrying its current Amount.
-        var product = new ProductItem()
-        {
-            Id = productItem.Id,
-            Name = productItem.Name,
-            DiscountPrice = productItem.DiscountPrice,
-            Price = productItem.Price,
-            Weight = productItem.Weight,
-            Photo = productItem.Photo,
-            Details = productItem.Details,
-            WeightType = productItem.WeightType,
-            StepAmount = productItem.StepAmount,
-            Amount = productItem.Amount
-        };
-        var promocode = await AndroidState.Instance.PromocodeModule.GetPromocodeAsync();
-        var basket = await AndroidState.Instance.ConnectorModule.AddProductBasketAsync(product, await SupportModules.GetCurrentAddressAsync(), promocode);
-        // The promo code is read again after the call, which may have filled in Error. In that
-        // case the stored code is cleared and the error is shown.
-        if (!string.IsNullOrEmpty(promocode.Error))
-        {
-            await AndroidState.Instance.PromocodeModule.SetPromocodeAsync(new());
-            AlertDialogFenviza alertDialogFenviza = new()
+            // The request gets a copy of the row item carrying its current Amount.
+            var product = new ProductItem()
             {
-                Title = Localize.Instance.CurrentLanguage.PromocodeOrder,
-                Message = promocode.Error,
-                IsSetPositiveButton = true,
-                PositiveButtonText = Localize.Instance.CurrentLanguage.PromocodeOrder_Yes
+                Id = productItem.Id,
+                Name = productItem.Name,
+                DiscountPrice = productItem.DiscountPrice,
+                Price = productItem.Price,
+                Weight = productItem.Weight,
+                Photo = productItem.Photo,
+                Details = productItem.Details,
+                WeightType = productItem.WeightType,
+                StepAmount = productItem.StepAmount,
+                Amount = productItem.Amount
             };
-            alertDialogFenviza.Show(AndroidState.Instance.AppContext);
+            var promocode = await AndroidState.Instance.PromocodeModule.GetPromocodeAsync();
+            var basket = await AndroidState.Instance.ConnectorModule.AddProductBasketAsync(product, await SupportModules.GetCurrentAddressAsync(), promocode);
+            // The promo code is read again after the call, which may have filled in Error. In that
+            // case the stored code is cleared and the error is shown.
+            if (!string.IsNullOrEmpty(promocode.Error))
+            {
+                await AndroidState.Instance.PromocodeModule.SetPromocodeAsync(new());
+                AlertDialogFenviza alertDialogFenviza = new()
+                {
+                    Title = Localize.Instance.CurrentLanguage.PromocodeOrder,
+                    Message = promocode.Error,
+                    IsSetPositiveButton = true,
+                    PositiveButtonText = Localize.Instance.CurrentLanguage.PromocodeOrder_Yes
+                };
+                alertDialogFenviza.Show(AndroidState.Instance.AppContext);
+            }
+            _animateVisible.HideView(viewHolder.LoaderImage, 0);
+            loadAnimation.StopAnimation();
+            // The saved visibilities are put back, because the basket-driven state is applied later
+            // when the row is re-bound.
+            viewHolder.ProductPrice.Visibility = productPriceVisibility;
+            viewHolder.ProductDiscountPrice.Visibility = productDiscountPriceVisibility;
+            viewHolder.AddButton.Visibility = addButtonVisibility;
+            viewHolder.RemoveButton.Visibility = removeButtonVisibility;
+
+            await AndroidState.Instance.BasketModule.SetBasketAsync(basket);
+            // OnBasketUpdate re-binds the visible rows, which reads the basket saved just above.
+            AndroidState.Instance.FragmentModule.OnBasketUpdate();
+
+            int idUser = (await AndroidState.Instance.AccountInfoModule.GetAccountInfoAsync()).Id;
+            // The amount is taken from the returned basket; 0 when the item is no longer in it or the
+            // basket is null.
+            var amount = basket?.FirstOrDefault(x => x.Id == productItem.Id)?.Amount ?? 0;
+            if (productItem.IsFavorite) AndroidState.Instance.AppsFlyerModule.SetFavoriteProductInCart(idUser, productItem.Id, amount);
+            else AndroidState.Instance.AppsFlyerModule.SetProductInCart(idUser, productItem.Id, amount);
         }
-        _animateVisible.HideView(viewHolder.LoaderImage, 0);
-        loadAnimation.StopAnimation();
-        // The saved visibilities are put back, because the basket-driven state is applied later
-        // when the row is re-bound.
-        viewHolder.ProductPrice.Visibility = productPriceVisibility;
-        viewHolder.ProductDiscountPrice.Visibility = productDiscountPriceVisibility;
-        viewHolder.AddButton.Visibility = addButtonVisibility;
-        viewHolder.RemoveButton.Visibility = removeButtonVisibility;
-
-        await AndroidState.Instance.BasketModule.SetBasketAsync(basket);
-        // OnBasketUpdate re-binds the visible rows, which reads the basket saved just above.
-        AndroidState.Instance.FragmentModule.OnBasketUpdate();
-
-        int idUser = (await AndroidState.Instance.AccountInfoModule.GetAccountInfoAsync()).Id;
-        // The amount is taken from the returned basket; 0 when the item is no longer in it or the
-        // basket is null.
-        var amount = basket?.FirstOrDefault(x => x.Id == productItem.Id)?.Amount ?? 0;
-        if (productItem.IsFavorite) AndroidState.Instance.AppsFlyerModule.SetFavoriteProductInCart(idUser, productItem.Id, amount);
-        else AndroidState.Instance.AppsFlyerModule.SetProductInCart(idUser, productItem.Id, amount);
-        // Release is only reached if nothing above throws; an exception leaves the gate held and
-        // later taps are dropped.
-        _syncBasket.Release();
+        finally
+        {
+            // Release runs even if something above throws, so later taps are not dropped.
+            _syncBasket.Release();
+        }
     }
     
     /// <summary>
@@ -235,60 +244,65 @@ public class ProductsCategoryRecyclerAdapter : RecyclerView.Adapter
     {
         if (_syncBasket.CurrentCount == 0) return;
         await _syncBasket.WaitAsync();
-        
-        _animateVisible.ShowView(viewHolder.LoaderImage, 0);
-        loadAnimation.StartAnimation();
-        Android.Views.ViewStates productPriceVisibility = viewHolder.ProductPrice.Visibility;
-        Android.Views.ViewStates productDiscountPriceVisibility = viewHolder.ProductDiscountPrice.Visibility;
-        Android.Views.ViewStates addButtonVisibility = viewHolder.AddButton.Visibility;
-        Android.Views.ViewStates removeButtonVisibility = viewHolder.RemoveButton.Visibility;
-        viewHolder.ProductPrice.Visibility = Android.Views.ViewStates.Gone;
-        viewHolder.ProductDiscountPrice.Visibility = Android.Views.ViewStates.Gone;
-        viewHolder.AddButton.Visibility = Android.Views.ViewStates.Gone;
-        viewHolder.RemoveButton.Visibility = Android.Views.ViewStates.Gone;
+        try
+        {
+            _animateVisible.ShowView(viewHolder.LoaderImage, 0);
+            loadAnimation.StartAnimation();
+            Android.Views.ViewStates productPriceVisibility = viewHolder.ProductPrice.Visibility;
+            Android.Views.ViewStates productDiscountPriceVisibility = viewHolder.ProductDiscountPrice.Visibility;
+            Android.Views.ViewStates addButtonVisibility = viewHolder.AddButton.Visibility;
+            Android.Views.ViewStates removeButtonVisibility = viewHolder.RemoveButton.Visibility;
+            viewHolder.ProductPrice.Visibility = Android.Views.ViewStates.Gone;
+            viewHolder.ProductDiscountPrice.Visibility = Android.Views.ViewStates.Gone;
+            viewHolder.AddButton.Visibility = Android.Views.ViewStates.Gone;
+            viewHolder.RemoveButton.Visibility = Android.Views.ViewStates.Gone;
 
-        var product = new ProductItem()
-        {
-            Id = productItem.Id,
-            Name = productItem.Name,
-            DiscountPrice = productItem.DiscountPrice,
-            Price = productItem.Price,
-            Weight = productItem.Weight,
-            Photo = productItem.Photo,
-            Details = productItem.Details,
-            WeightType = productItem.WeightType,
-            StepAmount = productItem.StepAmount,
-            Amount = productItem.Amount
-        };
-        var promocode = await AndroidState.Instance.PromocodeModule.GetPromocodeAsync();
-        var basket = await AndroidState.Instance.ConnectorModule.RemoveProductBasketAsync(product, await SupportModules.GetCurrentAddressAsync(), promocode);
-        if (!string.IsNullOrEmpty(promocode.Error))
-        {
-            await AndroidState.Instance.PromocodeModule.SetPromocodeAsync(new());
-            AlertDialogFenviza alertDialogFenviza = new()
+            var product = new ProductItem()
             {
-                Title = Localize.Instance.CurrentLanguage.PromocodeOrder,
-                Message = promocode.Error,
-                IsSetPositiveButton = true,
-                PositiveButtonText = Localize.Instance.CurrentLanguage.PromocodeOrder_Yes
+                Id = productItem.Id,
+                Name = productItem.Name,
+                DiscountPrice = productItem.DiscountPrice,
+                Price = productItem.Price,
+                Weight = productItem.Weight,
+                Photo = productItem.Photo,
+                Details = productItem.Details,
+                WeightType = productItem.WeightType,
+                StepAmount = productItem.StepAmount,
+                Amount = productItem.Amount
             };
-            alertDialogFenviza.Show(AndroidState.Instance.AppContext);
-        }
-        _animateVisible.HideView(viewHolder.LoaderImage, 0);
-        loadAnimation.StopAnimation();
-        viewHolder.ProductPrice.Visibility = productPriceVisibility;
-        viewHolder.ProductDiscountPrice.Visibility = productDiscountPriceVisibility;
-        viewHolder.AddButton.Visibility = addButtonVisibility;
-        viewHolder.RemoveButton.Visibility = removeButtonVisibility;
+            var promocode = await AndroidState.Instance.PromocodeModule.GetPromocodeAsync();
+            var basket = await AndroidState.Instance.ConnectorModule.RemoveProductBasketAsync(product, await SupportModules.GetCurrentAddressAsync(), promocode);
+            if (!string.IsNullOrEmpty(promocode.Error))
+            {
+                await AndroidState.Instance.PromocodeModule.SetPromocodeAsync(new());
+                AlertDialogFenviza alertDialogFenviza = new()
+                {
+                    Title = Localize.Instance.CurrentLanguage.PromocodeOrder,
+                    Message = promocode.Error,
+                    IsSetPositiveButton = true,
+                    PositiveButtonText = Localize.Instance.CurrentLanguage.PromocodeOrder_Yes
+                };
+                alertDialogFenviza.Show(AndroidState.Instance.AppContext);
+            }
+            _animateVisible.HideView(viewHolder.LoaderImage, 0);
+            loadAnimation.StopAnimation();
+            viewHolder.ProductPrice.Visibility = productPriceVisibility;
+            viewHolder.ProductDiscountPrice.Visibility = productDiscountPriceVisibility;
+            viewHolder.AddButton.Visibility = addButtonVisibility;
+            viewHolder.RemoveButton.Visibility = removeButtonVisibility;
         
-        await AndroidState.Instance.BasketModule.SetBasketAsync(basket);
-        AndroidState.Instance.FragmentModule.OnBasketUpdate();
+            await AndroidState.Instance.BasketModule.SetBasketAsync(basket);
+            AndroidState.Instance.FragmentModule.OnBasketUpdate();
 
-        int idUser = (await AndroidState.Instance.AccountInfoModule.GetAccountInfoAsync()).Id;
-        var amount = basket?.FirstOrDefault(x => x.Id == productItem.Id)?.Amount ?? 0;
-        if (productItem.IsFavorite) AndroidState.Instance.AppsFlyerModule.SetFavoriteProductInCart(idUser, productItem.Id, amount);
-        else AndroidState.Instance.AppsFlyerModule.SetProductInCart(idUser, productItem.Id, amount);
-        _syncBasket.Release();
+            int idUser = (await AndroidState.Instance.AccountInfoModule.GetAccountInfoAsync()).Id;
+            var amount = basket?.FirstOrDefault(x => x.Id == productItem.Id)?.Amount ?? 0;
+            if (productItem.IsFavorite) AndroidState.Instance.AppsFlyerModule.SetFavoriteProductInCart(idUser, productItem.Id, amount);
+            else AndroidState.Instance.AppsFlyerModule.SetProductInCart(idUser, productItem.Id, amount);
+        }
+        finally
+        {
+            _syncBasket.Release();
+        }
     }
     
     /// <summary>
