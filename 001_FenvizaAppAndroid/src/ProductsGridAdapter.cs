@@ -29,6 +29,10 @@ namespace Fenviza.AppAndroid
 
         private readonly AnimateVisible _animateVisible;
 
+        private readonly Dictionary<ProductsGridViewHolder, object> _bindTokens = new Dictionary<ProductsGridViewHolder, object>();
+
+        private readonly Dictionary<AppCompatImageView, string> _imagePhotos = new Dictionary<AppCompatImageView, string>();
+
         /// <summary>
         /// Holds the full list. ProductItems is what is shown, and the constructor points both at
         /// the same list instance.
@@ -80,6 +84,8 @@ namespace Fenviza.AppAndroid
         {
             var viewHolder = holder as ProductsGridViewHolder;
             var productItem = ProductItems[position];
+            var bindToken = new object();
+            _bindTokens[viewHolder] = bindToken;
 
            var  isWeightProduct = productItem.WeightType == WeightTypes.Weight;
 
@@ -91,6 +97,8 @@ namespace Fenviza.AppAndroid
             else
                 productItem.Amount = 0;
             productItem.IsFavorite = (await AndroidState.Instance.FavoritesModule.GetFavoritesAsync()).FirstOrDefault(x => x.Id == productItem.Id) != null;
+            if (_bindTokens[viewHolder] != bindToken)
+                return;
 
 
             // A discount counts only when it is nonzero and differs from the price. A zero
@@ -149,9 +157,13 @@ namespace Fenviza.AppAndroid
             {
                 viewHolder.ImageProduct.SetBackgroundResource(2131165323);
                 viewHolder.ImageProduct.SetImageResource(2131165428);
+                _imagePhotos.Remove(viewHolder.ImageProduct);
             }
             else
+            {
+                viewHolder.ImageProduct.SetImageDrawable(null);
                 SetImageAsync(viewHolder.ImageProduct, productItem.Photo);
+            }
         }
 
         /// <summary>
@@ -162,7 +174,10 @@ namespace Fenviza.AppAndroid
         {
             try
             {
+                _imagePhotos[viewHolder] = photo;
                 object imageObj = await AndroidState.Instance.ImagesModule.GetImageAsync(photo, false);
+                if (!_imagePhotos.TryGetValue(viewHolder, out var currentPhoto) || currentPhoto != photo)
+                    return;
 
                 switch (imageObj)
                 {
@@ -183,75 +198,79 @@ namespace Fenviza.AppAndroid
             if (_syncBasket.CurrentCount == 0) return;
 
             await _syncBasket.WaitAsync();
-
-            _animateVisible.ShowView(viewHolder.LoaderImage, 0);
-            loadAnimation.StartAnimation();
-
-            // The current visibilities are saved so they can be restored after the request, while
-            // the price and buttons are hidden during loading.
-            var productPriceVisibility = viewHolder.ProductPrice.Visibility;
-            var productDiscountPriceVisibility = viewHolder.ProductDiscountPrice.Visibility;
-            var addButtonVisibility = viewHolder.AddButton.Visibility;
-            var removeButtonVisibility = viewHolder.RemoveButton.Visibility;
-
-            viewHolder.ProductPrice.Visibility = Android.Views.ViewStates.Gone;
-            viewHolder.ProductDiscountPrice.Visibility = Android.Views.ViewStates.Gone;
-            viewHolder.AddButton.Visibility = Android.Views.ViewStates.Gone;
-            viewHolder.RemoveButton.Visibility = Android.Views.ViewStates.Gone;
-
-            var promocode = await AndroidState.Instance.PromocodeModule.GetPromocodeAsync();
-            var basket = await AndroidState.Instance.ConnectorModule.AddProductBasketAsync(productItem, await SupportModules.GetCurrentAddressAsync(), promocode);
-
-            // A promo code error clears the stored promo code and shows the message. The basket
-            // result is still applied below.
-            if (!string.IsNullOrEmpty(promocode.Error))
+            try
             {
-                await AndroidState.Instance.PromocodeModule.SetPromocodeAsync(new PromocodeItem());
+                _animateVisible.ShowView(viewHolder.LoaderImage, 0);
+                loadAnimation.StartAnimation();
 
-                new AlertDialogFenviza
+                // The current visibilities are saved so they can be restored after the request, while
+                // the price and buttons are hidden during loading.
+                var productPriceVisibility = viewHolder.ProductPrice.Visibility;
+                var productDiscountPriceVisibility = viewHolder.ProductDiscountPrice.Visibility;
+                var addButtonVisibility = viewHolder.AddButton.Visibility;
+                var removeButtonVisibility = viewHolder.RemoveButton.Visibility;
+
+                viewHolder.ProductPrice.Visibility = Android.Views.ViewStates.Gone;
+                viewHolder.ProductDiscountPrice.Visibility = Android.Views.ViewStates.Gone;
+                viewHolder.AddButton.Visibility = Android.Views.ViewStates.Gone;
+                viewHolder.RemoveButton.Visibility = Android.Views.ViewStates.Gone;
+
+                var promocode = await AndroidState.Instance.PromocodeModule.GetPromocodeAsync();
+                var basket = await AndroidState.Instance.ConnectorModule.AddProductBasketAsync(productItem, await SupportModules.GetCurrentAddressAsync(), promocode);
+
+                // A promo code error clears the stored promo code and shows the message. The basket
+                // result is still applied below.
+                if (!string.IsNullOrEmpty(promocode.Error))
                 {
-                    Title = Localize.Instance.CurrentLanguage.PromocodeOrder,
-                    Message = promocode.Error,
-                    IsSetPositiveButton = true,
-                    PositiveButtonText = Localize.Instance.CurrentLanguage.PromocodeOrder_Yes
-                }.Show(AndroidState.Instance.AppContext);
+                    await AndroidState.Instance.PromocodeModule.SetPromocodeAsync(new PromocodeItem());
+
+                    new AlertDialogFenviza
+                    {
+                        Title = Localize.Instance.CurrentLanguage.PromocodeOrder,
+                        Message = promocode.Error,
+                        IsSetPositiveButton = true,
+                        PositiveButtonText = Localize.Instance.CurrentLanguage.PromocodeOrder_Yes
+                    }.Show(AndroidState.Instance.AppContext);
+                }
+
+                _animateVisible.HideView(viewHolder.LoaderImage, 0);
+                loadAnimation.StopAnimation();
+
+                viewHolder.ProductPrice.Visibility = productPriceVisibility;
+                viewHolder.ProductDiscountPrice.Visibility = productDiscountPriceVisibility;
+                viewHolder.AddButton.Visibility = addButtonVisibility;
+                viewHolder.RemoveButton.Visibility = removeButtonVisibility;
+
+                // The returned basket becomes the stored one, and then listeners are notified.
+                await AndroidState.Instance.BasketModule.SetBasketAsync(basket);
+                AndroidState.Instance.FragmentModule.OnBasketUpdate();
+
+                var accountInfo = await AndroidState.Instance.AccountInfoModule.GetAccountInfoAsync();
+                // Analytics get the new amount from the server basket, or 0 when the product is no
+                // longer in it.
+                double amount = basket?.FirstOrDefault(x => x.Id == productItem.Id)?.Amount ?? 0;
+
+                // The add and remove paths report the same cart events: favourites opened from the
+                // wish list, other favourites, and plain products.
+                if (AndroidState.Instance.FragmentModule.CurrentFragment == FragmentsTypes.Favorites && productItem.IsFavorite)
+                {
+                    AndroidState.Instance.AppsFlyerModule.SetFavoriteProductInCartFromWishList(accountInfo.Id, productItem.Id, amount);
+                }
+                else if (productItem.IsFavorite)
+                {
+                    AndroidState.Instance.AppsFlyerModule.SetFavoriteProductInCart(accountInfo.Id, productItem.Id, amount);
+                }
+                else
+                {
+                    AndroidState.Instance.AppsFlyerModule.SetProductInCart(accountInfo.Id, productItem.Id, amount);
+                }
+
             }
-
-            _animateVisible.HideView(viewHolder.LoaderImage, 0);
-            loadAnimation.StopAnimation();
-
-            viewHolder.ProductPrice.Visibility = productPriceVisibility;
-            viewHolder.ProductDiscountPrice.Visibility = productDiscountPriceVisibility;
-            viewHolder.AddButton.Visibility = addButtonVisibility;
-            viewHolder.RemoveButton.Visibility = removeButtonVisibility;
-
-            // The returned basket becomes the stored one, and then listeners are notified.
-            await AndroidState.Instance.BasketModule.SetBasketAsync(basket);
-            AndroidState.Instance.FragmentModule.OnBasketUpdate();
-
-            var accountInfo = await AndroidState.Instance.AccountInfoModule.GetAccountInfoAsync();
-            // Analytics get the new amount from the server basket, or 0 when the product is no
-            // longer in it.
-            double amount = basket?.FirstOrDefault(x => x.Id == productItem.Id)?.Amount ?? 0;
-
-            // The add and remove paths report the same cart events: favourites opened from the
-            // wish list, other favourites, and plain products.
-            if (AndroidState.Instance.FragmentModule.CurrentFragment == FragmentsTypes.Favorites && productItem.IsFavorite)
+            finally
             {
-                AndroidState.Instance.AppsFlyerModule.SetFavoriteProductInCartFromWishList(accountInfo.Id, productItem.Id, amount);
+                // Release is reached on success and on failure, so later taps are not dropped.
+                _syncBasket.Release();
             }
-            else if (productItem.IsFavorite)
-            {
-                AndroidState.Instance.AppsFlyerModule.SetFavoriteProductInCart(accountInfo.Id, productItem.Id, amount);
-            }
-            else
-            {
-                AndroidState.Instance.AppsFlyerModule.SetProductInCart(accountInfo.Id, productItem.Id, amount);
-            }
-
-            // Release is reached only on success. An exception above would leave the permit taken,
-            // and every later tap would be dropped.
-            _syncBasket.Release();
         }
 
         private async Task RemoveProductInBasketAsync(ProductItem productItem, ProductsGridViewHolder viewHolder, ILoadAnimation loadAnimation)
@@ -260,64 +279,69 @@ namespace Fenviza.AppAndroid
             if (_syncBasket.CurrentCount == 0) return;
 
             await _syncBasket.WaitAsync();
-
-            _animateVisible.ShowView(viewHolder.LoaderImage, 0);
-            loadAnimation.StartAnimation();
-
-            var productPriceVisibility = viewHolder.ProductPrice.Visibility;
-            var productDiscountPriceVisibility = viewHolder.ProductDiscountPrice.Visibility;
-            var addButtonVisibility = viewHolder.AddButton.Visibility;
-            var removeButtonVisibility = viewHolder.RemoveButton.Visibility;
-
-            viewHolder.ProductPrice.Visibility = Android.Views.ViewStates.Gone;
-            viewHolder.ProductDiscountPrice.Visibility = Android.Views.ViewStates.Gone;
-            viewHolder.AddButton.Visibility = Android.Views.ViewStates.Gone;
-            viewHolder.RemoveButton.Visibility = Android.Views.ViewStates.Gone;
-
-            var promocode = await AndroidState.Instance.PromocodeModule.GetPromocodeAsync();
-            var basket = await AndroidState.Instance.ConnectorModule.RemoveProductBasketAsync(productItem, await SupportModules.GetCurrentAddressAsync(), promocode);
-
-            if (!string.IsNullOrEmpty(promocode.Error))
+            try
             {
-                await AndroidState.Instance.PromocodeModule.SetPromocodeAsync(new PromocodeItem());
+                _animateVisible.ShowView(viewHolder.LoaderImage, 0);
+                loadAnimation.StartAnimation();
 
-                new AlertDialogFenviza
+                var productPriceVisibility = viewHolder.ProductPrice.Visibility;
+                var productDiscountPriceVisibility = viewHolder.ProductDiscountPrice.Visibility;
+                var addButtonVisibility = viewHolder.AddButton.Visibility;
+                var removeButtonVisibility = viewHolder.RemoveButton.Visibility;
+
+                viewHolder.ProductPrice.Visibility = Android.Views.ViewStates.Gone;
+                viewHolder.ProductDiscountPrice.Visibility = Android.Views.ViewStates.Gone;
+                viewHolder.AddButton.Visibility = Android.Views.ViewStates.Gone;
+                viewHolder.RemoveButton.Visibility = Android.Views.ViewStates.Gone;
+
+                var promocode = await AndroidState.Instance.PromocodeModule.GetPromocodeAsync();
+                var basket = await AndroidState.Instance.ConnectorModule.RemoveProductBasketAsync(productItem, await SupportModules.GetCurrentAddressAsync(), promocode);
+
+                if (!string.IsNullOrEmpty(promocode.Error))
                 {
-                    Title = Localize.Instance.CurrentLanguage.PromocodeOrder,
-                    Message = promocode.Error,
-                    IsSetPositiveButton = true,
-                    PositiveButtonText = Localize.Instance.CurrentLanguage.PromocodeOrder_Yes
-                }.Show(AndroidState.Instance.AppContext);
+                    await AndroidState.Instance.PromocodeModule.SetPromocodeAsync(new PromocodeItem());
+
+                    new AlertDialogFenviza
+                    {
+                        Title = Localize.Instance.CurrentLanguage.PromocodeOrder,
+                        Message = promocode.Error,
+                        IsSetPositiveButton = true,
+                        PositiveButtonText = Localize.Instance.CurrentLanguage.PromocodeOrder_Yes
+                    }.Show(AndroidState.Instance.AppContext);
+                }
+
+                _animateVisible.HideView(viewHolder.LoaderImage, 0);
+                loadAnimation.StopAnimation();
+
+                viewHolder.ProductPrice.Visibility = productPriceVisibility;
+                viewHolder.ProductDiscountPrice.Visibility = productDiscountPriceVisibility;
+                viewHolder.AddButton.Visibility = addButtonVisibility;
+                viewHolder.RemoveButton.Visibility = removeButtonVisibility;
+
+                await AndroidState.Instance.BasketModule.SetBasketAsync(basket);
+                AndroidState.Instance.FragmentModule.OnBasketUpdate();
+
+                var accountInfo = await AndroidState.Instance.AccountInfoModule.GetAccountInfoAsync();
+                double amount = basket?.FirstOrDefault(x => x.Id == productItem.Id)?.Amount ?? 0;
+
+                if (AndroidState.Instance.FragmentModule.CurrentFragment == FragmentsTypes.Favorites && productItem.IsFavorite)
+                {
+                    AndroidState.Instance.AppsFlyerModule.SetFavoriteProductInCartFromWishList(accountInfo.Id, productItem.Id, amount);
+                }
+                else if (productItem.IsFavorite)
+                {
+                    AndroidState.Instance.AppsFlyerModule.SetFavoriteProductInCart(accountInfo.Id, productItem.Id, amount);
+                }
+                else
+                {
+                    AndroidState.Instance.AppsFlyerModule.SetProductInCart(accountInfo.Id, productItem.Id, amount);
+                }
+
             }
-
-            _animateVisible.HideView(viewHolder.LoaderImage, 0);
-            loadAnimation.StopAnimation();
-
-            viewHolder.ProductPrice.Visibility = productPriceVisibility;
-            viewHolder.ProductDiscountPrice.Visibility = productDiscountPriceVisibility;
-            viewHolder.AddButton.Visibility = addButtonVisibility;
-            viewHolder.RemoveButton.Visibility = removeButtonVisibility;
-
-            await AndroidState.Instance.BasketModule.SetBasketAsync(basket);
-            AndroidState.Instance.FragmentModule.OnBasketUpdate();
-
-            var accountInfo = await AndroidState.Instance.AccountInfoModule.GetAccountInfoAsync();
-            double amount = basket?.FirstOrDefault(x => x.Id == productItem.Id)?.Amount ?? 0;
-
-            if (AndroidState.Instance.FragmentModule.CurrentFragment == FragmentsTypes.Favorites && productItem.IsFavorite)
+            finally
             {
-                AndroidState.Instance.AppsFlyerModule.SetFavoriteProductInCartFromWishList(accountInfo.Id, productItem.Id, amount);
+                _syncBasket.Release();
             }
-            else if (productItem.IsFavorite)
-            {
-                AndroidState.Instance.AppsFlyerModule.SetFavoriteProductInCart(accountInfo.Id, productItem.Id, amount);
-            }
-            else
-            {
-                AndroidState.Instance.AppsFlyerModule.SetProductInCart(accountInfo.Id, productItem.Id, amount);
-            }
-
-            _syncBasket.Release();
         }
 
         /// <summary>
