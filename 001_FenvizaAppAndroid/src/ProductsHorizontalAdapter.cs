@@ -53,8 +53,7 @@ namespace Fenviza.AppAndroid
 
         /// <summary>
         /// Async void: the basket and favourites are awaited after RecyclerView thinks binding is
-        /// done, so if the holder is recycled meanwhile the late writes land on a card now showing
-        /// another position.
+        /// done, so if the holder is recycled meanwhile the late bind stops before writing to it.
         /// </summary>
         public override async void OnBindViewHolder(RecyclerView.ViewHolder holder, int position)
         {
@@ -77,6 +76,8 @@ namespace Fenviza.AppAndroid
             }
 
             productItem.IsFavorite = (await AndroidState.Instance.FavoritesModule.GetFavoritesAsync()).FirstOrDefault(x => x.Id == productItem.Id) != null;
+            if (holder.LayoutPosition != position)
+                return;
             // A DiscountPrice of exactly 0 means no discount; any other value is treated as the
             // discounted price.
             var isDiscount = productItem.DiscountPrice != 0;
@@ -159,70 +160,74 @@ namespace Fenviza.AppAndroid
                 return;
 
             await _syncBasket.WaitAsync();
-
-            _animateVisible.ShowView(viewHolder.LoaderImage, 0);
-            loadAnimation.StartAnimation();
-
-            // Visibility is saved before hiding so the same layout comes back after the request.
-            // The card is not rebound here.
-            var productPriceVisibility = viewHolder.ProductPrice.Visibility;
-            var productDiscountPriceVisibility = viewHolder.ProductDiscountPrice.Visibility;
-            var addButtonVisibility = viewHolder.AddButton.Visibility;
-            var removeButtonVisibility = viewHolder.RemoveButton.Visibility;
-            viewHolder.ProductPrice.Visibility = ViewStates.Gone;
-            viewHolder.ProductDiscountPrice.Visibility = ViewStates.Gone;
-            viewHolder.AddButton.Visibility = ViewStates.Gone;
-            viewHolder.RemoveButton.Visibility = ViewStates.Gone;
-
-            var promocode = await AndroidState.Instance.PromocodeModule.GetPromocodeAsync();
-            var basket = await AndroidState.Instance.ConnectorModule.AddProductBasketAsync(productItem, await SupportModules.GetCurrentAddressAsync(), promocode);
-            // The promocode object is sent with the request and read back afterwards, so the
-            // connector call is expected to fill Error. On an error the stored code is cleared and
-            // the message is shown.
-            if (!string.IsNullOrEmpty(promocode.Error))
+            try
             {
-                await AndroidState.Instance.PromocodeModule.SetPromocodeAsync(new PromocodeItem());
+                _animateVisible.ShowView(viewHolder.LoaderImage, 0);
+                loadAnimation.StartAnimation();
 
-                var alertDialog = new AlertDialogFenviza()
+                // Visibility is saved before hiding so the same layout comes back after the request.
+                // The card is not rebound here.
+                var productPriceVisibility = viewHolder.ProductPrice.Visibility;
+                var productDiscountPriceVisibility = viewHolder.ProductDiscountPrice.Visibility;
+                var addButtonVisibility = viewHolder.AddButton.Visibility;
+                var removeButtonVisibility = viewHolder.RemoveButton.Visibility;
+                viewHolder.ProductPrice.Visibility = ViewStates.Gone;
+                viewHolder.ProductDiscountPrice.Visibility = ViewStates.Gone;
+                viewHolder.AddButton.Visibility = ViewStates.Gone;
+                viewHolder.RemoveButton.Visibility = ViewStates.Gone;
+
+                var promocode = await AndroidState.Instance.PromocodeModule.GetPromocodeAsync();
+                var basket = await AndroidState.Instance.ConnectorModule.AddProductBasketAsync(productItem, await SupportModules.GetCurrentAddressAsync(), promocode);
+                // The promocode object is sent with the request and read back afterwards, so the
+                // connector call is expected to fill Error. On an error the stored code is cleared and
+                // the message is shown.
+                if (!string.IsNullOrEmpty(promocode.Error))
                 {
-                    Title = Localize.Instance.CurrentLanguage.PromocodeOrder,
-                    Message = promocode.Error,
-                    IsSetPositiveButton = true,
-                    PositiveButtonText = Localize.Instance.CurrentLanguage.PromocodeOrder_Yes
-                };
-                alertDialog.Show(AndroidState.Instance.AppContext);
+                    await AndroidState.Instance.PromocodeModule.SetPromocodeAsync(new PromocodeItem());
+
+                    var alertDialog = new AlertDialogFenviza()
+                    {
+                        Title = Localize.Instance.CurrentLanguage.PromocodeOrder,
+                        Message = promocode.Error,
+                        IsSetPositiveButton = true,
+                        PositiveButtonText = Localize.Instance.CurrentLanguage.PromocodeOrder_Yes
+                    };
+                    alertDialog.Show(AndroidState.Instance.AppContext);
+                }
+
+                _animateVisible.HideView(viewHolder.LoaderImage, 0);
+                loadAnimation.StopAnimation();
+
+                viewHolder.ProductPrice.Visibility = productPriceVisibility;
+                viewHolder.ProductDiscountPrice.Visibility = productDiscountPriceVisibility;
+                viewHolder.AddButton.Visibility = addButtonVisibility;
+                viewHolder.RemoveButton.Visibility = removeButtonVisibility;
+
+                // Restoring visibility happens before the basket is saved, so the amount text stays
+                // old until OnBasketUpdate leads to a rebind.
+                await AndroidState.Instance.BasketModule.SetBasketAsync(basket);
+                AndroidState.Instance.FragmentModule.OnBasketUpdate();
+
+                var accountInfo = await AndroidState.Instance.AccountInfoModule.GetAccountInfoAsync();
+                // A product no longer in the returned basket, or a null basket, reports an amount of
+                // 0.
+                var amount = basket?.FirstOrDefault(x => x.Id == productItem.Id)?.Amount ?? 0;
+
+                if (productItem.IsFavorite)
+                {
+                    AndroidState.Instance.AppsFlyerModule.SetFavoriteProductInCart(accountInfo.Id, productItem.Id, amount);
+                }
+                else
+                {
+                    AndroidState.Instance.AppsFlyerModule.SetProductInCart(accountInfo.Id, productItem.Id, amount);
+                }
+
             }
-
-            _animateVisible.HideView(viewHolder.LoaderImage, 0);
-            loadAnimation.StopAnimation();
-
-            viewHolder.ProductPrice.Visibility = productPriceVisibility;
-            viewHolder.ProductDiscountPrice.Visibility = productDiscountPriceVisibility;
-            viewHolder.AddButton.Visibility = addButtonVisibility;
-            viewHolder.RemoveButton.Visibility = removeButtonVisibility;
-
-            // Restoring visibility happens before the basket is saved, so the amount text stays
-            // old until OnBasketUpdate leads to a rebind.
-            await AndroidState.Instance.BasketModule.SetBasketAsync(basket);
-            AndroidState.Instance.FragmentModule.OnBasketUpdate();
-
-            var accountInfo = await AndroidState.Instance.AccountInfoModule.GetAccountInfoAsync();
-            // A product no longer in the returned basket, or a null basket, reports an amount of
-            // 0.
-            var amount = basket?.FirstOrDefault(x => x.Id == productItem.Id)?.Amount ?? 0;
-
-            if (productItem.IsFavorite)
+            finally
             {
-                AndroidState.Instance.AppsFlyerModule.SetFavoriteProductInCart(accountInfo.Id, productItem.Id, amount);
+                // Release runs on every path, so an exception above still frees the gate.
+                _syncBasket.Release();
             }
-            else
-            {
-                AndroidState.Instance.AppsFlyerModule.SetProductInCart(accountInfo.Id, productItem.Id, amount);
-            }
-
-            // Release runs only on the normal path. An exception above leaves the gate at 0, and
-            // every later add or remove is then ignored.
-            _syncBasket.Release();
         }
 
         /// <summary>
@@ -236,60 +241,65 @@ namespace Fenviza.AppAndroid
                 return;
 
             await _syncBasket.WaitAsync();
-
-            _animateVisible.ShowView(viewHolder.LoaderImage, 0);
-            loadAnimation.StartAnimation();
-
-            var productPriceVisibility = viewHolder.ProductPrice.Visibility;
-            var productDiscountPriceVisibility = viewHolder.ProductDiscountPrice.Visibility;
-            var addButtonVisibility = viewHolder.AddButton.Visibility;
-            var removeButtonVisibility = viewHolder.RemoveButton.Visibility;
-            viewHolder.ProductPrice.Visibility = ViewStates.Gone;
-            viewHolder.ProductDiscountPrice.Visibility = ViewStates.Gone;
-            viewHolder.AddButton.Visibility = ViewStates.Gone;
-            viewHolder.RemoveButton.Visibility = ViewStates.Gone;
-
-            var promocode = await AndroidState.Instance.PromocodeModule.GetPromocodeAsync();
-            var basket = await AndroidState.Instance.ConnectorModule.RemoveProductBasketAsync(productItem, await SupportModules.GetCurrentAddressAsync(), promocode);
-            if (!string.IsNullOrEmpty(promocode.Error))
+            try
             {
-                await AndroidState.Instance.PromocodeModule.SetPromocodeAsync(new PromocodeItem());
+                _animateVisible.ShowView(viewHolder.LoaderImage, 0);
+                loadAnimation.StartAnimation();
 
-                var alertDialog = new AlertDialogFenviza()
+                var productPriceVisibility = viewHolder.ProductPrice.Visibility;
+                var productDiscountPriceVisibility = viewHolder.ProductDiscountPrice.Visibility;
+                var addButtonVisibility = viewHolder.AddButton.Visibility;
+                var removeButtonVisibility = viewHolder.RemoveButton.Visibility;
+                viewHolder.ProductPrice.Visibility = ViewStates.Gone;
+                viewHolder.ProductDiscountPrice.Visibility = ViewStates.Gone;
+                viewHolder.AddButton.Visibility = ViewStates.Gone;
+                viewHolder.RemoveButton.Visibility = ViewStates.Gone;
+
+                var promocode = await AndroidState.Instance.PromocodeModule.GetPromocodeAsync();
+                var basket = await AndroidState.Instance.ConnectorModule.RemoveProductBasketAsync(productItem, await SupportModules.GetCurrentAddressAsync(), promocode);
+                if (!string.IsNullOrEmpty(promocode.Error))
                 {
-                    Title = Localize.Instance.CurrentLanguage.PromocodeOrder,
-                    Message = promocode.Error,
-                    IsSetPositiveButton = true,
-                    PositiveButtonText = Localize.Instance.CurrentLanguage.PromocodeOrder_Yes
-                };
-                alertDialog.Show(AndroidState.Instance.AppContext);
+                    await AndroidState.Instance.PromocodeModule.SetPromocodeAsync(new PromocodeItem());
+
+                    var alertDialog = new AlertDialogFenviza()
+                    {
+                        Title = Localize.Instance.CurrentLanguage.PromocodeOrder,
+                        Message = promocode.Error,
+                        IsSetPositiveButton = true,
+                        PositiveButtonText = Localize.Instance.CurrentLanguage.PromocodeOrder_Yes
+                    };
+                    alertDialog.Show(AndroidState.Instance.AppContext);
+                }
+
+                _animateVisible.HideView(viewHolder.LoaderImage, 0);
+                loadAnimation.StopAnimation();
+
+                viewHolder.ProductPrice.Visibility = productPriceVisibility;
+                viewHolder.ProductDiscountPrice.Visibility = productDiscountPriceVisibility;
+                viewHolder.AddButton.Visibility = addButtonVisibility;
+                viewHolder.RemoveButton.Visibility = removeButtonVisibility;
+
+                await AndroidState.Instance.BasketModule.SetBasketAsync(basket);
+                AndroidState.Instance.FragmentModule.OnBasketUpdate();
+
+                var accountInfo = await AndroidState.Instance.AccountInfoModule.GetAccountInfoAsync();
+                var amount = basket?.FirstOrDefault(x => x.Id == productItem.Id)?.Amount ?? 0;
+
+                if (productItem.IsFavorite)
+                {
+                    AndroidState.Instance.AppsFlyerModule.SetFavoriteProductInCart(accountInfo.Id, productItem.Id, amount);
+                }
+                else
+                {
+                    AndroidState.Instance.AppsFlyerModule.SetProductInCart(accountInfo.Id, productItem.Id, amount);
+                }
+
             }
-
-            _animateVisible.HideView(viewHolder.LoaderImage, 0);
-            loadAnimation.StopAnimation();
-
-            viewHolder.ProductPrice.Visibility = productPriceVisibility;
-            viewHolder.ProductDiscountPrice.Visibility = productDiscountPriceVisibility;
-            viewHolder.AddButton.Visibility = addButtonVisibility;
-            viewHolder.RemoveButton.Visibility = removeButtonVisibility;
-
-            await AndroidState.Instance.BasketModule.SetBasketAsync(basket);
-            AndroidState.Instance.FragmentModule.OnBasketUpdate();
-
-            var accountInfo = await AndroidState.Instance.AccountInfoModule.GetAccountInfoAsync();
-            var amount = basket?.FirstOrDefault(x => x.Id == productItem.Id)?.Amount ?? 0;
-
-            if (productItem.IsFavorite)
+            finally
             {
-                AndroidState.Instance.AppsFlyerModule.SetFavoriteProductInCart(accountInfo.Id, productItem.Id, amount);
+                // As with add, the gate is released even when an exception is thrown above.
+                _syncBasket.Release();
             }
-            else
-            {
-                AndroidState.Instance.AppsFlyerModule.SetProductInCart(accountInfo.Id, productItem.Id, amount);
-            }
-
-            // As with add, an exception above never reaches this Release.
-            _syncBasket.Release();
         }
 
         /// <summary>
