@@ -24,6 +24,8 @@ namespace Fenviza.AppAndroid
         /// </summary>
         public DateTime DateTimeServer { get; set; } // Текущая дата и время сервера
 
+        private readonly Dictionary<RestaurantsViewHolder, RestaurantItem> _boundItems = new();
+
         #endregion
 
         #region Constructor
@@ -119,8 +121,9 @@ namespace Fenviza.AppAndroid
                     .CommitFragmentAsync(FragmentsTypes.RestaurantsProductsCategories); // Завершение создания фрагмента категории продуктов
             }));
 
-            // Fire-and-forget. A recycled holder may receive the bitmap of an earlier item if the
-            // load finishes late.
+            // Fire-and-forget. A late bitmap for an earlier item is dropped if the holder was rebound.
+            _boundItems[userHolder] = restaurantItem;
+            userHolder.RestaurantImage.SetImageDrawable(null);
             SetImageAsync(userHolder, restaurantItem);
         }
 
@@ -132,6 +135,9 @@ namespace Fenviza.AppAndroid
                 // Returns without changes if the result is not a Bitmap. All errors are swallowed
                 // in this method.
                 if (await AndroidState.Instance.ImagesModule.GetImageAsync(restaurantItem.Photo, true) is not Bitmap bitmap)
+                    return;
+
+                if (_boundItems.TryGetValue(viewHolder, out var boundItem) && !ReferenceEquals(boundItem, restaurantItem))
                     return;
 
                 viewHolder.RestaurantImage.SetImageBitmap(bitmap);
