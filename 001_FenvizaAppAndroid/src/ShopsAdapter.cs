@@ -120,20 +120,24 @@ namespace Fenviza.AppAndroid
                 }
             }));
             
-            // Not awaited; if the row is recycled before the image loads, the bitmap can land on a
-            // row now showing another shop.
+            // Not awaited; if the row is recycled before the image loads, the bitmap is dropped
+            // instead of landing on a row now showing another shop.
             SetImageAsync(viewHolder, shopItem);
         }
 
         /// <summary>
-        /// async void with an empty catch, so load failures leave whatever image the view already
-        /// had.
+        /// async void with an empty catch; the view is cleared first, so load failures leave it
+        /// empty.
         /// </summary>
         public async void SetImageAsync(ShopsViewHolder viewHolder, ShopItem shopItem)
         {
+            viewHolder.ShopImage.SetImageBitmap(null);
             try
             {
                 if(await AndroidState.Instance.ImagesModule.GetImageAsync(shopItem.Photo, true) is not Bitmap bitmap)
+                    return;
+
+                if (ShopItems?.ElementAtOrDefault(viewHolder.AdapterPosition) != shopItem)
                     return;
 
                 viewHolder.ShopImage.SetImageBitmap(bitmap);
