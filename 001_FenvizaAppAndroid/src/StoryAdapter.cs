@@ -67,7 +67,7 @@ namespace Fenviza.AppAndroid
 
         /// <summary>
         /// Async void with errors swallowed: a failed load keeps the placeholder. A holder recycled
-        /// before the load finishes may receive this story's image.
+        /// before the load finishes keeps the image of the story it is now bound to.
         /// </summary>
         public async void SetImageAsync(StoryViewHolder viewHolder, StoryItem storyItem)
         {
@@ -75,6 +75,10 @@ namespace Fenviza.AppAndroid
             {
                 var bitmap = await AndroidState.Instance.ImagesModule.GetImageAsync(storyItem.PhotoPreview, true) as Bitmap;
                 if (bitmap == null)
+                    return;
+
+                var boundPosition = viewHolder.AdapterPosition;
+                if (boundPosition < 0 || boundPosition >= StoryItems.Count || StoryItems[boundPosition] != storyItem)
                     return;
 
                 viewHolder.ImageStory.SetImageBitmap(bitmap);
