@@ -74,6 +74,7 @@ namespace Fenviza.AppAndroid
             }
             else
             {
+                storyOrdersHolder.FifthProductImageView.Tag = null;
                 storyOrdersHolder.FifthProductImageView.SetImageBitmap(null);
             }
             if (orderItem.ProductItems.Count > 3)
@@ -82,6 +83,7 @@ namespace Fenviza.AppAndroid
             }
             else
             {
+                storyOrdersHolder.FourthProductImageView.Tag = null;
                 storyOrdersHolder.FourthProductImageView.SetImageBitmap(null);
             }
             if (orderItem.ProductItems.Count > 2)
@@ -90,6 +92,7 @@ namespace Fenviza.AppAndroid
             }
             else
             {
+                storyOrdersHolder.ThirdProductImageView.Tag = null;
                 storyOrdersHolder.ThirdProductImageView.SetImageBitmap(null);
             }
             if (orderItem.ProductItems.Count > 1)
@@ -98,6 +101,7 @@ namespace Fenviza.AppAndroid
             }
             else
             {
+                storyOrdersHolder.SecondProductImageView.Tag = null;
                 storyOrdersHolder.SecondProductImageView.SetImageBitmap(null);
             }
             if (orderItem.ProductItems.Count > 0)
@@ -106,6 +110,7 @@ namespace Fenviza.AppAndroid
             }
             else
             {
+                storyOrdersHolder.FirstProductImageView.Tag = null;
                 storyOrdersHolder.FirstProductImageView.SetImageBitmap(null);
             }
 
@@ -135,9 +140,14 @@ namespace Fenviza.AppAndroid
                         neededOrderInfo = await AndroidState.Instance.ConnectorModule.GetOrderInfoAsync(accountInfo.Id, orderId);
                     })
                 };
-                await Task.WhenAll(tasks);
-
-                MainActivity.Instance.Window.ClearFlags(WindowManagerFlags.NotTouchable);
+                try
+                {
+                    await Task.WhenAll(tasks);
+                }
+                finally
+                {
+                    MainActivity.Instance.Window.ClearFlags(WindowManagerFlags.NotTouchable);
+                }
 
                 // An Id of 0 is treated as a failed lookup. The user sees an error and nothing
                 // opens.
@@ -168,6 +178,7 @@ namespace Fenviza.AppAndroid
         {
             try
             {
+                image.Tag = new Java.Lang.String(path);
                 if (_bitmaps.TryGetValue(path, out Bitmap value))
                 {
                     image?.SetImageBitmap(value);
@@ -175,6 +186,10 @@ namespace Fenviza.AppAndroid
                 }
 
                 var imageBitmap = await AndroidState.Instance.ImagesModule.GetImageAsync(path, true) as Bitmap;
+                if (image.Tag?.ToString() != path)
+                {
+                    return;
+                }
                 if (imageBitmap == null)
                 {
                     image.SetImageResource(Resource.Drawable.icon_search);
