@@ -30,6 +30,10 @@ namespace Fenviza.AppAndroid
         /// Decoded once per adapter as the fallback for images that fail to load.
         /// </summary>
         private readonly Android.Graphics.Bitmap _imageNotLoaded = Android.Graphics.BitmapFactory.DecodeResource(AndroidState.Instance.AppContext.Resources, Resource.Mipmap.icon_not_loaded);
+        /// <summary>
+        /// The message whose image each view should currently show.
+        /// </summary>
+        private readonly Dictionary<AppCompatImageView, ChatMessageItem> _imageOwners = new Dictionary<AppCompatImageView, ChatMessageItem>();
 
         public List<ChatMessageItem> ChatMessages { get; set; }
         public RecyclerView RecyclerView { get; set; }
@@ -141,8 +145,8 @@ namespace Fenviza.AppAndroid
             animationDrawable?.SetEnterFadeDuration(10);
             animationDrawable?.SetExitFadeDuration(400);
             animationDrawable?.Start();
-            // Not awaited; the image is set later, and a recycled holder may then show the
-            // previous message's image.
+            // Not awaited; the image is set later, and only if the view still shows this message.
+            image?.SetImageDrawable(null);
             SetImageAsync(image, chatMessage);
         }
 
@@ -163,6 +167,8 @@ namespace Fenviza.AppAndroid
         {
             try
             {
+                if (image != null)
+                    _imageOwners[image] = chatMessage;
                 // A cached URL is set at once, with no reload.
                 if (_bitmaps.TryGetValue(chatMessage.ImageUrl, out Bitmap bitmap))
                 {
@@ -171,6 +177,8 @@ namespace Fenviza.AppAndroid
                 }
 
                 Bitmap previewImage = await AndroidState.Instance.ImagesModule.GetImageAsync(chatMessage.ImageUrl, false) as Bitmap;
+                if (image != null && _imageOwners.TryGetValue(image, out ChatMessageItem owner) && !object.Equals(owner, chatMessage))
+                    return;
                 // Failed loads are not cached, so the next bind tries again.
                 if (previewImage == null)
                 {
