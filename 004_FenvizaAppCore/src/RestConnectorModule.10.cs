@@ -71,7 +71,7 @@ namespace Fenviza.AppCore
                 var deliveryPartnerDictionary = JsonConvert.DeserializeObject<Dictionary<string, DeliveryPartnerInfo>>(deliveryCostText);
 
                 // A failed check only records the error on the passed promocode; its type and
-                // percentage stay as they were and are still used below.
+                // percentage stay as they were, and the promos below apply only without an error.
                 if (promocode.IsExistPromocode)
                 {
                     var check = await CheckPromocodeAsync(promocode.Code);
@@ -105,7 +105,7 @@ namespace Fenviza.AppCore
 
                     // Type 0 is the percentage discount, applied to every product regardless of
                     // the promocode's partner list.
-                    var andPromo = promocode.PromocodeType == 0;
+                    var andPromo = string.IsNullOrEmpty(promocode.Error) && promocode.PromocodeType == 0;
                     var discountPercentage = promocode.DiscountPercentage;
 
                     foreach (var pb in productBasket)
@@ -165,7 +165,8 @@ namespace Fenviza.AppCore
                     // Type 3 frees in-city delivery only while the threshold is not yet reached.
                     // An empty partner list applies it to all shops; otherwise the shop's id must
                     // be in the list.
-                    var isFreeShippingSostInCityPromocode = promocode.PromocodeType == 3 &&
+                    var isFreeShippingSostInCityPromocode = string.IsNullOrEmpty(promocode.Error) &&
+                                                            promocode.PromocodeType == 3 &&
                                                             !forFreeShippingCostInCityBool &&
                                                             (promocode?.IsExistPromocode ?? false) &&
                                                             (promocode?.PartnerIds?.Count == 0 ||
@@ -173,7 +174,8 @@ namespace Fenviza.AppCore
 
                     // Type 4 frees outside-city delivery, with the same partner-list rule but no
                     // threshold condition.
-                    var isFreeShippingCostOutsideCityPromocode = promocode.PromocodeType == 4 &&
+                    var isFreeShippingCostOutsideCityPromocode = string.IsNullOrEmpty(promocode.Error) &&
+                                                                 promocode.PromocodeType == 4 &&
                                                                  (promocode?.IsExistPromocode ?? false) &&
                                                                  (promocode?.PartnerIds?.Count == 0 ||
                                                                   promocode?.PartnerIds?.FirstOrDefault(x =>
