@@ -268,11 +268,11 @@ namespace Fenviza.AppCore
 
 					var registerPhoneRequestJson = new StringContent(JsonConvert.SerializeObject(new { phone }), Encoding.UTF8, "application/json");
 
-					// The signature is sent as a default header on the shared client only for this
-					// one POST, and is removed right after so that later requests do not carry it.
-					_httpClient.DefaultRequestHeaders.Add("X-Signature", registerPhoneSignature);
-					var registerPhoneResponseJson = await _httpClient.PostAsync("api/auth", registerPhoneRequestJson);
-					_httpClient.DefaultRequestHeaders.Remove("X-Signature");
+					// The signature is sent as a header on this one POST only, so that later
+					// requests do not carry it.
+					var registerPhoneRequestMessage = new HttpRequestMessage(HttpMethod.Post, "api/auth") { Content = registerPhoneRequestJson };
+					registerPhoneRequestMessage.Headers.Add("X-Signature", registerPhoneSignature);
+					var registerPhoneResponseJson = await _httpClient.SendAsync(registerPhoneRequestMessage);
 
 					// Success here means only a 2xx status. The response body is never read.
 					result.IsSuccess = registerPhoneResponseJson?.IsSuccessStatusCode ?? false;
@@ -798,7 +798,7 @@ namespace Fenviza.AppCore
 					// through POST with a "_method=put" override, both in the query and in the
 					// body.
 					if (promocode == null || string.IsNullOrEmpty(promocode.Code))
-						salePromotion = await _httpClient.SendAsync(new HttpRequestMessage(HttpMethod.Delete, $"api/user/promo?id={promocode.Id}"));
+						salePromotion = await _httpClient.SendAsync(new HttpRequestMessage(HttpMethod.Delete, $"api/user/promo?id={promocode?.Id ?? 0}"));
 					else
 						salePromotion = await _httpClient.PostAsync("api/user/promo?_method=put", saleContent);
 
@@ -1061,7 +1061,7 @@ namespace Fenviza.AppCore
 
 					HttpResponseMessage salePromotion = null;
 					if (promocode == null || string.IsNullOrEmpty(promocode.Code))
-						salePromotion = await _httpClient.SendAsync(new HttpRequestMessage(HttpMethod.Delete, $"api/user/promo?id={promocode.Id}"));
+						salePromotion = await _httpClient.SendAsync(new HttpRequestMessage(HttpMethod.Delete, $"api/user/promo?id={promocode?.Id ?? 0}"));
 					else
 						salePromotion = await _httpClient.PostAsync("api/user/promo?_method=put", saleContent);
 
@@ -1149,7 +1149,7 @@ namespace Fenviza.AppCore
 
 					HttpResponseMessage salePromotion = null;
 					if (promocode == null || string.IsNullOrEmpty(promocode.Code))
-						salePromotion = await _httpClient.SendAsync(new HttpRequestMessage(HttpMethod.Delete, $"api/user/promo?id={promocode.Id}"));
+						salePromotion = await _httpClient.SendAsync(new HttpRequestMessage(HttpMethod.Delete, $"api/user/promo?id={promocode?.Id ?? 0}"));
 					else
 						salePromotion = await _httpClient.PostAsync("api/user/promo?_method=put", saleContent);
 
@@ -1205,7 +1205,7 @@ namespace Fenviza.AppCore
 
 					HttpResponseMessage salePromotion = null;
 					if (promocode == null || string.IsNullOrEmpty(promocode.Code))
-						salePromotion = await _httpClient.SendAsync(new HttpRequestMessage(HttpMethod.Delete, $"api/user/promo?id={promocode.Id}"));
+						salePromotion = await _httpClient.SendAsync(new HttpRequestMessage(HttpMethod.Delete, $"api/user/promo?id={promocode?.Id ?? 0}"));
 					else
 						salePromotion = await _httpClient.PostAsync("api/user/promo?_method=put", saleContent);
 
@@ -1235,10 +1235,10 @@ namespace Fenviza.AppCore
 
 				try
 				{
-					// The repeat request is started but not awaited here. The basket and promo
-					// reads below can run while it is still in flight, and it is only awaited at
-					// the end, inside the try block.
+					// The repeat request is awaited before the basket and promo reads below, so
+					// that they see the repeated items.
 					var basketRepeatDotAwait = _httpClient.PostAsync($"api/user/orders/repeal?id={id}", null);
+					await basketRepeatDotAwait;
 
 					var answerBasketResponseJson = await _httpClient.GetStringAsync("api/user/carts");
 					var answerBasketResponse = JsonConvert.DeserializeObject<List<BasketRecyclerItemCategoryRestJson>>(answerBasketResponseJson);
@@ -1261,7 +1261,7 @@ namespace Fenviza.AppCore
 
 					HttpResponseMessage salePromotion = null;
 					if (promocode == null || string.IsNullOrEmpty(promocode.Code))
-						salePromotion = await _httpClient.SendAsync(new HttpRequestMessage(HttpMethod.Delete, $"api/user/promo?id={promocode.Id}"));
+						salePromotion = await _httpClient.SendAsync(new HttpRequestMessage(HttpMethod.Delete, $"api/user/promo?id={promocode?.Id ?? 0}"));
 					else
 						salePromotion = await _httpClient.PostAsync("api/user/promo?_method=put", saleContent);
 
@@ -1272,8 +1272,7 @@ namespace Fenviza.AppCore
 
 					result = BasketRecyclerItem.CreateBasket(anwserBasketResponseAgain);
 
-					// Awaiting here lets a failure of the repeat request reach the catch block,
-					// which then replaces the basket already built with an empty list.
+					// The repeat request has already completed above; this only takes its response.
 					var basketRepeatDot = await basketRepeatDotAwait;
 				}
 				catch (Exception)
