@@ -35,9 +35,8 @@ namespace Fenviza.AppCore
                     var productItems = new List<ProductItem>();
                     double productsPrice = 0;
                     // When the status Id is 6, DeliveryAt is filled from DeliveredAt instead of
-                    // the planned DeliveryAt. This line has no null check, so a missing
-                    // StatusModel throws and empties the whole result.
-                    var isInProgressOrder = order.StatusModel.Id == 6;
+                    // the planned DeliveryAt. A missing StatusModel counts as not in progress.
+                    var isInProgressOrder = order.StatusModel?.Id == 6;
 
                     foreach (var cartItem in order.CartItems)
                     {
