@@ -184,12 +184,14 @@ namespace Fenviza.AppCore
 					   && promocode.PromocodeType == (int)PromocodeTypes.FreeShippingСostInCity
 					   && !isPartnerFreeShippingСostInCity
 					   && (promocode?.IsExistPromocode ?? false)
+					   && string.IsNullOrEmpty(promocode?.Error)
 					   && (promocode?.PartnerIds?.Count > 0 ? promocode?.PartnerIds.FirstOrDefault(x => x == partner.Id) != 0 : true) ? true : false;
 
 					bool isPartnerFreeShippingOutCityPromocode =
 						(promocode.PartnerTypeId == partner.PartnerTypeId || promocode.PartnerTypeId == 0)
 						&& promocode.PromocodeType == (int)PromocodeTypes.FreeShippingСostOutsideCity
 						&& (promocode?.IsExistPromocode ?? false)
+						&& string.IsNullOrEmpty(promocode?.Error)
 						&& (promocode?.PartnerIds?.Count > 0 ? promocode?.PartnerIds.FirstOrDefault(x => x == partner.Id) != 0 : true) ? true : false;
 
 					double partnerShippingСostInCity = isPartnerFreeShippingСostInCity || isPartnerFreeShippingCityPromocode ? 0 : partnerDeliveryResponse.Value.Price;
