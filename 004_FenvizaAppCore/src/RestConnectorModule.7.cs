@@ -200,7 +200,7 @@ namespace Fenviza.AppCore
                         var freeShippingСostInCityPromoCode = promocode.PartnerTypeId == partner.PartnerTypeId
                             || promocode.PartnerTypeId == 0
                             ? promocode.PromocodeType == 3 && !freeDelivery
-                                ? promocode?.IsExistPromocode ?? false
+                                ? String.IsNullOrEmpty(promocode?.Error) && (promocode?.IsExistPromocode ?? false)
                                     ? promocode?.PartnerIds?.Count != 0
                                         ? promocode?.PartnerIds?.FirstOrDefault(x => x == partner.Id) != 0
                                         : true
@@ -213,7 +213,7 @@ namespace Fenviza.AppCore
                         var freeShippingСostOutsideCityPromoCode = promocode.PartnerTypeId == partner.PartnerTypeId
                             || promocode.PartnerTypeId == 0
                             ? promocode.PromocodeType == 4
-                                ? promocode?.IsExistPromocode ?? false
+                                ? String.IsNullOrEmpty(promocode?.Error) && (promocode?.IsExistPromocode ?? false)
                                     ? promocode?.PartnerIds?.Count != 0
                                         ? promocode?.PartnerIds?.FirstOrDefault(x => x == partner.Id) != 0
                                         : true
