@@ -68,6 +68,7 @@ namespace Android.Widget
         public ColorStateList ImageTintList { get; set; }
 
         public void SetImageBitmap(Bitmap bm) { Drawable = bm == null ? null : new BitmapDrawable(Resources, bm); }
+        public void SetImageDrawable(Drawable drawable) { Drawable = drawable; }
         public void SetImageResource(int resId) { Drawable = resId == 0 ? null : ResourceDrawable.Create(resId); }
         public void SetColorFilter(Color color) { }
         public void SetColorFilter(ColorFilter cf) { }

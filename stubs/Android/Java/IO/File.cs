@@ -30,6 +30,13 @@ namespace Java.IO
             return false;
         }
 
+        // Replaces dest as Java does on Linux; false when the move fails.
+        public bool RenameTo(File dest)
+        {
+            try { System.IO.File.Move(_path, dest.Path, true); return true; }
+            catch (IOException) { return false; }
+        }
+
         public string[] List() => Directory.Exists(_path) ? Array.ConvertAll(Directory.GetFileSystemEntries(_path), System.IO.Path.GetFileName) : null;
 
         public override string ToString() => _path;

@@ -39,6 +39,14 @@ namespace Java.Lang
         public RuntimeException(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
     }
 
+    [Register("java/lang/SecurityException", DoNotGenerateAcw = true)]
+    public partial class SecurityException : RuntimeException
+    {
+        public SecurityException() { }
+        public SecurityException(string message) : base(message) { }
+        public SecurityException(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+    }
+
     [Register("java/lang/ReflectiveOperationException", DoNotGenerateAcw = true)]
     public partial class ReflectiveOperationException : Exception
     {

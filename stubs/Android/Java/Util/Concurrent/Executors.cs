@@ -38,13 +38,25 @@ namespace Java.Util.Concurrent
     [Register("java/util/concurrent/ScheduledThreadPoolExecutor", DoNotGenerateAcw = true)]
     public partial class ScheduledThreadPoolExecutor : Java.Lang.Object, IScheduledExecutorService
     {
+        private readonly System.Collections.Generic.List<ScheduledFuture> _futures = new();
+
         public ScheduledThreadPoolExecutor(int corePoolSize) { }
+
+        // As in Java by default, periodic runs stop once the executor is shut down.
+        public void Shutdown()
+        {
+            lock (_futures)
+                foreach (var future in _futures)
+                    future.Cancel(false);
+        }
 
         // Runs command after initialDelay, then again delay after each run ends, until cancelled
         // or until a run throws (as Java does, later runs are then suppressed).
         public IScheduledFuture ScheduleWithFixedDelay(IRunnable command, long initialDelay, long delay, TimeUnit unit)
         {
             var future = new ScheduledFuture();
+            lock (_futures)
+                _futures.Add(future);
             var token = future.Source.Token;
             Task.Run(async () =>
             {
