@@ -328,7 +328,7 @@ public class FragmentRestaurantsProductsCategories : Fragment, IFragment, IBaske
 
         var products = adapter?.ProductsCategoryItems;
 
-        var task1 = Task.Run(() =>
+        var task1 = new Task(() =>
         {
             if (adapter == null) return;
             if (products == null) return;
@@ -347,10 +347,11 @@ public class FragmentRestaurantsProductsCategories : Fragment, IFragment, IBaske
                 dictionaryViewHolders.Add((i, adapter, viewHolder));
             }
         });
+        task1.RunSynchronously();
 
         await Task.WhenAll(new List<Task> { task1 });
 
-        // Rebinding runs after the worker task, on the calling context, so only visible holders
+        // The scan and the rebinding both run on the calling context, so only visible holders
         // are refreshed.
         foreach (var (position, adapterBind, viewHolder) in dictionaryViewHolders) adapterBind?.OnBindViewHolder(viewHolder, position);
 
@@ -371,7 +372,7 @@ public class FragmentRestaurantsProductsCategories : Fragment, IFragment, IBaske
 
         var products = adapter?.ProductsCategoryItems;
 
-        var task1 = Task.Run(() =>
+        var task1 = new Task(() =>
         {
             if (adapter == null) return;
             if (products == null) return;
@@ -404,6 +405,7 @@ public class FragmentRestaurantsProductsCategories : Fragment, IFragment, IBaske
                 dictionaryViewHolders.Add((i, adapter, viewHolder));
             }
         });
+        task1.RunSynchronously();
 
         await Task.WhenAll(new List<Task> { task1 });
 

@@ -149,7 +149,7 @@ public class FragmentShopsProducts : AndroidX.Fragment.App.Fragment, IFragment, 
         var adapter = _productsRecyclerView.GetAdapter() as ProductsGridAdapter;
         var products = adapter?.ProductItems;
 
-        Task task1 = Task.Run(() =>
+        Task task1 = new Task(() =>
         {
             if(adapter is null) return;
             if (products is null) return;
@@ -167,7 +167,8 @@ public class FragmentShopsProducts : AndroidX.Fragment.App.Fragment, IFragment, 
                 }
             }
         });
-        // The collected holders are re-bound after the wait, outside the Task.Run.
+        task1.RunSynchronously();
+        // The collected holders are re-bound after the scan, on the same context.
         await Task.WhenAll(new List<Task>() { task1 });
 
         foreach ((int position, RecyclerView.Adapter itemAdapter, RecyclerView.ViewHolder viewHolder) in dictionaryViewHolders)
@@ -188,7 +189,7 @@ public class FragmentShopsProducts : AndroidX.Fragment.App.Fragment, IFragment, 
         var adapter = _productsRecyclerView.GetAdapter() as ProductsGridAdapter;
         var products = adapter?.ProductItems;
 
-        Task task1 = Task.Run(() =>
+        Task task1 = new Task(() =>
         {
             if (adapter is null) return;
             if (products is null) return;
@@ -215,6 +216,7 @@ public class FragmentShopsProducts : AndroidX.Fragment.App.Fragment, IFragment, 
                 }
             }
         });
+        task1.RunSynchronously();
         await Task.WhenAll(new List<Task>() { task1 });
 
         foreach ((int position, RecyclerView.Adapter itemAdapter, RecyclerView.ViewHolder viewHolder) in dictionaryViewHolders)
