@@ -122,9 +122,11 @@ namespace Fenviza.AppAndroid
             {
                 // When the images module is absent, a plain object fails the Bitmap check and
                 // leaves the placeholder.
+                if (viewHolder?.ImageBanner != null) viewHolder.ImageBanner.Tag = bannerItem.Image;
                 object? bitmapObject = await (AndroidState.Instance.ImagesModule?.GetImageAsync(bannerItem.Image!, true) ?? Task.FromResult(new object()));
 
-                if (bitmapObject is not Bitmap bitmap)
+                // A late image is dropped once the view shows another banner.
+                if (bitmapObject is not Bitmap bitmap || viewHolder?.ImageBanner?.Tag?.ToString() != bannerItem.Image)
                 {
                     return;
                 }

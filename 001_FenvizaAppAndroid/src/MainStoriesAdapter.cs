@@ -197,7 +197,9 @@ namespace Fenviza.AppAndroid
         {
             try
             {
-                if(await AndroidState.Instance.ImagesModule.GetImageAsync(storyItem.Path, true) is not Bitmap bitmap)
+                viewHolder.StoryImageView.Tag = storyItem.Path;
+                // A late image is dropped once the view shows another slide.
+                if(await AndroidState.Instance.ImagesModule.GetImageAsync(storyItem.Path, true) is not Bitmap bitmap || viewHolder.StoryImageView.Tag?.ToString() != storyItem.Path)
                     return;
 
                 viewHolder.StoryImageView.SetImageBitmap(bitmap);

@@ -131,6 +131,7 @@ public class ProductsCategoryRecyclerAdapter : RecyclerView.Adapter
             viewHolder.ImageProduct.ClipToOutline = true;
             if (string.IsNullOrEmpty(productItem.Photo))
             {
+                viewHolder.ImageProduct.Tag = null;
                 viewHolder.ImageProduct.SetBackgroundResource(Resource.Drawable.bg_grey);
                 viewHolder.ImageProduct.SetImageResource(Resource.Drawable.ic_box_m);
             }
@@ -140,15 +141,16 @@ public class ProductsCategoryRecyclerAdapter : RecyclerView.Adapter
     
     /// <summary>
     /// async void with every exception swallowed; a missing or failed image leaves the current
-    /// image in place.
+    /// image in place, and a late one is dropped once the view shows another photo.
     /// </summary>
     public async void SetImageAsync(AndroidX.AppCompat.Widget.AppCompatImageView viewHolder, string photo)
     {
         try
         {
+            viewHolder.Tag = photo;
             var img = AndroidState.Instance.ImagesModule.GetImageAsync(photo, false);
             var photoAndroid = (await img) as Android.Graphics.Bitmap;
-            if (photoAndroid == null) return;
+            if (photoAndroid == null || viewHolder.Tag?.ToString() != photo) return;
             viewHolder.SetImageBitmap(photoAndroid);
         }
         catch { }

@@ -121,6 +121,7 @@ namespace Fenviza.AppAndroid
             viewHolder.RemoveButton.SetOnTouchListener(new OnZoomTouchListener(50, 0.9f, async () => { await RemoveProductInBasketAsync(productItem, viewHolder, loadAnimation); }));
             if (string.IsNullOrEmpty(productItem.Photo))
             {
+                viewHolder.ImageProduct.Tag = null;
                 viewHolder.ImageProduct.SetImageResource(Resource.Drawable.products_placeholder);
                 // Without a photo, loading stops at the placeholder. Note that a recycled card
                 // with a photo loads asynchronously and may first show the previous item's image.
@@ -132,14 +133,15 @@ namespace Fenviza.AppAndroid
 
         /// <summary>
         /// Async void with all errors swallowed: a failed or non-Bitmap load leaves whatever image
-        /// is already set.
+        /// is already set, and a late one is dropped once the view shows another photo.
         /// </summary>
         public async void SetImageAsync(AppCompatImageView viewHolder, string photo)
         {
             try
             {
+                viewHolder.Tag = photo;
                 var bitmap = await AndroidState.Instance.ImagesModule.GetImageAsync(photo, false) as Bitmap;
-                if (bitmap == null)
+                if (bitmap == null || viewHolder.Tag?.ToString() != photo)
                     return;
 
                 viewHolder.SetImageBitmap(bitmap);
