@@ -90,6 +90,23 @@ public class RulesTests(ServerFixture server)
     }
 
     [Fact]
+    public async Task RefusedPromoCodeLowersNoPrice()
+    {
+        var card = await CardTests.AddCardAsync(server, "79000000108");
+        // A code kept from earlier that the server now refuses; the item still carries its kind.
+        PromocodeItem Refused(int type) => new() { IsExistPromocode = true, Code = "NOSUCHCODE", PromocodeType = type, DiscountPercentage = 10 };
+        await Connector.AddProductBasketAsync(await Connector.GetProductAsync(1003), ServerFixture.Home, ServerFixture.NoPromo);
+
+        var basket = await Connector.GetBasketAsync(ServerFixture.Home, Refused((int)PromocodeTypes.FreeShippingСostInCity));
+        await Connector.CreateOrderAsync(ServerFixture.Home, card.Id, null, 0, DateTime.Now, "");
+        var repeated = await Connector.RepeatOrderAsync((await Connector.GetOrdersAsync()).Single().Id, ServerFixture.Home, Refused((int)PromocodeTypes.DiscountForAll));
+
+        // 450 below the 1000 minimum: the 150 city delivery stays, and so does the full price.
+        Assert.Equal(150, Row(basket, BasketRecyclerItemTypes.BasketShippingСostInCity));
+        Assert.Equal(450, repeated.Single(r => r.BasketRecyclerItemType == BasketRecyclerItemTypes.BasketProduct).Price);
+    }
+
+    [Fact]
     public async Task EmptyBasketOrderFails()
     {
         var card = await CardTests.AddCardAsync(server, "79000000106");
