@@ -1,5 +1,5 @@
 #!/usr/bin/env python3
-"""Checks the app's resources against the code of 001_FenvizaAppAndroid/src:
+"""Checks the app's resources against the code of FenvizaAppAndroid/src:
 - every Resource.<Type>.<Name> the code uses compiles against the ResourceConstant that
   Resources.targets generates (a scratch project compiles src/Resource.Designer.cs and a list of
   every such name, the way the code reaches them, through Fenviza.AppAndroid.Resource);
@@ -7,7 +7,7 @@
   generated constant of that type;
 - every layout parses, every android:id in it is a generated id, and every id the code looks up as
   FindViewById<T> stands in some layout as an element of class T.
-Usage: python3 001_FenvizaAppAndroid/check-resources.py   (needs dotnet and aapt, see Resources.targets)
+Usage: python3 FenvizaAppAndroid/check-resources.py   (needs dotnet and aapt, see Resources.targets)
 """
 import os, re, shutil, subprocess, sys, tempfile, xml.etree.ElementTree as ET
 
