@@ -3,7 +3,7 @@ using System.Collections.Generic;
 namespace Fenviza.AppCore.RestApiResponses
 {
     /// <summary>
-    /// Reply of api/categories/{id} as RestConnectorModule.4.cs reads it: the category and its
+    /// Reply of api/categories/{id} as RestConnectorModule.Catalogue.cs reads it: the category and its
     /// child categories.
     /// </summary>
     public class Category

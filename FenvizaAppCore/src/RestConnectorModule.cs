@@ -273,7 +273,7 @@ namespace Fenviza.AppCore
         #endregion
 
         #region Ресторан
-#if MAIN_CATALOGUE_MODEL // Left out of the build: these copies use item constructors and list-shaped ProductsCategoryItem that this code base does not have. Built instead: GetRestaurantsAsync and GetShopsAsync in .3, the three category lists in .4.
+#if MAIN_CATALOGUE_MODEL // Left out of the build: these copies use item constructors and list-shaped ProductsCategoryItem that this code base does not have. Built instead: GetRestaurantsAsync and GetShopsAsync in RestConnectorModule.OrdersAndPartners.cs, the three category lists in RestConnectorModule.Catalogue.cs.
         /// <summary>
         /// Получает список ресторанов
         /// </summary>
@@ -820,7 +820,7 @@ namespace Fenviza.AppCore
             });
         }
 
-#if MAIN_CATALOGUE_MODEL // Left out of the build: a stub returning null; GetProductAsync is built from RestConnectorModule.4.cs.
+#if MAIN_CATALOGUE_MODEL // Left out of the build: a stub returning null; GetProductAsync is built from RestConnectorModule.Catalogue.cs.
         /// <summary>
         /// Получает продукт
         /// </summary>

@@ -761,7 +761,7 @@ namespace Fenviza.AppCore
 
 		#region Basket
 
-#if USER_CARTS_FLAVOUR // Left out of the build, see below: GetBasketAsync is built from RestConnectorModule.6.cs.
+#if USER_CARTS_FLAVOUR // Left out of the build, see below: GetBasketAsync is built from RestConnectorModule.BasketLoad.cs.
 		public async Task<List<BasketRecyclerItem>> GetBasketAsync(AddressItem address, PromocodeItem promocode)
 		{
 			return await Task.Run(async () =>
@@ -948,7 +948,7 @@ namespace Fenviza.AppCore
 			});
 		}
 
-#if USER_CARTS_FLAVOUR // Left out of the build: the "api/user/carts" copies need BasketRecyclerItem.CreateBasket and OrderItem.Create, which this code base does not have. Built instead: GetOrdersAsync in .3, Add/Remove in .7/.8, Delete in RestConnectorModule.Basket.cs, RepeatOrderAsync and GetOrderById in .10.
+#if USER_CARTS_FLAVOUR // Left out of the build: the "api/user/carts" copies need BasketRecyclerItem.CreateBasket and OrderItem.Create, which this code base does not have. Built instead: GetOrdersAsync in RestConnectorModule.OrdersAndPartners.cs, Add/Remove in RestConnectorModule.BasketAdd.cs/BasketRemove.cs, Delete in RestConnectorModule.BasketDelete.cs, RepeatOrderAsync and GetOrderById in RestConnectorModule.SingleOrder.cs.
 		public async Task<List<OrderItem>> GetOrdersAsync()
 		{
 			return await Task.Run(async () =>

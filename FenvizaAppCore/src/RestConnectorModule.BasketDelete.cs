@@ -7,7 +7,7 @@ namespace Fenviza.AppCore
     public partial class RestConnectorModule
     {
         /// <summary>
-        /// Removes the product's whole line from the cart (api/cart/remove, as RestConnectorModule.9.cs
+        /// Removes the product's whole line from the cart (api/cart/remove, as RestConnectorModule.BasketRemoveClosure.cs
         /// does) and returns the basket read again. A failed removal still returns the basket.
         /// </summary>
         public async Task<List<BasketRecyclerItem>> DeleteProductBasketAsync(ProductItem product, AddressItem address, PromocodeItem promocode)

@@ -11,7 +11,7 @@ namespace Fenviza.AppCore
 {
     public partial class RestConnectorModule : IConnectorModule, IModule, IDisposable
     {
-        private sealed partial class cl
+        private sealed partial class RemoveProductClosure
         {
             /// <summary>
             /// Removes the current product from the server cart and rebuilds the basket view as one
@@ -21,7 +21,7 @@ namespace Fenviza.AppCore
             /// </summary>
             internal async Task<List<BasketRecyclerItem>> RemoveProductAsync()
             {
-                await tn._syncBasket.WaitAsync();
+                await module._syncBasket.WaitAsync();
                 var basket = new List<BasketRecyclerItem>();
 
                 var deliveryMode = 0;
@@ -35,7 +35,7 @@ namespace Fenviza.AppCore
                     var lat = double.Parse(address.Latitude.Replace('.', ','), new CultureInfo("ru-ru"));
                     var lon = double.Parse(address.Longitude.Replace('.', ','), new CultureInfo("ru-ru"));
 
-                    var result0 = await tn._httpClient.PostAsync($"api/cart/remove/{product.Id}", null);
+                    var result0 = await module._httpClient.PostAsync($"api/cart/remove/{product.Id}", null);
                     var stringResult0 = await result0.Content.ReadAsStringAsync();
                     var product_shops0 = JsonConvert.DeserializeObject<Dictionary<int, ProductBasket>>(stringResult0);
 
@@ -65,7 +65,7 @@ namespace Fenviza.AppCore
                         shopsUrl += $"id%5B%5D={id}";
                     }
 
-                    var resultStores = await tn._httpClient.GetAsync(shopsUrl);
+                    var resultStores = await module._httpClient.GetAsync(shopsUrl);
                     var stringResultsStores = await resultStores.Content.ReadAsStringAsync();
                     var shops = JsonConvert.DeserializeObject<List<Partner>>(stringResultsStores);
 
@@ -77,7 +77,7 @@ namespace Fenviza.AppCore
 
                     var stringContent = new StringContent(JsonConvert.SerializeObject(jsonObject), Encoding.UTF8, "application/json");
 
-                    var resultShippingPrice = await tn._httpClient.PostAsync("api/cart/delivery", stringContent);
+                    var resultShippingPrice = await module._httpClient.PostAsync("api/cart/delivery", stringContent);
                     var stringResultShippingPrice = await resultShippingPrice.Content.ReadAsStringAsync();
                     var deliveryPricePartners = JsonConvert.DeserializeObject<Dictionary<string, DeliveryPartnerInfo>>(stringResultShippingPrice);
 
@@ -86,7 +86,7 @@ namespace Fenviza.AppCore
                     // replaced with the server's current terms.
                     if (promocode.IsExistPromocode)
                     {
-                        var checkResult = await tn.CheckPromocodeAsync(promocode.Code);
+                        var checkResult = await module.CheckPromocodeAsync(promocode.Code);
 
                         if (checkResult.CheckPromocodeResultType == CheckPromocodeResultTypes.BadRequest)
                             promocode.Error = checkResult.Error;
@@ -242,12 +242,12 @@ namespace Fenviza.AppCore
                 // called while the lock would otherwise still be held.
                 if (deliveryMode == 1)
                 {
-                    tn._syncBasket.Release();
+                    module._syncBasket.Release();
 
-                    return await tn.GetBasketAsync(address, promocode);
+                    return await module.GetBasketAsync(address, promocode);
                 }
                 else
-                    tn._syncBasket.Release();
+                    module._syncBasket.Release();
 
                 return basket;
             }
