@@ -1,61 +1,16 @@
 using Android.Runtime;
-using Java.Interop;
-using Android.Views;
-using Android.Graphics.Drawables;
-using Android.Widget;
-using Android.Graphics;
-using Android.OS;
-using Android.Locations;
-using Android.Webkit;
-using Android.Content;
-using Android.Graphics.Pdf;
-using Android.Hardware.Usb;
-using Android.Media;
-using Android.Views.Accessibility;
-using Android.Text;
-using Java.Nio;
-using Java.Lang;
-using System;
 
-namespace Com.Yandex.Mapkit.Offline_cache
-{
-	// event generator
-	public class RegionProgressEventArgs : global::System.EventArgs {
+namespace Com.Yandex.Mapkit.Offline_cache {
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.yandex.mapkit.offline_cache']/interface[@name='RegionListener']"
+	[global::Android.Runtime.Register ("com/yandex/mapkit/offline_cache/RegionListener", "", "Com.Yandex.Mapkit.Offline_cache.IRegionListenerInvoker")]
+	public partial interface IRegionListener : IJavaObject {
 
-		/// <summary>
-		/// Carries the int passed to onRegionProgress. Its meaning is fixed by the Java side and is
-		/// not checked here.
-		/// </summary>
-		public RegionProgressEventArgs (int p0)
-		{
-			this.p0 = p0;
-		}
-		int p0;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.yandex.mapkit.offline_cache']/interface[@name='RegionListener']/method[@name='onRegionProgress' and count(parameter)=1 and parameter[1][@type='int']]"
+		[Register ("onRegionProgress", "(I)V", "GetOnRegionProgress_IHandler:Com.Yandex.Mapkit.Offline_cache.IRegionListenerInvoker, AppAndroidYandexMapLite")]
+		unsafe void OnRegionProgress (int p0);
 
-		public int P0 {
-			get {
-				return p0;
-			}
-		}
-	}
-
-
-	// event generator
-	public class RegionStateChangedEventArgs : global::System.EventArgs {
-
-		/// <summary>
-		/// Carries the int passed to onRegionStateChanged, unchanged.
-		/// </summary>
-		public RegionStateChangedEventArgs (int p0)
-		{
-			this.p0 = p0;
-		}
-		int p0;
-
-		public int P0 {
-			get {
-				return p0;
-			}
-		}
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.yandex.mapkit.offline_cache']/interface[@name='RegionListener']/method[@name='onRegionStateChanged' and count(parameter)=1 and parameter[1][@type='int']]"
+		[Register ("onRegionStateChanged", "(I)V", "GetOnRegionStateChanged_IHandler:Com.Yandex.Mapkit.Offline_cache.IRegionListenerInvoker, AppAndroidYandexMapLite")]
+		unsafe void OnRegionStateChanged (int p0);
 	}
 }
