@@ -3,8 +3,6 @@
 - every Resource.<Type>.<Name> the code uses compiles against the ResourceConstant that
   Resources.targets generates (a scratch project compiles src/Resource.Designer.cs and a list of
   every such name, the way the code reaches them, through Fenviza.AppAndroid.Resource);
-- every number the code uses in place of a name (layouts, ids, anim, drawables) is the value of a
-  generated constant of that type;
 - every layout parses, every android:id in it is a generated id, and every id the code looks up as
   FindViewById<T> stands in some layout as an element of class T.
 Usage: python3 FenvizaAppAndroid/check-resources.py   (needs dotnet and aapt, see Resources.targets)
@@ -16,13 +14,6 @@ SRC = os.path.join(HERE, 'src')
 LAYOUTS = os.path.join(HERE, 'Resources', 'layout')
 ANDROID_ID = '{http://schemas.android.com/apk/res/android}id'
 NAME = r'([^\W\d]\w*)'
-# number -> the resource type the code uses it as, by the call around it
-NUMBER_USES = [
-    (re.compile(r'\.Inflate\(\s*(\d{10})'), 'Layout'),
-    (re.compile(r'FindViewById(?:<[\w.]+>)?\(\s*(\d{10})'), 'Id'),
-    (re.compile(r'const int ANIM_\w+\s*=\s*(\d{10})'), 'Animation'),
-    (re.compile(r'Set(?:Background|Image)Resource\(\s*(\d{10})'), 'Drawable'),
-]
 
 failures = []
 def fail(msg):
@@ -37,17 +28,13 @@ for root, _, files in os.walk(SRC):
             sources[os.path.relpath(p, SRC)] = open(p, encoding='utf-8-sig').read()
 
 used = {}      # (type, name) -> first place
-numbers = {}   # (type, number) -> first place
 lookups = {}   # id name -> set of FindViewById<T> classes
 for rel, text in sources.items():
     for m in re.finditer(r'(?<![\w.])Resource\.' + NAME + r'\.' + NAME, text):
         if m.group(1) != 'Designer':
             used.setdefault((m.group(1), m.group(2)), rel)
-    for rx, kind in NUMBER_USES:
-        for m in rx.finditer(text):
-            numbers.setdefault((kind, int(m.group(1))), rel)
-    for m in re.finditer(r'FindViewById<([\w.]+)>\(\s*(?:Resource\.Id\.' + NAME + r'|(\d{10}))', text):
-        lookups.setdefault(m.group(2) or int(m.group(3)), set()).add(m.group(1).split('.')[-1])
+    for m in re.finditer(r'FindViewById<([\w.]+)>\(\s*Resource\.Id\.' + NAME, text):
+        lookups.setdefault(m.group(2), set()).add(m.group(1).split('.')[-1])
 
 # 1. compile every name through the generated class
 work = tempfile.mkdtemp(prefix='fenviza-res-check-')
@@ -101,15 +88,7 @@ for line in open(generated, encoding='utf-8'):
         consts[kind][m.group(1)] = int(m.group(2), 16)
 print(f'{len(used)} Resource names: all in the generated ResourceConstant')
 
-# 2. the numbers
-for (kind, number), rel in sorted(numbers.items()):
-    names = [n for n, v in consts.get(kind, {}).items() if v == number]
-    if names:
-        print(f'{kind} {number} (0x{number:08x}) = {kind}.{names[0]}   ({rel})')
-    else:
-        fail(f'{rel}: {number} is no {kind} in the generated ResourceConstant')
-
-# 3. the layouts
+# 2. the layouts
 ids_in_layouts = {}  # id -> set of element classes
 layout_names = set()
 for f in sorted(os.listdir(LAYOUTS)):
@@ -132,9 +111,7 @@ for name in sorted(consts.get('Layout', {})):
     if name not in layout_names:
         fail(f'Layout.{name} has no Resources/layout/{name}.xml')
 dialog_ids = {'design_bottom_sheet'}  # Material's bottom-sheet frame, in the dialog
-number_ids = {v: n for n, v in consts.get('Id', {}).items()}
-for name, classes in sorted(lookups.items(), key=str):
-    name = number_ids.get(name, name)
+for name, classes in sorted(lookups.items()):
     if name in dialog_ids:
         continue
     have = ids_in_layouts.get(name, set())
@@ -142,7 +119,7 @@ for name, classes in sorted(lookups.items(), key=str):
         if cls != 'View' and cls not in have:
             fail(f'id {name} is looked up as {cls}, layouts hold it as {sorted(have) or "nothing"}')
 
-print(f'{len(numbers)} numbers, {len(layout_names)} layouts, {len(lookups)} looked-up ids checked')
+print(f'{len(layout_names)} layouts, {len(lookups)} looked-up ids checked')
 shutil.rmtree(work, ignore_errors=True)
 print('resources check: ' + (f'FAILED ({len(failures)})' if failures else 'OK'))
 sys.exit(1 if failures else 0)

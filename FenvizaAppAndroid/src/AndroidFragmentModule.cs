@@ -432,13 +432,13 @@ namespace Fenviza.AppAndroid
 
                 #region FragmentTransaction animation
 
-                const int ANIM_ENTER = 2130772013;
+                const int ANIM_ENTER = Resource.Animation.fragment_enter;
 
-                const int ANIM_EXIT = 2130772016;
+                const int ANIM_EXIT = Resource.Animation.fragment_exit;
 
-                const int ANIM_POP_EXIT = 2130772015;
+                const int ANIM_POP_EXIT = Resource.Animation.fragment_pop_exit;
 
-                const int ANIM_POP_ENTER = 2130772014;
+                const int ANIM_POP_ENTER = Resource.Animation.fragment_pop_enter;
 
                 #endregion
 

@@ -81,9 +81,9 @@ namespace Fenviza.AppAndroid
 
         public override View OnCreateView(LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState)
         {
-            var view = inflater.Inflate(2131492931, container, false);
+            var view = inflater.Inflate(Resource.Layout.fragment_shops, container, false);
 
-            _shopsRecyclerView = view?.FindViewById<RecyclerView>(2131296554);
+            _shopsRecyclerView = view?.FindViewById<RecyclerView>(Resource.Id.ShopsList);
 
             return view;
         }

@@ -57,7 +57,7 @@ namespace Fenviza.AppAndroid
         public override RecyclerView.ViewHolder OnCreateViewHolder(ViewGroup parent, int viewType)
         {
             var from = LayoutInflater.From(parent.Context);
-            var inflatedView = from.Inflate(2131492942, parent, false);
+            var inflatedView = from.Inflate(Resource.Layout.item_products_grid, parent, false);
             var holder = new ProductsGridViewHolder(inflatedView);
             var imageProduct = holder.ImageProduct;
             // Clips the image to its background outline so the picture takes the shape of the
@@ -155,8 +155,8 @@ namespace Fenviza.AppAndroid
             // Without a photo, fixed placeholder resources are used and no load is started.
             if (string.IsNullOrEmpty(productItem.Photo))
             {
-                viewHolder.ImageProduct.SetBackgroundResource(2131165323);
-                viewHolder.ImageProduct.SetImageResource(2131165428);
+                viewHolder.ImageProduct.SetBackgroundResource(Resource.Drawable.bg_grey);
+                viewHolder.ImageProduct.SetImageResource(Resource.Drawable.ic_box_m);
                 _imagePhotos.Remove(viewHolder.ImageProduct);
             }
             else

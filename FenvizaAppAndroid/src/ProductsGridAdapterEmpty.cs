@@ -22,7 +22,7 @@ namespace Fenviza.AppAndroid
         public override RecyclerView.ViewHolder OnCreateViewHolder(Android.Views.ViewGroup parent, int viewType)
         {
             var from = Android.Views.LayoutInflater.From(parent.Context);
-            var inflatedView = from.Inflate(2131492943, parent, false);
+            var inflatedView = from.Inflate(Resource.Layout.item_products_grid_empty, parent, false);
             var holder = new ProductsGridViewHolderEmpty(inflatedView);
             // The null checks on holder do not protect the next line, which dereferences
             // imageProduct directly.

@@ -40,18 +40,18 @@ namespace Fenviza.AppAndroid
         /// </summary>
         public ProductsGridViewHolder(View view) : base(view)
         {
-            ImageProduct = view?.FindViewById<AppCompatImageView>(2131296404);
-            ProductName = view?.FindViewById<AppCompatTextView>(2131296481);
-            Weight = view?.FindViewById<AppCompatTextView>(2131296588);
-            ProductPrice = view?.FindViewById<AppCompatTextView>(2131296482);
-            ProductDiscountPrice = view?.FindViewById<AppCompatTextView>(2131296480);
-            AddButton = view?.FindViewById<AppCompatImageView>(2131296260);
-            RemoveButton = view?.FindViewById<AppCompatImageView>(2131296503);
-            DiscountView = view?.FindViewById<ConstraintLayout>(2131296371);
-            Discount = view?.FindViewById<AppCompatTextView>(2131296370);
-            FavoriteView = view?.FindViewById<ConstraintLayout>(2131296390);
-            MainView = view?.FindViewById<ConstraintLayout>(2131296434);
-            LoaderImage = view?.FindViewById<AppCompatImageView>(2131296426);
+            ImageProduct = view?.FindViewById<AppCompatImageView>(Resource.Id.ImageProduct);
+            ProductName = view?.FindViewById<AppCompatTextView>(Resource.Id.ProductName);
+            Weight = view?.FindViewById<AppCompatTextView>(Resource.Id.Weight);
+            ProductPrice = view?.FindViewById<AppCompatTextView>(Resource.Id.ProductPrice);
+            ProductDiscountPrice = view?.FindViewById<AppCompatTextView>(Resource.Id.ProductDiscountPrice);
+            AddButton = view?.FindViewById<AppCompatImageView>(Resource.Id.AddButton);
+            RemoveButton = view?.FindViewById<AppCompatImageView>(Resource.Id.RemoveButton);
+            DiscountView = view?.FindViewById<ConstraintLayout>(Resource.Id.DiscountView);
+            Discount = view?.FindViewById<AppCompatTextView>(Resource.Id.Discount);
+            FavoriteView = view?.FindViewById<ConstraintLayout>(Resource.Id.FavoriteView);
+            MainView = view?.FindViewById<ConstraintLayout>(Resource.Id.MainView);
+            LoaderImage = view?.FindViewById<AppCompatImageView>(Resource.Id.LoaderImage);
         }
     }
 }

@@ -15,8 +15,8 @@ namespace Fenviza.AppAndroid
 
         public ProductsGridViewHolderEmpty(Android.Views.View view) : base(view)
         {
-            ImageProduct = view?.FindViewById<AppCompatImageView>(2131296404);
-            Price = view?.FindViewById<ConstraintLayout>(2131296479);
+            ImageProduct = view?.FindViewById<AppCompatImageView>(Resource.Id.ImageProduct);
+            Price = view?.FindViewById<ConstraintLayout>(Resource.Id.Price);
         }
     }
 }
