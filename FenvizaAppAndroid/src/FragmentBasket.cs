@@ -534,7 +534,7 @@ namespace Fenviza.AppAndroid
             }
             // For promo type 1 the promo value is subtracted from the total as an amount. The
             // result is floored at 0 on the next line.
-            if (promocode.PromocodeType == 1) // Скидка на заказ
+            if (promocode.PromocodeType == (int)PromocodeTypes.Discount) // Скидка на заказ
             {
                 AllPrice -= promocode.DiscountPercentage;
             }

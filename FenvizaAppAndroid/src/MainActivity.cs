@@ -468,7 +468,7 @@ namespace Fenviza.AppAndroid
             }
 
             var promocodeItem = await AndroidState.Instance.PromocodeModule.GetPromocodeAsync();
-            if (promocodeItem.PromocodeType == 1)
+            if (promocodeItem.PromocodeType == (int)PromocodeTypes.Discount)
             {
                 allPrice -= promocodeItem.DiscountPercentage;
             }

@@ -127,7 +127,7 @@ namespace Fenviza.AppCore
                         // Type 0 applies only while the promocode has no error, and it is a
                         // percentage off item prices.
                         bool productPromoCodeExist = String.IsNullOrEmpty(promocode?.Error)
-                                            && (promocode?.PromocodeType ?? -1) == 0;
+                                            && (promocode?.PromocodeType ?? -1) == (int)PromocodeTypes.DiscountForAll;
                         int discountPercentage = promocode.DiscountPercentage;
                         //Сервисный сбор
                         double serviceFee = 0d;
@@ -199,7 +199,7 @@ namespace Fenviza.AppCore
                         // yields 0 when the shop is absent from the list.
                         var freeShippingСostInCityPromoCode = promocode.PartnerTypeId == partner.PartnerTypeId
                             || promocode.PartnerTypeId == 0
-                            ? promocode.PromocodeType == 3 && !freeDelivery
+                            ? promocode.PromocodeType == (int)PromocodeTypes.FreeShippingСostInCity && !freeDelivery
                                 ? String.IsNullOrEmpty(promocode?.Error) && (promocode?.IsExistPromocode ?? false)
                                     ? promocode?.PartnerIds?.Count != 0
                                         ? promocode?.PartnerIds?.FirstOrDefault(x => x == partner.Id) != 0
@@ -212,7 +212,7 @@ namespace Fenviza.AppCore
                         // it does not depend on the free-delivery threshold.
                         var freeShippingСostOutsideCityPromoCode = promocode.PartnerTypeId == partner.PartnerTypeId
                             || promocode.PartnerTypeId == 0
-                            ? promocode.PromocodeType == 4
+                            ? promocode.PromocodeType == (int)PromocodeTypes.FreeShippingСostOutsideCity
                                 ? String.IsNullOrEmpty(promocode?.Error) && (promocode?.IsExistPromocode ?? false)
                                     ? promocode?.PartnerIds?.Count != 0
                                         ? promocode?.PartnerIds?.FirstOrDefault(x => x == partner.Id) != 0

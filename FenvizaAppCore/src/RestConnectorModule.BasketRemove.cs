@@ -152,7 +152,7 @@ namespace Fenviza.AppCore
                     double basketPriceRead = 0;     // Сумма корзины развернуто, без скидки промокода
                     // Only a valid percent promo lowers the unit price itself; product and
                     // free-delivery promos act on delivery cost further down.
-                    var isPercentPromocode = string.IsNullOrEmpty(promocode?.Error) && (promocode?.PromocodeType ?? -1) == (int)PromocodeTypeTypes.Percent;
+                    var isPercentPromocode = string.IsNullOrEmpty(promocode?.Error) && (promocode?.PromocodeType ?? -1) == (int)PromocodeTypes.DiscountForAll;
                     var discountPercnentage = promocode.DiscountPercentage;
 
                     // Комиссия cервиса
@@ -248,7 +248,7 @@ namespace Fenviza.AppCore
                     var isFreeShippingPriceInCityProduct =
                         string.IsNullOrEmpty(promocode.Error) &&
                         (promocode.PartnerTypeId == partner.PartnerTypeId || promocode.PartnerTypeId == 0) &&
-                        promocode.PromocodeType == (int)PromocodeTypeTypes.Product &&
+                        promocode.PromocodeType == (int)PromocodeTypes.FreeShippingСostInCity &&
                         !isFreeShippinСostInCity &&
                             (
                                 (promocode?.IsExistPromocode ?? false)
@@ -267,7 +267,7 @@ namespace Fenviza.AppCore
                     var isFreeShippingPriceOutsideCityProduct =
                         string.IsNullOrEmpty(promocode.Error) &&
                         (promocode.PartnerTypeId == partner.PartnerTypeId || promocode.PartnerTypeId == 0) &&
-                        promocode.PromocodeType == (int)PromocodeTypeTypes.Free &&
+                        promocode.PromocodeType == (int)PromocodeTypes.FreeShippingСostOutsideCity &&
                             (
                                 (promocode?.IsExistPromocode ?? false)
                                 ? promocode?.PartnerIds?.Count > 0

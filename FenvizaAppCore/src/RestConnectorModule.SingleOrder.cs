@@ -105,7 +105,7 @@ namespace Fenviza.AppCore
 
                     // Type 0 is the percentage discount, applied to every product regardless of
                     // the promocode's partner list.
-                    var andPromo = string.IsNullOrEmpty(promocode.Error) && promocode.PromocodeType == 0;
+                    var andPromo = string.IsNullOrEmpty(promocode.Error) && promocode.PromocodeType == (int)PromocodeTypes.DiscountForAll;
                     var discountPercentage = promocode.DiscountPercentage;
 
                     foreach (var pb in productBasket)
@@ -166,7 +166,7 @@ namespace Fenviza.AppCore
                     // An empty partner list applies it to all shops; otherwise the shop's id must
                     // be in the list.
                     var isFreeShippingSostInCityPromocode = string.IsNullOrEmpty(promocode.Error) &&
-                                                            promocode.PromocodeType == 3 &&
+                                                            promocode.PromocodeType == (int)PromocodeTypes.FreeShippingСostInCity &&
                                                             !forFreeShippingCostInCityBool &&
                                                             (promocode?.IsExistPromocode ?? false) &&
                                                             (promocode?.PartnerIds?.Count == 0 ||
@@ -175,7 +175,7 @@ namespace Fenviza.AppCore
                     // Type 4 frees outside-city delivery, with the same partner-list rule but no
                     // threshold condition.
                     var isFreeShippingCostOutsideCityPromocode = string.IsNullOrEmpty(promocode.Error) &&
-                                                                 promocode.PromocodeType == 4 &&
+                                                                 promocode.PromocodeType == (int)PromocodeTypes.FreeShippingСostOutsideCity &&
                                                                  (promocode?.IsExistPromocode ?? false) &&
                                                                  (promocode?.PartnerIds?.Count == 0 ||
                                                                   promocode?.PartnerIds?.FirstOrDefault(x =>
