@@ -540,7 +540,7 @@ namespace Fenviza.AppAndroid
         /// </summary>
         private void TimerUpdate()
         {
-            (MainActivity.Instance as Activity).RunOnUiThread(async () =>
+            MainActivity.Instance.RunOnUiThread(async () =>
             {
                 try
                 {

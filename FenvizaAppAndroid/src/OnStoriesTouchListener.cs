@@ -45,20 +45,20 @@ namespace Fenviza.AppAndroid
                     {
                         _actionPressLeft?.Invoke();
                         // Выполняем задачу, если тап совершен по левой части экрана
-                        (MainActivity.Instance as Activity).Window.SetFlags(WindowManagerFlags.NotTouchable, WindowManagerFlags.NotTouchable);
+                        MainActivity.Instance.Window.SetFlags(WindowManagerFlags.NotTouchable, WindowManagerFlags.NotTouchable);
                         handler.PostDelayed(() =>
                         {
-                            (MainActivity.Instance as Activity).Window.ClearFlags(WindowManagerFlags.NotTouchable);
+                            MainActivity.Instance.Window.ClearFlags(WindowManagerFlags.NotTouchable);
                         }, 500);
                     }
                     else
                     {
                         _actionPressRight?.Invoke();
                         // Выполняем задачу, если тап совершен по правой части экрана
-                        (MainActivity.Instance as Activity).Window.SetFlags(WindowManagerFlags.NotTouchable, WindowManagerFlags.NotTouchable);
+                        MainActivity.Instance.Window.SetFlags(WindowManagerFlags.NotTouchable, WindowManagerFlags.NotTouchable);
                         handler.PostDelayed(() =>
                         {
-                            (MainActivity.Instance as Activity).Window.ClearFlags(WindowManagerFlags.NotTouchable);
+                            MainActivity.Instance.Window.ClearFlags(WindowManagerFlags.NotTouchable);
                         }, 500);
                     }
                     break;
