@@ -468,65 +468,69 @@ public class BasketAdapter : RecyclerView.Adapter
             return;
         }
         await _syncBasket.WaitAsync();
-
-        _animateVisible.ShowView(viewHolder.LoaderImage);
-        loadAnimation.StartAnimation();
-
-        viewHolder.Amount.Visibility = ViewStates.Gone;
-        viewHolder.AddButton.Visibility = ViewStates.Gone;
-        viewHolder.RemoveButton.Visibility = ViewStates.Gone;
-
-        var product = new ProductItem
+        try
         {
-            Id = basketItem.Id,
-            Name = basketItem.Name,
-            DiscountPrice = basketItem.DiscountPrice,
-            Price = basketItem.Price,
-            Weight = basketItem.Weight,
-            Photo = basketItem.Photo,
-            Details = basketItem.Details,
-            WeightType = basketItem.WeightType,
-            StepAmount = basketItem.StepAmount,
-            Amount = basketItem.Amount,
-        };
+            _animateVisible.ShowView(viewHolder.LoaderImage);
+            loadAnimation.StartAnimation();
 
-        var promocode = await AndroidState.Instance.PromocodeModule.GetPromocodeAsync();
-        var basket = await AndroidState.Instance.ConnectorModule.RemoveProductBasketAsync(product, await SupportModules.GetCurrentAddressAsync(), promocode);
+            viewHolder.Amount.Visibility = ViewStates.Gone;
+            viewHolder.AddButton.Visibility = ViewStates.Gone;
+            viewHolder.RemoveButton.Visibility = ViewStates.Gone;
 
-        // As in the add path, a promocode error clears the stored promocode and shows the server
-        // message.
-        if (!string.IsNullOrEmpty(promocode.Error))
-        {
-            await AndroidState.Instance.PromocodeModule.SetPromocodeAsync(new PromocodeItem());
-            var alertDialog = new AlertDialogFenviza
+            var product = new ProductItem
             {
-                Title = Localize.Instance.CurrentLanguage.PromocodeOrder,
-                Message = promocode.Error,
-                IsSetPositiveButton = true,
-                PositiveButtonText = Localize.Instance.CurrentLanguage.PromocodeOrder_Yes
+                Id = basketItem.Id,
+                Name = basketItem.Name,
+                DiscountPrice = basketItem.DiscountPrice,
+                Price = basketItem.Price,
+                Weight = basketItem.Weight,
+                Photo = basketItem.Photo,
+                Details = basketItem.Details,
+                WeightType = basketItem.WeightType,
+                StepAmount = basketItem.StepAmount,
+                Amount = basketItem.Amount,
             };
-            alertDialog.Show(AndroidState.Instance.AppContext);
+
+            var promocode = await AndroidState.Instance.PromocodeModule.GetPromocodeAsync();
+            var basket = await AndroidState.Instance.ConnectorModule.RemoveProductBasketAsync(product, await SupportModules.GetCurrentAddressAsync(), promocode);
+
+            // As in the add path, a promocode error clears the stored promocode and shows the server
+            // message.
+            if (!string.IsNullOrEmpty(promocode.Error))
+            {
+                await AndroidState.Instance.PromocodeModule.SetPromocodeAsync(new PromocodeItem());
+                var alertDialog = new AlertDialogFenviza
+                {
+                    Title = Localize.Instance.CurrentLanguage.PromocodeOrder,
+                    Message = promocode.Error,
+                    IsSetPositiveButton = true,
+                    PositiveButtonText = Localize.Instance.CurrentLanguage.PromocodeOrder_Yes
+                };
+                alertDialog.Show(AndroidState.Instance.AppContext);
+            }
+
+            _animateVisible.HideView(viewHolder.LoaderImage);
+            loadAnimation.StopAnimation();
+
+            await Task.Delay(50);
+            await AndroidState.Instance.BasketModule.SetBasketAsync(basket);
+            AndroidState.Instance.FragmentModule.OnBasketUpdate();
+            int accountId = (await AndroidState.Instance.AccountInfoModule.GetAccountInfoAsync()).Id;
+            double productAmount = basket?.FirstOrDefault(x => x.Id == basketItem.Id)?.Amount ?? 0.00d;
+
+            if (basketItem.IsFavorite)
+            {
+                AndroidState.Instance.AppsFlyerModule.SetFavoriteProductInCart(accountId, basketItem.Id, productAmount);
+            }
+            else
+            {
+                AndroidState.Instance.AppsFlyerModule.SetProductInCart(accountId, basketItem.Id, productAmount);
+            }
         }
-
-        _animateVisible.HideView(viewHolder.LoaderImage);
-        loadAnimation.StopAnimation();
-
-        await Task.Delay(50);
-        await AndroidState.Instance.BasketModule.SetBasketAsync(basket);
-        AndroidState.Instance.FragmentModule.OnBasketUpdate();
-        int accountId = (await AndroidState.Instance.AccountInfoModule.GetAccountInfoAsync()).Id;
-        double productAmount = basket?.FirstOrDefault(x => x.Id == basketItem.Id)?.Amount ?? 0.00d;
-
-        if (basketItem.IsFavorite)
+        finally
         {
-            AndroidState.Instance.AppsFlyerModule.SetFavoriteProductInCart(accountId, basketItem.Id, productAmount);
+            _syncBasket.Release();
         }
-        else
-        {
-            AndroidState.Instance.AppsFlyerModule.SetProductInCart(accountId, basketItem.Id, productAmount);
-        }
-
-        _syncBasket.Release();
     }
 
     private async Task DeleteProductInBasketAsync(BasketRecyclerItem basketItem, BasketProductViewHolder viewHolder, ILoadAnimation loadAnimation)
@@ -537,65 +541,69 @@ public class BasketAdapter : RecyclerView.Adapter
             return;
         }
         await _syncBasket.WaitAsync();
-
-        _animateVisible.ShowView(viewHolder.LoaderImage);
-        loadAnimation.StartAnimation();
-
-        viewHolder.Amount.Visibility = ViewStates.Gone;
-        viewHolder.AddButton.Visibility = ViewStates.Gone;
-        viewHolder.RemoveButton.Visibility = ViewStates.Gone;
-
-        var product = new ProductItem
+        try
         {
-            Id = basketItem.Id,
-            Name = basketItem.Name,
-            DiscountPrice = basketItem.DiscountPrice,
-            Price = basketItem.Price,
-            Weight = basketItem.Weight,
-            Photo = basketItem.Photo,
-            Details = basketItem.Details,
-            WeightType = basketItem.WeightType,
-            StepAmount = basketItem.StepAmount,
-            Amount = basketItem.Amount,
-        };
+            _animateVisible.ShowView(viewHolder.LoaderImage);
+            loadAnimation.StartAnimation();
 
-        var promocode = await AndroidState.Instance.PromocodeModule.GetPromocodeAsync();
-        var basket = await AndroidState.Instance.ConnectorModule.DeleteProductBasketAsync(product, await SupportModules.GetCurrentAddressAsync(), promocode);
+            viewHolder.Amount.Visibility = ViewStates.Gone;
+            viewHolder.AddButton.Visibility = ViewStates.Gone;
+            viewHolder.RemoveButton.Visibility = ViewStates.Gone;
 
-        // As in the add path, a promocode error clears the stored promocode and shows the server
-        // message.
-        if (!string.IsNullOrEmpty(promocode.Error))
-        {
-            await AndroidState.Instance.PromocodeModule.SetPromocodeAsync(new PromocodeItem());
-            var alertDialog = new AlertDialogFenviza
+            var product = new ProductItem
             {
-                Title = Localize.Instance.CurrentLanguage.PromocodeOrder,
-                Message = promocode.Error,
-                IsSetPositiveButton = true,
-                PositiveButtonText = Localize.Instance.CurrentLanguage.PromocodeOrder_Yes
+                Id = basketItem.Id,
+                Name = basketItem.Name,
+                DiscountPrice = basketItem.DiscountPrice,
+                Price = basketItem.Price,
+                Weight = basketItem.Weight,
+                Photo = basketItem.Photo,
+                Details = basketItem.Details,
+                WeightType = basketItem.WeightType,
+                StepAmount = basketItem.StepAmount,
+                Amount = basketItem.Amount,
             };
-            alertDialog.Show(AndroidState.Instance.AppContext);
+
+            var promocode = await AndroidState.Instance.PromocodeModule.GetPromocodeAsync();
+            var basket = await AndroidState.Instance.ConnectorModule.DeleteProductBasketAsync(product, await SupportModules.GetCurrentAddressAsync(), promocode);
+
+            // As in the add path, a promocode error clears the stored promocode and shows the server
+            // message.
+            if (!string.IsNullOrEmpty(promocode.Error))
+            {
+                await AndroidState.Instance.PromocodeModule.SetPromocodeAsync(new PromocodeItem());
+                var alertDialog = new AlertDialogFenviza
+                {
+                    Title = Localize.Instance.CurrentLanguage.PromocodeOrder,
+                    Message = promocode.Error,
+                    IsSetPositiveButton = true,
+                    PositiveButtonText = Localize.Instance.CurrentLanguage.PromocodeOrder_Yes
+                };
+                alertDialog.Show(AndroidState.Instance.AppContext);
+            }
+
+            _animateVisible.HideView(viewHolder.LoaderImage);
+            loadAnimation.StopAnimation();
+
+            await Task.Delay(50);
+            await AndroidState.Instance.BasketModule.SetBasketAsync(basket);
+            AndroidState.Instance.FragmentModule.OnBasketUpdate();
+            int accountId = (await AndroidState.Instance.AccountInfoModule.GetAccountInfoAsync()).Id;
+            double productAmount = basket?.FirstOrDefault(x => x.Id == basketItem.Id)?.Amount ?? 0.00d;
+
+            if (basketItem.IsFavorite)
+            {
+                AndroidState.Instance.AppsFlyerModule.SetFavoriteProductInCart(accountId, basketItem.Id, productAmount);
+            }
+            else
+            {
+                AndroidState.Instance.AppsFlyerModule.SetProductInCart(accountId, basketItem.Id, productAmount);
+            }
         }
-
-        _animateVisible.HideView(viewHolder.LoaderImage);
-        loadAnimation.StopAnimation();
-
-        await Task.Delay(50);
-        await AndroidState.Instance.BasketModule.SetBasketAsync(basket);
-        AndroidState.Instance.FragmentModule.OnBasketUpdate();
-        int accountId = (await AndroidState.Instance.AccountInfoModule.GetAccountInfoAsync()).Id;
-        double productAmount = basket?.FirstOrDefault(x => x.Id == basketItem.Id)?.Amount ?? 0.00d;
-
-        if (basketItem.IsFavorite)
+        finally
         {
-            AndroidState.Instance.AppsFlyerModule.SetFavoriteProductInCart(accountId, basketItem.Id, productAmount);
+            _syncBasket.Release();
         }
-        else
-        {
-            AndroidState.Instance.AppsFlyerModule.SetProductInCart(accountId, basketItem.Id, productAmount);
-        }
-
-        _syncBasket.Release();
     }
 
     private async Task TouchOnViewAsync(BasketRecyclerItem basketItem)
