@@ -61,6 +61,8 @@ namespace Fenviza.AppAndroid
         /// </summary>
         private SemaphoreSlim _syncSupportChat;
 
+        private ScheduledThreadPoolExecutor _updateChatService;
+
         private ActivityResultLauncher _imageChooserContract;
 
         private static FragmentSupportChat _instance;
@@ -223,12 +225,20 @@ namespace Fenviza.AppAndroid
              _syncSupportChat = new SemaphoreSlim(1, 1);
 
             // Запуск задачи на регулярное обновление чата
-            ScheduledThreadPoolExecutor scheduledThreadPoolExecutor = new ScheduledThreadPoolExecutor(1);
+            _updateChatService = new ScheduledThreadPoolExecutor(1);
             Java.Lang.Runnable runnable = new Java.Lang.Runnable(UpdateChat);
-            scheduledThreadPoolExecutor.ScheduleWithFixedDelay(runnable, 5, 5, TimeUnit.Seconds);
+            _updateChatService.ScheduleWithFixedDelay(runnable, 5, 5, TimeUnit.Seconds);
 
             // Marks the view as ready; OnSupportChatUpdate does nothing before this.
             FragmentCreateState = FragmentCreateStateTypes.Created;
+        }
+
+        public override void OnDestroyView()
+        {
+            _updateChatService?.Shutdown();
+            _updateChatService = null;
+
+            base.OnDestroyView();
         }
 
         /*
