@@ -19,10 +19,10 @@ namespace Fenviza.AppAndroid
         public const string CHANNEL_ID = "FenvizaBroadcastReceiverChannel";
 
         /// <summary>
-        /// The counter lives on the receiver instance, and Android creates a new receiver for each
-        /// broadcast, so it starts at 100 every time.
+        /// The counter is static: Android creates a new receiver for each broadcast, and each push
+        /// gets its own notification id instead of replacing the previous one.
         /// </summary>
-        private int _notificationID = 100;
+        private static int _notificationID = 100;
 
         public override async void OnReceive(Context context, Intent intent)
         {
@@ -99,32 +99,41 @@ namespace Fenviza.AppAndroid
                 CreateNotificationChannel(context);
             }
 
-            _notificationID++;
+            // Taken before the await, so a push arriving meanwhile does not change this one's id.
+            int notificationID = ++_notificationID;
 
-            // The async void method continues after OnReceive returns, so the image download is
-            // not tied to the broadcast's lifetime.
-            Bitmap bitmap = await GetImageAsync(imageUrl);
-            var builder = new NotificationCompat.Builder(context, CHANNEL_ID)
-                .SetSmallIcon(Resource.Drawable.Logo)
-                .SetStyle(new NotificationCompat.BigTextStyle())
-                .SetContentTitle(title)
-                .SetContentText(body)
-                .SetAutoCancel(true)
-                .SetContentIntent(pendingIntent);
-
-            if (bitmap != null)
+            // GoAsync keeps the broadcast alive after OnReceive returns, while the image downloads,
+            // until Finish.
+            var pendingResult = GoAsync();
+            try
             {
-                builder.SetStyle(new NotificationCompat.BigPictureStyle()
-                    .BigPicture(bitmap));
-                builder.SetLargeIcon(bitmap);
-            }
-            else
-            {
-                builder.SetStyle(new NotificationCompat.BigTextStyle());
-            }
+                Bitmap bitmap = await GetImageAsync(imageUrl);
+                var builder = new NotificationCompat.Builder(context, CHANNEL_ID)
+                    .SetSmallIcon(Resource.Drawable.Logo)
+                    .SetStyle(new NotificationCompat.BigTextStyle())
+                    .SetContentTitle(title)
+                    .SetContentText(body)
+                    .SetAutoCancel(true)
+                    .SetContentIntent(pendingIntent);
 
-            var notificationManager = NotificationManagerCompat.From(context);
-            notificationManager.Notify(_notificationID, builder.Build());
+                if (bitmap != null)
+                {
+                    builder.SetStyle(new NotificationCompat.BigPictureStyle()
+                        .BigPicture(bitmap));
+                    builder.SetLargeIcon(bitmap);
+                }
+                else
+                {
+                    builder.SetStyle(new NotificationCompat.BigTextStyle());
+                }
+
+                var notificationManager = NotificationManagerCompat.From(context);
+                notificationManager.Notify(notificationID, builder.Build());
+            }
+            finally
+            {
+                pendingResult.Finish();
+            }
         }
 
         private void CreateNotificationChannel(Context context)

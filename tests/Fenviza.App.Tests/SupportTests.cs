@@ -134,5 +134,10 @@ public class SupportTests
         Assert.Contains("[activity MainActivity]", Phone.Run("open " + posted.Id));
         for (int i = 0; i < 30 && !AppsFlyerLib.Events.Any(e => e.Name == "click_push"); i++) Thread.Sleep(200);
         Assert.Contains(AppsFlyerLib.Events, e => e.Name == "click_push" && e.Values["af_content_id"] == "7");
+
+        // Each push comes to a new receiver and keeps its own notification.
+        Phone.Run("push Скидки|Первая");
+        Phone.Run("push Скидки|Вторая");
+        Assert.Equal(2, DeviceHost.Notifications.Count(n => n.ToString().Contains("Скидки: Первая") || n.ToString().Contains("Скидки: Вторая")));
     }
 }

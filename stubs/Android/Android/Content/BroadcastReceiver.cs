@@ -9,5 +9,13 @@ namespace Android.Content
         public BroadcastReceiver() { }
         protected BroadcastReceiver(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
         public abstract void OnReceive(Context context, Intent intent);
+
+        /// <summary>Keeps the broadcast going after OnReceive returns; the stand-in's process is never killed, so Finish has nothing to end.</summary>
+        public PendingResult GoAsync() => new PendingResult();
+
+        public sealed class PendingResult : Java.Lang.Object
+        {
+            public void Finish() { }
+        }
     }
 }
