@@ -26,6 +26,7 @@ namespace Fenviza.AppAndroid
         private SwipeRefreshLayout _swipeRefresh;
         private RecyclerView _storyOrdersRecyclerView;
         private SemaphoreSlim _syncCommit;
+        private ScheduledThreadPoolExecutor _updateOrdersService;
         private ConstraintLayout _infoView;
         private AppCompatTextView _infoEmptyTextView;
         private AppCompatTextView _infoAddTextView;
@@ -115,11 +116,19 @@ namespace Fenviza.AppAndroid
             _syncCommit = new SemaphoreSlim(1, 1);
 
             // создание потока планировщика обновления заказов
-            ScheduledThreadPoolExecutor poolExecutor = new(1);
+            _updateOrdersService = new(1);
             IRunnable runnable = new Runnable(UpdateOrders);
-            poolExecutor.ScheduleWithFixedDelay(runnable, 60, 60, TimeUnit.Seconds);
+            _updateOrdersService.ScheduleWithFixedDelay(runnable, 60, 60, TimeUnit.Seconds);
 
             FragmentCreateState = FragmentCreateStateTypes.Created;
+        }
+
+        public override void OnDestroyView()
+        {
+            _updateOrdersService?.Shutdown();
+            _updateOrdersService = null;
+
+            base.OnDestroyView();
         }
 
         public async Task CommitAsync()
@@ -137,17 +146,28 @@ namespace Fenviza.AppAndroid
 
             await _syncCommit.WaitAsync();
 
-            CommitState = CommitStateTypes.Committing;
-            var orderItems = await AndroidState.Instance.StoryOrdersModule.GetStoryOrdersAsync();
-            // Both limits are set to the order count, so with 0 orders no views are cached.
-            _storyOrdersRecyclerView.SetItemViewCacheSize(orderItems.Count);
-            _storyOrdersRecyclerView.GetRecycledViewPool().SetMaxRecycledViews(0, orderItems.Count);
-            _storyOrdersRecyclerView.SetAdapter(new StoryOrdersAdapter(orderItems));
-            // The empty-state panel is shown only when there are no orders.
-            _infoView.Visibility = orderItems.Count == 0 ? ViewStates.Visible : ViewStates.Gone;
-            CommitState = CommitStateTypes.Committed;
-
-            _syncCommit.Release();
+            try
+            {
+                CommitState = CommitStateTypes.Committing;
+                var orderItems = await AndroidState.Instance.StoryOrdersModule.GetStoryOrdersAsync();
+                // Both limits are set to the order count, so with 0 orders no views are cached.
+                _storyOrdersRecyclerView.SetItemViewCacheSize(orderItems.Count);
+                _storyOrdersRecyclerView.GetRecycledViewPool().SetMaxRecycledViews(0, orderItems.Count);
+                _storyOrdersRecyclerView.SetAdapter(new StoryOrdersAdapter(orderItems));
+                // The empty-state panel is shown only when there are no orders.
+                _infoView.Visibility = orderItems.Count == 0 ? ViewStates.Visible : ViewStates.Gone;
+                CommitState = CommitStateTypes.Committed;
+            }
+            catch
+            {
+                // A failed load leaves the list uncommitted, so the next commit builds it.
+                CommitState = CommitStateTypes.NotCommitted;
+                throw;
+            }
+            finally
+            {
+                _syncCommit.Release();
+            }
         }
 
         public async void OnStoryOrdersUpdate()
@@ -178,13 +198,18 @@ namespace Fenviza.AppAndroid
             // only starts waiting here and takes the gate after Release.
             await _syncCommit.WaitAsync();
 
-            var orderItems = await AndroidState.Instance.ConnectorModule.GetOrdersAsync();
-            await AndroidState.Instance.StoryOrdersModule.SetStoryOrdersAsync(orderItems);
-            AndroidState.Instance.FragmentModule.OnStoryOrdersUpdate();
-            // This stops the pull-to-refresh spinner only after the new data has been saved.
-            _swipeRefresh.Refreshing = false;
-
-            _syncCommit.Release();
+            try
+            {
+                var orderItems = await AndroidState.Instance.ConnectorModule.GetOrdersAsync();
+                await AndroidState.Instance.StoryOrdersModule.SetStoryOrdersAsync(orderItems);
+                AndroidState.Instance.FragmentModule.OnStoryOrdersUpdate();
+            }
+            finally
+            {
+                // The spinner stops and the gate is released whether or not the load succeeded.
+                _swipeRefresh.Refreshing = false;
+                _syncCommit.Release();
+            }
         }
 
         private void UpdateOrders()
@@ -192,19 +217,19 @@ namespace Fenviza.AppAndroid
             // This runs on the scheduler thread, so the UI work is posted to the main thread.
             MainActivity.Instance.RunOnUiThread(async () =>
             {
+                await _syncCommit.WaitAsync();
+
                 try
                 {
-                    await _syncCommit.WaitAsync();
-
                     var orderItems = await AndroidState.Instance.ConnectorModule.GetOrdersAsync();
                     await AndroidState.Instance.StoryOrdersModule.SetStoryOrdersAsync(orderItems);
                     AndroidState.Instance.FragmentModule.OnStoryOrdersUpdate();
-
-                    // If anything above throws, the catch skips this Release, and the gate stays
-                    // taken.
-                    _syncCommit.Release();
                 }
                 catch { }
+                finally
+                {
+                    _syncCommit.Release();
+                }
             });
         }
     }
