@@ -141,38 +141,48 @@ namespace Fenviza.AppAndroid
 
             await _syncCommit.WaitAsync();
 
-            CommitState = CommitStateTypes.Committing;
+            try
+            {
+                CommitState = CommitStateTypes.Committing;
 
-            // Отображение пустых карточек ресторанов
-            RestaurantsAdapterEmpty adapterEmpty = new(12);
-            // Twelve placeholder cards are shown, then a 250 ms pause before the data requests
-            // start.
-            _restaurantsRecyclerView.SetAdapter(adapterEmpty);
-            // Задержка до получения информации
-            await Task.Delay(DELAY_AFTER_EMPTY_FRAGMENT_DOWNLOAD_MS);
+                // Отображение пустых карточек ресторанов
+                RestaurantsAdapterEmpty adapterEmpty = new(12);
+                // Twelve placeholder cards are shown, then a 250 ms pause before the data requests
+                // start.
+                _restaurantsRecyclerView.SetAdapter(adapterEmpty);
+                // Задержка до получения информации
+                await Task.Delay(DELAY_AFTER_EMPTY_FRAGMENT_DOWNLOAD_MS);
 
-            // Получение данных
-            List<RestaurantItem> restaurants = await AndroidState.Instance.RestaurantsModule.GetRestaurantsAsync();
-            RestaurantsAdapter adapter = new(restaurants);
+                // Получение данных
+                List<RestaurantItem> restaurants = await AndroidState.Instance.RestaurantsModule.GetRestaurantsAsync();
+                RestaurantsAdapter adapter = new(restaurants);
 
-            // The server time for the current address decides which weekday's hours each card
-            // shows.
-            adapter.DateTimeServer =
-                await AndroidState.Instance.ConnectorModule.GetServerTimeAsync(await SupportModules.GetCurrentAddressAsync());
+                // The server time for the current address decides which weekday's hours each card
+                // shows.
+                adapter.DateTimeServer =
+                    await AndroidState.Instance.ConnectorModule.GetServerTimeAsync(await SupportModules.GetCurrentAddressAsync());
 
-            // The view cache and pool limit are sized to the list, for example 8 restaurants gives
-            // 8, so every card can be kept built instead of rebound. Pool type 0 is the default
-            // view type, since this adapter defines no other.
-            _restaurantsRecyclerView.SetItemViewCacheSize(restaurants.Count);
-            _restaurantsRecyclerView.GetRecycledViewPool().SetMaxRecycledViews(0, restaurants.Count);
-            _restaurantsRecyclerView.SetAdapter(adapter);
+                // The view cache and pool limit are sized to the list, for example 8 restaurants gives
+                // 8, so every card can be kept built instead of rebound. Pool type 0 is the default
+                // view type, since this adapter defines no other.
+                _restaurantsRecyclerView.SetItemViewCacheSize(restaurants.Count);
+                _restaurantsRecyclerView.GetRecycledViewPool().SetMaxRecycledViews(0, restaurants.Count);
+                _restaurantsRecyclerView.SetAdapter(adapter);
 
-            // Once Committed, later calls to CommitAsync return early, and only OnRestaurantsUpdate
-            // refreshes the list.
-            CommitState = CommitStateTypes.Committed;
-
-            // Released only on the success path; an exception above leaves the semaphore held.
-            _syncCommit.Release();
+                // Once Committed, later calls to CommitAsync return early, and only OnRestaurantsUpdate
+                // refreshes the list.
+                CommitState = CommitStateTypes.Committed;
+            }
+            catch
+            {
+                // A failed fill leaves the list uncommitted, so the next commit fills it.
+                CommitState = CommitStateTypes.NotCommitted;
+                throw;
+            }
+            finally
+            {
+                _syncCommit.Release();
+            }
         } // Наполнение фрагмента
 
         /// <summary>
@@ -185,17 +195,22 @@ namespace Fenviza.AppAndroid
 
             await _syncCommit.WaitAsync();
 
-            List<RestaurantItem> restaurants = await AndroidState.Instance.RestaurantsModule.GetRestaurantsAsync();
-            RestaurantsAdapter adapter = new(restaurants);
+            try
+            {
+                List<RestaurantItem> restaurants = await AndroidState.Instance.RestaurantsModule.GetRestaurantsAsync();
+                RestaurantsAdapter adapter = new(restaurants);
 
-            adapter.DateTimeServer =
-                await AndroidState.Instance.ConnectorModule.GetServerTimeAsync(await SupportModules.GetCurrentAddressAsync());
+                adapter.DateTimeServer =
+                    await AndroidState.Instance.ConnectorModule.GetServerTimeAsync(await SupportModules.GetCurrentAddressAsync());
 
-            _restaurantsRecyclerView.SetItemViewCacheSize(restaurants.Count);
-            _restaurantsRecyclerView.GetRecycledViewPool().SetMaxRecycledViews(0, restaurants.Count);
-            _restaurantsRecyclerView.SetAdapter(adapter);
-
-            _syncCommit.Release();
+                _restaurantsRecyclerView.SetItemViewCacheSize(restaurants.Count);
+                _restaurantsRecyclerView.GetRecycledViewPool().SetMaxRecycledViews(0, restaurants.Count);
+                _restaurantsRecyclerView.SetAdapter(adapter);
+            }
+            finally
+            {
+                _syncCommit.Release();
+            }
         }
 
         #endregion

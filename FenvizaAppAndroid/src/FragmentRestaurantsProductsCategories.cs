@@ -154,36 +154,41 @@ public class FragmentRestaurantsProductsCategories : Fragment, IFragment, IBaske
     {
         await _syncCommit.WaitAsync();
 
-        CommitState = CommitStateTypes.Committing;
-
-        // The same restaurant is already loaded, so nothing is reloaded; OnAddressesUpdate sets
-        // this to 0 to force a reload.
-        if (_mountedRestaurantId == RestaurantId)
+        try
         {
+            CommitState = CommitStateTypes.Committing;
+
+            // The same restaurant is already loaded, so nothing is reloaded; OnAddressesUpdate sets
+            // this to 0 to force a reload.
+            if (_mountedRestaurantId == RestaurantId)
+            {
+                CommitState = CommitStateTypes.Committed;
+                return;
+            }
+
+            var account = await AndroidState.Instance.AccountInfoModule!.GetAccountInfoAsync();
+
+            // *AppsFlyer
+            AndroidState.Instance.AppsFlyerModule!.RestaurantView(account.Id, RestaurantId, RestaurantName);
+
+            // Shows 12 placeholder cells, each one span wide, while the menu loads.
+            SetEmptyFragment();
+
+            // Copied before the await so that the loaded id, and not a later value of RestaurantId, is
+            // stored in _mountedRestaurantId.
+            var restaurantId = RestaurantId;
+
+            var productsCategory = await AndroidState.Instance.ConnectorModule!.GetRestaurantProductsCategoryAsync(restaurantId);
+
+            SetFragment(productsCategory);
+
+            _mountedRestaurantId = restaurantId;
             CommitState = CommitStateTypes.Committed;
-            _syncCommit.Release();
-            return;
         }
-
-        var account = await AndroidState.Instance.AccountInfoModule!.GetAccountInfoAsync();
-
-        // *AppsFlyer
-        AndroidState.Instance.AppsFlyerModule!.RestaurantView(account.Id, RestaurantId, RestaurantName);
-
-        // Shows 12 placeholder cells, each one span wide, while the menu loads.
-        SetEmptyFragment();
-
-        // Copied before the await so that the loaded id, and not a later value of RestaurantId, is
-        // stored in _mountedRestaurantId.
-        var restaurantId = RestaurantId;
-
-        var productsCategory = await AndroidState.Instance.ConnectorModule!.GetRestaurantProductsCategoryAsync(restaurantId);
-
-        SetFragment(productsCategory);
-
-        _mountedRestaurantId = restaurantId;
-        CommitState = CommitStateTypes.Committed;
-        _syncCommit.Release();
+        finally
+        {
+            _syncCommit.Release();
+        }
     }
 
     private void SetEmptyFragment()

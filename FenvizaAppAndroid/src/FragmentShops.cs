@@ -125,30 +125,41 @@ namespace Fenviza.AppAndroid
 
             await _syncCommit.WaitAsync();
 
-            CommitState = CommitStateTypes.Committing;
-
-            // Twelve placeholder cards show first, and the delay keeps them visible briefly before
-            // the real list replaces them.
-            _shopsRecyclerView.SetAdapter(new ShopsAdapterEmpty(12));
-
-            await Task.Delay(DELAY_AFTER_EMPTY_FRAGMENT_DOWNLOAD_MS);
-
-            var shops = await AndroidState.Instance.ShopsModule.GetShopsAsync();
-
-            var adapter = new ShopsAdapter(shops)
+            try
             {
-                DateTimeServer = await AndroidState.Instance.ConnectorModule.GetServerTimeAsync(await SupportModules.GetCurrentAddressAsync())
-            };
+                CommitState = CommitStateTypes.Committing;
 
-            // The cache and pool are sized to the shop count so every shop view can be kept
-            // without rebinding.
-            _shopsRecyclerView.SetItemViewCacheSize(shops.Count);
-            _shopsRecyclerView.GetRecycledViewPool().SetMaxRecycledViews(0, shops.Count);
-            _shopsRecyclerView.SetAdapter(adapter);
+                // Twelve placeholder cards show first, and the delay keeps them visible briefly before
+                // the real list replaces them.
+                _shopsRecyclerView.SetAdapter(new ShopsAdapterEmpty(12));
 
-            CommitState = CommitStateTypes.Committed;
+                await Task.Delay(DELAY_AFTER_EMPTY_FRAGMENT_DOWNLOAD_MS);
 
-            _syncCommit.Release();
+                var shops = await AndroidState.Instance.ShopsModule.GetShopsAsync();
+
+                var adapter = new ShopsAdapter(shops)
+                {
+                    DateTimeServer = await AndroidState.Instance.ConnectorModule.GetServerTimeAsync(await SupportModules.GetCurrentAddressAsync())
+                };
+
+                // The cache and pool are sized to the shop count so every shop view can be kept
+                // without rebinding.
+                _shopsRecyclerView.SetItemViewCacheSize(shops.Count);
+                _shopsRecyclerView.GetRecycledViewPool().SetMaxRecycledViews(0, shops.Count);
+                _shopsRecyclerView.SetAdapter(adapter);
+
+                CommitState = CommitStateTypes.Committed;
+            }
+            catch
+            {
+                // A failed fill leaves the list uncommitted, so the next commit fills it.
+                CommitState = CommitStateTypes.NotCommitted;
+                throw;
+            }
+            finally
+            {
+                _syncCommit.Release();
+            }
         }
 
         /// <summary>
@@ -161,18 +172,23 @@ namespace Fenviza.AppAndroid
 
             await _syncCommit.WaitAsync();
 
-            var shops = await AndroidState.Instance.ShopsModule.GetShopsAsync();
-
-            var adapter = new ShopsAdapter(shops)
+            try
             {
-                DateTimeServer = await AndroidState.Instance.ConnectorModule.GetServerTimeAsync(await SupportModules.GetCurrentAddressAsync())
-            };
+                var shops = await AndroidState.Instance.ShopsModule.GetShopsAsync();
 
-            _shopsRecyclerView.SetItemViewCacheSize(shops.Count);
-            _shopsRecyclerView.GetRecycledViewPool().SetMaxRecycledViews(0, shops.Count);
-            _shopsRecyclerView.SetAdapter(adapter);
+                var adapter = new ShopsAdapter(shops)
+                {
+                    DateTimeServer = await AndroidState.Instance.ConnectorModule.GetServerTimeAsync(await SupportModules.GetCurrentAddressAsync())
+                };
 
-            _syncCommit.Release();
+                _shopsRecyclerView.SetItemViewCacheSize(shops.Count);
+                _shopsRecyclerView.GetRecycledViewPool().SetMaxRecycledViews(0, shops.Count);
+                _shopsRecyclerView.SetAdapter(adapter);
+            }
+            finally
+            {
+                _syncCommit.Release();
+            }
         }
     }
 }

@@ -93,20 +93,24 @@ namespace Fenviza.AppAndroid
             // Serialises loads so two quick commits cannot fill the list in the wrong order.
             await _syncCommit.WaitAsync();
 
-            // Same shop already shown: nothing is loaded, but the semaphore must still be released
-            // here.
-            if (_mountedShopId == ShopId) { CommitState = CommitStateTypes.Committed; _syncCommit.Release(); return; }
+            try
+            {
+                // Same shop already shown: nothing is loaded.
+                if (_mountedShopId == ShopId) { CommitState = CommitStateTypes.Committed; return; }
 
-            SetEmptyFragment();
-            // ShopId is copied so a change during the await cannot mismatch the data loaded and
-            // the id recorded.
-            var shopId = ShopId;
-            var globalCategories = await AndroidState.Instance.ConnectorModule.GetShopsGlobalCategoriesAsync(shopId);
-            SetFragment(globalCategories);
-            _mountedShopId = shopId;
-            CommitState = CommitStateTypes.Committed;
-            // If the load throws, this line is skipped and later commits wait forever.
-            _syncCommit.Release();
+                SetEmptyFragment();
+                // ShopId is copied so a change during the await cannot mismatch the data loaded and
+                // the id recorded.
+                var shopId = ShopId;
+                var globalCategories = await AndroidState.Instance.ConnectorModule.GetShopsGlobalCategoriesAsync(shopId);
+                SetFragment(globalCategories);
+                _mountedShopId = shopId;
+                CommitState = CommitStateTypes.Committed;
+            }
+            finally
+            {
+                _syncCommit.Release();
+            }
         }
 
         private void SetEmptyFragment()

@@ -98,26 +98,31 @@ public class FragmentShopsProducts : AndroidX.Fragment.App.Fragment, IFragment, 
     public async void OnCommitAsync()
     {
         await _syncCommit.WaitAsync();
-        CommitState = CommitStateTypes.Committing;
-        
-        // Same category already mounted: the reload is skipped.
-        if (_mountedCategoryId == CategoryId)
+        try
         {
-            CommitState = CommitStateTypes.Committed;
-            _syncCommit.Release();
-            return;
-        }
-        // Placeholder adapter with 12 cells while the products load.
-        SetEmptyFragment();
-        // The id is captured before the await, so a CategoryId changed meanwhile is not recorded
-        // as mounted.
-        var mountedCategoryId = CategoryId;
-        var products = await AndroidState.Instance.ConnectorModule.GetShopsProductsAsync(CategoryId);
-        SetFragment(products);
-        _mountedCategoryId = mountedCategoryId;
+            CommitState = CommitStateTypes.Committing;
         
-        CommitState = CommitStateTypes.Committed;
-        _syncCommit.Release();
+            // Same category already mounted: the reload is skipped.
+            if (_mountedCategoryId == CategoryId)
+            {
+                CommitState = CommitStateTypes.Committed;
+                return;
+            }
+            // Placeholder adapter with 12 cells while the products load.
+            SetEmptyFragment();
+            // The id is captured before the await, so a CategoryId changed meanwhile is not recorded
+            // as mounted.
+            var mountedCategoryId = CategoryId;
+            var products = await AndroidState.Instance.ConnectorModule.GetShopsProductsAsync(CategoryId);
+            SetFragment(products);
+            _mountedCategoryId = mountedCategoryId;
+        
+            CommitState = CommitStateTypes.Committed;
+        }
+        finally
+        {
+            _syncCommit.Release();
+        }
     }
 
     private void SetEmptyFragment()
