@@ -516,8 +516,10 @@ namespace Fenviza.AppAndroid
             _animateVisible.HideView(_сodeEditText3, 100);
             _animateVisible.HideView(_сodeEditText4, 100);
             _animateVisible.HideView(_repeatPhoneButton, 100);
-            // A countdown that has already ended no longer hides the resend button on cancel.
+            // A countdown that has already ended no longer hides the resend button on cancel, and
+            // has left it active: the inert listener goes back until the next countdown ends.
             _animateVisible.HideView(_repeatCodeButton, 100);
+            _repeatCodeButton.SetOnTouchListener(new OnZoomTouchListener(0, 1f, null));
 
             _timerResendCodeToken?.Cancel();
 
